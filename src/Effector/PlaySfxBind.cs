@@ -1,0 +1,100 @@
+using UnityEngine;
+using CinemaDirector;
+using Utils;
+
+namespace Effector
+{
+    /// <summary>
+    /// Sfx bound to a named child transform of the actor, found by a recursive name search; if no
+    /// child matches, the actor root is used.
+    /// </summary>
+    [CutsceneItem("", "SfxBind", CutsceneItemGenre.EffectorItem)]
+    public class PlaySfxBind : PlaySfx
+    {
+        public string bind = "foot";
+        public bool followDir = true;
+
+        public override void Trigger(GameObject Actor)
+        {
+            GameObject go = GetContextSource();
+            if (go == null)
+                return;
+
+            var transform = findbind(go.transform);
+
+            // update sfx position relatively to the actor.
+            if (this.sfxObject != null)
+            {
+                Vector3 actorScale = go.transform.lossyScale;
+                // The offset is divided by the actor's lossy scale so that, after TransformPoint
+                // scales it, it stays close to world units. A zero scale axis would divide by
+                // zero.
+                sfxObject.transform.position = transform.transform.TransformPoint(new Vector3(offset.x / actorScale.x, offset.y / actorScale.y, offset.z / actorScale.z));
+                this.sfxObject.transform.rotation = transform.rotation;
+                this.sfxObject.transform.localEulerAngles += Vector3.up * yAngle;
+            }
+
+            // The sfx object is placed before the base Trigger, and the base Trigger then places
+            // it again relative to the source.
+            base.Trigger(go);
+        }
+
+        public override void UpdateTime(GameObject Actor, float time, float deltaTime)
+        {
+            GameObject go = GetContextSource();
+            if (go == null)
+                return;
+            var transform = findbind(go.transform);
+            // update sfx position relatively to the actor.
+            if (this.sfxObject != null)
+            {
+                Vector3 actorScale = go.transform.lossyScale;
+                sfxObject.transform.position = transform.transform.TransformPoint(new Vector3(offset.x / actorScale.x, offset.y / actorScale.y, offset.z / actorScale.z));
+                if (followDir)
+                {
+                    this.sfxObject.transform.rotation = transform.rotation;
+                    this.sfxObject.transform.localEulerAngles += Vector3.up * yAngle;
+                }
+            }
+
+
+            base.UpdateTime(go, time, deltaTime);
+        }
+
+        private Transform findbind(Transform root)
+        {
+            string bind1 = bind;
+            var transform = default(Transform);
+            if (bind1 != null)
+            {
+                transform = TransformUtils.RecursiveFind(root, bind1);
+            }
+            transform = transform == null ? root : transform;
+            return transform;
+        }
+
+        public override void Marshal(Attrs attr)
+        {
+            objtype = "sfxbind";
+
+            base.Marshal(attr);
+
+            attr.SetBool("followDir", followDir);
+            // The default "foot" is written as an empty string, which also changes the field
+            // itself. On load a missing key goes back to "foot".
+            if (this.bind.Equals("foot"))
+                this.bind = string.Empty;
+            attr.SetStr("bind", bind);
+        }
+
+        public override void Unmarshal(Attrs attr)
+        {
+            base.Unmarshal(attr);
+
+            objtype = "sfxbind";
+
+            followDir = attr.GetBoolDef("followDir", true);
+            this.bind = attr.GetStrDef("bind", "foot");
+        }
+    }
+}

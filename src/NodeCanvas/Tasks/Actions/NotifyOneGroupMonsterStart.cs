@@ -1,0 +1,23 @@
+using NodeCanvas.Framework;
+using NodeCanvas.Framework.Internal;
+using ParadoxNotion;
+using ParadoxNotion.Design;
+using UnityEngine;
+
+namespace NodeCanvas.Tasks.Actions
+{
+
+	[Category("WuLin")]
+	public class NotifyOneGroupMonsterStart : ActionTask
+	{
+		public int nodeindex;
+		public int groupindex;
+		public string groupname;
+		protected override void OnExecute(){
+			// Requires PlotManger.Instance; node index, group index and group name are passed
+			// unchanged.
+			PlotManger.Instance.ReportGroupMonsterStart (nodeindex, groupindex, groupname);
+			EndAction(true);
+		}
+	}
+}
