@@ -1,0 +1,14 @@
+// Stand-in for the engine: Animation, with the members this project calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Animation : Behaviour
+    {
+        public AnimationClip GetClip(string a0) { return default; }
+        public bool IsPlaying(string a0) { return default; }
+        public bool Play(string a0) { return default; }
+    }
+}

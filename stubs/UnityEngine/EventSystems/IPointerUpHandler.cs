@@ -1,0 +1,11 @@
+// Stand-in for the engine: IPointerUpHandler, with the members this project calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine.EventSystems
+{
+    public interface IPointerUpHandler
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the engine: Handheld, with the members this project calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Handheld
+    {
+        public static bool PlayFullScreenMovie(string a0, Color a1, FullScreenMovieControlMode a2) { return default; }
+        public static void Vibrate() { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the engine: LineRenderer, with the members this project calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class LineRenderer : Renderer
+    {
+        public void SetPosition(int a0, Vector3 a1) { }
+    }
+}

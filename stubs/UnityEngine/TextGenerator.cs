@@ -1,0 +1,13 @@
+// Stand-in for the engine: TextGenerator, with the members this project calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class TextGenerator
+    {
+        public bool Populate(string a0, TextGenerationSettings a1) { return default; }
+        public IList<UIVertex> verts { get; set; }
+    }
+}

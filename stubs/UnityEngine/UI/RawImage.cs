@@ -1,0 +1,11 @@
+// Stand-in for the engine: RawImage, with the members this project calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine.UI
+{
+    public class RawImage : MaskableGraphic
+    {
+    }
+}

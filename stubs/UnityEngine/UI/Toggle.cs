@@ -1,0 +1,12 @@
+// Stand-in for the engine: Toggle, with the members this project calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine.UI
+{
+    public class Toggle : Selectable
+    {
+        public bool isOn { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the engine: WaitForSeconds, with the members this project calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class WaitForSeconds : YieldInstruction
+    {
+        public WaitForSeconds(float a0) { }
+    }
+}
