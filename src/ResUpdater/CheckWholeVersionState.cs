@@ -126,6 +126,7 @@ namespace ResUpdater
                     continue;
 
                 SetResDictionary(valuePair.Key, valuePair.Value);
+                _downloadList[valuePair.Key] = valuePair.Value;
                 Res.loadAllSize += valuePair.Value.Size;
                 iNum++;
             }
@@ -320,8 +321,8 @@ namespace ResUpdater
         }
 
         /// <summary>
-        /// Starts only the first ".bundle" entry; other files in the category are never started
-        /// here.
+        /// Starts only the first ".bundle" entry and takes it off the list; other files in the
+        /// category are never started here.
         /// </summary>
         private bool LoadResByDictionary(Dictionary<string, Md5Size> dicList)
         {
@@ -332,11 +333,11 @@ namespace ResUpdater
             bool isLoaded = false;
             foreach (var pair in dicList)
             {
-                // The entry stays in the dictionary until its completion removes it.
                 if (pair.Key.Contains(".bundle") == false)
                     continue;
 
                 LoadResDownLoader(pair.Key, pair.Value);
+                dicList.Remove(pair.Key);
 
                 isLoaded = true;
                 break;
@@ -528,6 +529,7 @@ namespace ResUpdater
                 && Res.loadedSize >= Res.loadAllSize)
             {
                 isLoadResOver = true;
+                Res.SaveLocalNewResInfo();
             }
             // Frees a slot and starts the next download.
             if (isContinue)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Utils;
 namespace ResUpdater
 {
     public class DownloadServerList

@@ -114,8 +114,8 @@ namespace ResUpdater
 			string choosedHostUrl;
 			if (info.type == DOWN_RES_TYPE.RES)
 			{
-				choosedHostUrl = string.Format("{0}{1}/{2}?version={3}", Res.CDN_MAIN[info.TryCnt], Res.RES_VERSION,
-					info.Url, DateTime.Now.Ticks);
+				choosedHostUrl = string.Format("{0}{1}/{2}", Res.CDN_MAIN[info.TryCnt], Res.RES_VERSION,
+					info.Url);
 			}
 			else if (info.type == DOWN_RES_TYPE.APP_RES)
 			{
@@ -128,8 +128,7 @@ namespace ResUpdater
 			}
 			else
 			{
-				// SERVER_LIST downloads use the CDN_CONF hosts but are retried against the length
-				// of CDN_MAIN.
+				// SERVER_LIST downloads use the CDN_CONF hosts.
 				choosedHostUrl = string.Format("{0}{1}/{2}", Res.CDN_CONF[info.TryCnt], Res.RES_BUNDLE_ID, info.Url);
 			}
 
@@ -186,7 +185,7 @@ namespace ResUpdater
 
 				// Retries start a fresh coroutine while the entry stays in _downloadings under the
 				// same name.
-				if (info.TryCnt < Res.CDN_MAIN.Length)
+				if (info.TryCnt < (info.type == DOWN_RES_TYPE.SERVER_LIST ? Res.CDN_CONF : Res.CDN_MAIN).Length)
 				{
 					DoDownloadOne(info);
 				}

@@ -7,8 +7,8 @@ using Utils;
 namespace ResUpdater
 {
 	/// <summary>
-	/// Drives the update: server list and bundle version run together, and Complete fires once both
-	/// report ok.
+	/// Drives the update: server list, bundle version and whole-app list run together, and Complete
+	/// fires once all three report ok.
 	/// </summary>
 	public class HotUpdater : MonoBehaviour
 	{
@@ -69,13 +69,15 @@ namespace ResUpdater
 
 		private void CheckUpdateComplete()
 		{
-			// Only the app resources and the server list gate completion.
-			if (_isAppResOk && _isServerListOk)
+			// The app resources, the server list and the whole-app list gate completion.
+			if (_isAppResOk && _isServerListOk && _isWholeResOk)
 			{
 				listenermgr.Tips(100);
 				if (listenermgr.mgr.setdata != null)
 					listenermgr.mgr.setdata(0);
 				ClientLogger.GameAppResOk();
+				// The background download reads its lists before Clear drops the packaged list.
+				CheckWholeVersion.Start();
 				// Clear runs before Complete so the connectivity poll and downloads stop before
 				// play begins.
 				Clear();
@@ -95,6 +97,8 @@ namespace ResUpdater
 			CheckBundleVersion = new CheckBundleVersionState(this);
 			DownloadRes = new DownloadRes(this);
 			DownloadServerList = new DownloadServerList(this);
+			DownloadWholeres = new DownloadWholeRes(this);
+			CheckWholeVersion = new CheckWholeVersionState(this);
 			var confirmUpdate = GameObject.Find("CanvasLayers/loading/PanelConfirm");
 			script = confirmUpdate.GetComponent<ConfirmUpdate>();
 			script.gameObject.SetActive(false);
@@ -225,7 +229,7 @@ namespace ResUpdater
 		}
 
 		/// <summary>
-		/// Resets both flags and cancels all work, so a resumed update redoes everything.
+		/// Resets the flags and cancels all work, so a resumed update redoes everything.
 		/// </summary>
 		private void Resume()
 		{
@@ -233,6 +237,7 @@ namespace ResUpdater
 
 			_isServerListOk = false;
 			_isAppResOk = false;
+			_isWholeResOk = false;
 
 
 			DownloadRes.Clear();
@@ -242,6 +247,7 @@ namespace ResUpdater
 
 			DownloadServerList.Start();
 			CheckBundleVersion.Start();
+			DownloadWholeres.Start();
 		}
 
 		void Update()
