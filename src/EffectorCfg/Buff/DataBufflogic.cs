@@ -155,7 +155,7 @@ namespace EffectorCfg.Buff {
                     case "LockHp":
                         return DataLockhp._create(os);
                     case "SceneEffect":
-                        return DataSceneeffect._create(os);
+                        return Bufflogic.DataSceneeffect._create(os);
                     case "ShareDamage":
                         return DataSharedamage._create(os);
                     case "DamageCount":

@@ -5,12 +5,6 @@ namespace EffectorCfg.Common
     public partial class DataConfig
     {
         /// <summary>
-        /// Table of every setting, keyed by a string name. Being static, it is shared by all code
-        /// that reads settings through this class, so there is one table for the whole program
-        /// rather than one per instance.
-        /// </summary>
-        static Config.KeyedList<string, EffectorCfg.Common.DataConfig> all;
-        /// <summary>
         /// Maps a string to an int. It is static and private, so only this partial class can reach
         /// it, from any of its files.
         /// </summary>

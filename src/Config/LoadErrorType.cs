@@ -1,0 +1,12 @@
+namespace Config
+{
+    public enum LoadErrorType
+    {
+        EnumDup,
+        EnumNull,
+        EnumDataAdd,
+        RefNull,
+        ConfigNull,
+        ConfigDataAdd,
+    }
+}
