@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Config;
+using EffectorCfg;
+using EffectorCfg.Asset;
+using EffectorCfg.Buff;
+using EffectorCfg.Common;
+using ICSharpCode.SharpZipLib.Zip;
+using Xunit;
+
+namespace Game.Tests
+{
+    // The tables are static: the tests of this class run one after another.
+    public class ConfigTests
+    {
+        static readonly string[] Tables = {
+            "asset.effectres", "buff.addattackbytype", "buff.adddamagepercentbytype", "buff.buff",
+            "buff.buffclass", "buff.bufflogictype", "buff.sceneeffect", "buff.triggeractiontype",
+            "buff.triggerconditiontype", "buff.triggerevt", "common.config", "equip.equipattr",
+            "equip.equiptype", "fashioncloth.fashioncloth", "fight.attackdistype", "fight.behittype",
+            "fight.belongtype", "fight.damageboardtype", "map.copyscene", "map.copyscenedrop",
+            "map.worldmap", "model.charmodel", "model.part", "model.parttype", "npc.monster",
+            "npc.npcinitialcombatattr", "npc.npctype", "pet.petappearance", "profession.profession",
+            "profession.professionskeleton", "profession.professionskill",
+            "profession.qinggongsfxsound", "ride.onrideoffset", "ride.ride",
+            "setting.createroleexterior", "skill.curve", "skill.skill", "skill.skilllevel",
+            "skill.skilllogictype",
+        };
+
+        // One section as Config.Stream reads it: name, body length, body (row count, rows).
+        static Action<BinaryWriter> Section(string table, int count, Action<BinaryWriter> rows = null)
+        {
+            return w => {
+                var body = new MemoryStream();
+                var bw = new BinaryWriter(body);
+                bw.Write(count);
+                rows?.Invoke(bw);
+                bw.Flush();
+                w.Write(table);
+                w.Write((int)body.Length);
+                w.Write(body.ToArray());
+            };
+        }
+
+        // Empty sections for every table but those given.
+        static Action<BinaryWriter> Rest(params string[] except)
+        {
+            return w => { foreach (var t in Tables.Except(except)) Section(t, 0)(w); };
+        }
+
+        // A buff.buff row; logic writes the polymorphic entry (tag, then its fields).
+        static Action<BinaryWriter> Buff(int id, string ename, int buffClass, string tag, params int[] logic)
+        {
+            return w => {
+                w.Write(id); w.Write(ename); w.Write("name"); w.Write("desc"); w.Write(1);
+                w.Write(false); w.Write("icon"); w.Write(false); w.Write(0); w.Write(0);
+                w.Write("anim"); w.Write("sfx"); w.Write(0); w.Write(0); w.Write(0);
+                w.Write(true); w.Write(false); w.Write(buffClass); w.Write(0); w.Write(100); w.Write(5);
+                w.Write(tag);
+                foreach (int v in logic) w.Write(v);
+            };
+        }
+
+        // Writes <pack>/<name>.zip, each with one entry <name>, and entry.txt listing them.
+        static string WritePack(params (string name, Action<BinaryWriter> sections)[] zips)
+        {
+            string pack = Path.Combine(Path.GetTempPath(), "cfgpack-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pack);
+            foreach (var (name, sections) in zips)
+            {
+                var data = new MemoryStream();
+                var w = new BinaryWriter(data);
+                sections(w);
+                w.Flush();
+                using (var zs = new ZipOutputStream(File.Create(Path.Combine(pack, name + ".zip"))))
+                {
+                    zs.PutNextEntry(new ZipEntry(name));
+                    zs.Write(data.ToArray(), 0, (int)data.Length);
+                }
+            }
+            File.WriteAllText(Path.Combine(pack, "entry.txt"), string.Join(",", zips.Select(z => z.name)));
+            return pack;
+        }
+
+        // Reads the pack as CSVLoader does and processes it; gives the errors this load added.
+        static List<LoadError> Load(string pack)
+        {
+            int before = CSVProcessor.Errors.Errors.Count;
+            var readers = new List<BinaryReader>();
+            var zipFiles = new List<ZipFile>();
+            foreach (string f in File.ReadAllText(Path.Combine(pack, "entry.txt")).Split(','))
+            {
+                var z = new ZipFile(new MemoryStream(File.ReadAllBytes(Path.Combine(pack, f + ".zip"))));
+                zipFiles.Add(z);
+                readers.Add(new BinaryReader(z.GetInputStream(z.GetEntry(f))));
+            }
+            CSVProcessor.Process(new Config.Stream(readers));
+            foreach (var z in zipFiles) z.Close();
+            Directory.Delete(pack, true);
+            return CSVProcessor.Errors.Errors.Skip(before).ToList();
+        }
+
+        [Fact]
+        public void PackFillsTablesAndResolvesReferences()
+        {
+            var errors = Load(WritePack(
+                ("asset", Section("asset.effectres", 2, w => {
+                    w.Write(1); w.Write("fx/a"); w.Write(0);
+                    w.Write(2); w.Write("fx/b"); w.Write(1);
+                })),
+                ("buff", w => {
+                    Section("buff.buffclass", 2, r => { r.Write(1); r.Write("Buff"); r.Write(2); r.Write("Debuff"); })(w);
+                    Section("buff.sceneeffect", 1, r => { r.Write(3); r.Write("Smoke"); })(w);
+                    Section("fight.behittype", 1, r => r.Write(5))(w);
+                    Section("skill.curve", 1, r => { r.Write(7); r.Write(1f); r.Write(2f); r.Write(3f); })(w);
+                    Section("buff.buff", 2, r => {
+                        Buff(10, "God", 1, "Behit", 5, 7, 99)(r);
+                        Buff(11, "", 2, "SceneEffect", 3)(r);
+                    })(w);
+                }),
+                ("common", Section("common.config", 2, w => {
+                    w.Write("spiritlimit"); w.Write(100f);
+                    w.Write("ANIM_SPEED"); w.Write(1.5f);
+                })),
+                ("rest", Rest("asset.effectres", "buff.buffclass", "buff.sceneeffect", "fight.behittype",
+                    "skill.curve", "buff.buff", "common.config"))));
+
+            Assert.Equal(2, DataEffectres.All().Count);
+            Assert.Equal(2, DataEffectres.Get("fx/b").Id);
+            Assert.Equal("fx/a", DataEffectres.GetById(1).Assetpath);
+            Assert.Equal(2, Assert.Single(DataEffectres.Filter(e => e.Type == 1)).Id);
+
+            Assert.Equal(1.5f, DataConfig.Get("ANIM_SPEED").Value);
+            Assert.Same(DataConfig.Get("ANIM_SPEED"), DataConfig.ANIM_SPEED);
+            Assert.Equal(100f, DataConfig.Spiritlimit.Value);
+
+            var god = DataBuff.Get(10);
+            Assert.Same(DataBuff.God, god);
+            Assert.Same(DataBuffclass.Buff, god.RefBuffClass);
+            var behit = Assert.IsType<EffectorCfg.Buff.Bufflogic.DataBehit>(god.Logic);
+            Assert.Equal(5, behit.RefBehittype.ID);
+            Assert.Equal(7, behit.NullableRefCurve.ID);
+            Assert.Null(behit.NullableRefDeathcurve);
+            var other = Assert.Single(DataBuff.Filter(b => b.BuffClass == 2));
+            var scene = Assert.IsType<EffectorCfg.Buff.Bufflogic.DataSceneeffect>(other.Logic);
+            Assert.Same(EffectorCfg.Buff.DataSceneeffect.Smoke, scene.RefEffectid);
+
+            Assert.DoesNotContain(errors, e => e.Type == LoadErrorType.RefNull
+                || e.Type == LoadErrorType.ConfigNull || e.Type == LoadErrorType.ConfigDataAdd);
+        }
+
+        [Fact]
+        public void ReferenceToMissingRowGivesRefNull()
+        {
+            var errors = Load(WritePack(
+                ("buff", Section("buff.buff", 1, w => Buff(20, "", 99, "SceneEffect", 42)(w))),
+                ("rest", Rest("buff.buff"))));
+
+            Assert.Null(DataBuff.Get(20).RefBuffClass);
+            var refNull = errors.Where(e => e.Type == LoadErrorType.RefNull).ToList();
+            Assert.Equal(2, refNull.Count);
+            Assert.Contains(refNull, e => e.Config == "buff.buff" && e.Field == "BuffClass" && (int)e.Extra == 99);
+            Assert.Contains(refNull, e => e.Config == "SceneEffect" && e.Field == "effectid" && (int)e.Extra == 42);
+        }
+
+        [Fact]
+        public void TableMissingFromStreamGivesConfigNull()
+        {
+            var errors = Load(WritePack(("rest", Rest("buff.triggeractiontype"))));
+
+            var missing = Assert.Single(errors, e => e.Type == LoadErrorType.ConfigNull);
+            Assert.Equal("buff.triggeractiontype", missing.Config);
+        }
+
+        [Fact]
+        public void UnknownTableGivesConfigDataAddAndLaterTablesLoad()
+        {
+            var errors = Load(WritePack(
+                ("a", w => {
+                    Section("foo.bar", 2, r => { r.Write("unread"); r.Write(1.25f); r.Write(true); })(w);
+                    Section("asset.effectres", 1, r => { r.Write(9); r.Write("fx/after"); r.Write(2); })(w);
+                    Section("shop.unknown", 1, r => r.Write(12345))(w);
+                }),
+                ("rest", Rest("asset.effectres"))));
+
+            var added = errors.Where(e => e.Type == LoadErrorType.ConfigDataAdd).Select(e => e.Config);
+            Assert.Equal(new[] { "foo.bar", "shop.unknown" }, added);
+            Assert.Equal(9, DataEffectres.Get("fx/after").Id);
+            Assert.DoesNotContain(errors, e => e.Type == LoadErrorType.ConfigNull);
+        }
+    }
+}
