@@ -1,8 +1,4 @@
-// Stand-in for the engine: UIVertex, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: UIVertex, one vertex of a UI mesh.
 namespace UnityEngine
 {
     public struct UIVertex

@@ -1,8 +1,4 @@
-// Stand-in for the engine: BaseEventData, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: BaseEventData, the data passed to event system handlers.
 namespace UnityEngine.EventSystems
 {
     public class BaseEventData

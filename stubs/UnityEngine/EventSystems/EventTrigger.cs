@@ -1,8 +1,4 @@
-// Stand-in for the engine: EventTrigger, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: EventTrigger and its TriggerEvent (a UnityEvent of BaseEventData).
 namespace UnityEngine.EventSystems
 {
     public class EventTrigger : MonoBehaviour

@@ -1,11 +1,8 @@
-// Stand-in for the engine: IBeginDragHandler, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: IBeginDragHandler, the event system's handler interface for OnBeginDrag.
 namespace UnityEngine.EventSystems
 {
     public interface IBeginDragHandler
     {
+        void OnBeginDrag(PointerEventData eventData);
     }
 }

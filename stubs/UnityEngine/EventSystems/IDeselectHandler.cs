@@ -1,11 +1,8 @@
-// Stand-in for the engine: IDeselectHandler, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: IDeselectHandler, the event system's handler interface for OnDeselect.
 namespace UnityEngine.EventSystems
 {
     public interface IDeselectHandler
     {
+        void OnDeselect(BaseEventData eventData);
     }
 }

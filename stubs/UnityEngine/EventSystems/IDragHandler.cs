@@ -1,11 +1,8 @@
-// Stand-in for the engine: IDragHandler, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: IDragHandler, the event system's handler interface for OnDrag.
 namespace UnityEngine.EventSystems
 {
     public interface IDragHandler
     {
+        void OnDrag(PointerEventData eventData);
     }
 }

@@ -1,11 +1,8 @@
-// Stand-in for the engine: IEndDragHandler, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: IEndDragHandler, the event system's handler interface for OnEndDrag.
 namespace UnityEngine.EventSystems
 {
     public interface IEndDragHandler
     {
+        void OnEndDrag(PointerEventData eventData);
     }
 }

@@ -1,11 +1,8 @@
-// Stand-in for the engine: IPointerClickHandler, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: IPointerClickHandler, the event system's handler interface for OnPointerClick.
 namespace UnityEngine.EventSystems
 {
     public interface IPointerClickHandler
     {
+        void OnPointerClick(PointerEventData eventData);
     }
 }

@@ -1,11 +1,8 @@
-// Stand-in for the engine: IPointerDownHandler, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: IPointerDownHandler, the event system's handler interface for OnPointerDown.
 namespace UnityEngine.EventSystems
 {
     public interface IPointerDownHandler
     {
+        void OnPointerDown(PointerEventData eventData);
     }
 }

@@ -1,11 +1,8 @@
-// Stand-in for the engine: IPointerUpHandler, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: IPointerUpHandler, the event system's handler interface for OnPointerUp.
 namespace UnityEngine.EventSystems
 {
     public interface IPointerUpHandler
     {
+        void OnPointerUp(PointerEventData eventData);
     }
 }

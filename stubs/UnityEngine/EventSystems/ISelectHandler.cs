@@ -1,11 +1,8 @@
-// Stand-in for the engine: ISelectHandler, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: ISelectHandler, the event system's handler interface for OnSelect.
 namespace UnityEngine.EventSystems
 {
     public interface ISelectHandler
     {
+        void OnSelect(BaseEventData eventData);
     }
 }

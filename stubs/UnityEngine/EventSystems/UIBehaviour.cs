@@ -1,14 +1,11 @@
-// Stand-in for the engine: UIBehaviour, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: UIBehaviour, the base of the UI components.
 namespace UnityEngine.EventSystems
 {
     public class UIBehaviour : MonoBehaviour
     {
-        public virtual void OnDisable() { }
-        public virtual void OnEnable() { }
-        public bool IsActive() { return default; }
+        protected virtual void OnEnable() { }
+        protected virtual void OnDisable() { }
+
+        public virtual bool IsActive() { return enabled; }
     }
 }

@@ -1,11 +1,6 @@
-// Stand-in for the engine: UnityAction, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: UnityAction and UnityAction<T0>, the listener delegates of UnityEvent.
 namespace UnityEngine.Events
 {
-    public class UnityAction
-    {
-    }
+    public delegate void UnityAction();
+    public delegate void UnityAction<T0>(T0 arg0);
 }

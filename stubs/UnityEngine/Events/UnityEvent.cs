@@ -1,12 +1,17 @@
-// Stand-in for the engine: UnityEvent, with the members this project calls.
+// Stand-in for the engine: UnityEvent, keeps and invokes its listeners.
 using System;
-using System.Collections;
-using System.Collections.Generic;
 
 namespace UnityEngine.Events
 {
     public class UnityEvent : UnityEventBase
     {
-        public void AddListener(UnityAction a0) { }
+        public void AddListener(UnityAction call) { listeners.Add(call); }
+        public void RemoveListener(UnityAction call) { listeners.Remove(call); }
+
+        public void Invoke()
+        {
+            foreach (Delegate d in listeners.ToArray())
+                ((UnityAction)d)();
+        }
     }
 }

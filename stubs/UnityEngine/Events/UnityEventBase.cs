@@ -1,12 +1,13 @@
-// Stand-in for the engine: UnityEventBase, with the members this project calls.
+// Stand-in for the engine: UnityEventBase, keeps the listeners of a UnityEvent.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
 {
     public class UnityEventBase
     {
-        public void RemoveAllListeners() { }
+        protected readonly List<Delegate> listeners = new List<Delegate>();
+
+        public void RemoveAllListeners() { listeners.Clear(); }
     }
 }

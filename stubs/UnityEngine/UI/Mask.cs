@@ -1,12 +1,8 @@
-// Stand-in for the engine: Mask, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: Mask; masks nothing.
 namespace UnityEngine.UI
 {
     public class Mask : UnityEngine.EventSystems.UIBehaviour
     {
-        public RectTransform rectTransform { get; set; }
+        public RectTransform rectTransform { get { return transform as RectTransform; } }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the engine: ScrollRect, with the members this project calls.
+// Stand-in for the engine: ScrollRect; keeps its content and position, scrolls nothing.
 using System;
 using System.Collections;
 using System.Collections.Generic;

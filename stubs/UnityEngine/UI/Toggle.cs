@@ -1,4 +1,4 @@
-// Stand-in for the engine: Toggle, with the members this project calls.
+// Stand-in for the engine: Toggle; keeps isOn.
 using System;
 using System.Collections;
 using System.Collections.Generic;
