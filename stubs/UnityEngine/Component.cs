@@ -7,13 +7,24 @@ namespace UnityEngine
 {
     public class Component : Object
     {
-        public GameObject gameObject { get; set; }
-        public Transform transform { get; set; }
-        public T GetComponent<T>() { return default; }
-        public T[] GetComponentsInChildren<T>() { return default; }
-        public T GetComponentInChildren<T>() { return default; }
-        public T GetComponentInParent<T>() { return default; }
-        public T[] GetComponentsInChildren<T>(bool a0) { return default; }
-        public string tag { get; set; }
+        internal bool awoken, started, onEnableCalled;
+
+        public GameObject gameObject { get; internal set; }
+        public Transform transform { get { return gameObject.transform; } }
+        public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
+        public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
+        public T[] GetComponentsInChildren<T>() { return gameObject.GetComponentsInChildren<T>(false); }
+        public T[] GetComponentsInChildren<T>(bool includeInactive) { return gameObject.GetComponentsInChildren<T>(includeInactive); }
+        public T GetComponentInChildren<T>() { return gameObject.GetComponentInChildren<T>(false); }
+        public T GetComponentInParent<T>()
+        {
+            for (var t = transform; t != null; t = t.parent)
+            {
+                if (!t.gameObject.activeInHierarchy) continue;
+                T c = t.gameObject.GetComponent<T>();
+                if (c != null) return c;
+            }
+            return default(T);
+        }
     }
 }

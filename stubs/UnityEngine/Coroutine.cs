@@ -1,4 +1,5 @@
 // Stand-in for the engine: Coroutine, with the members this project calls.
+// The handle of a running routine; UnityEngine.StandIn.Player advances it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,5 +8,11 @@ namespace UnityEngine
 {
     public class Coroutine : YieldInstruction
     {
+        internal MonoBehaviour owner;
+        internal IEnumerator routine;
+        internal object wait;
+        internal float resumeAt;
+        internal int yieldFrame;
+        internal bool done;
     }
 }

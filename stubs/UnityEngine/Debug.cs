@@ -1,4 +1,4 @@
-// Stand-in for the engine: Debug, with the members this project calls.
+// Stand-in for the engine: Debug, with the members this project calls. Writes to the console.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,10 +7,13 @@ namespace UnityEngine
 {
     public class Debug
     {
-        public static void Log(object a0) { }
-        public static void LogError(object a0) { }
-        public static void DrawRay(Vector3 a0, Vector3 a1, Color a2, float a3, bool a4) { }
-        public static void LogException(Exception a0) { }
-        public static ILogger logger { get; set; }
+        class ConsoleLogger : ILogger { public void Log(object message) { Debug.Log(message); } }
+
+        public static ILogger logger { get; } = new ConsoleLogger();
+        public static void Log(object message) { Console.WriteLine(message); }
+        public static void LogWarning(object message) { Console.WriteLine("Warning: " + message); }
+        public static void LogError(object message) { Console.Error.WriteLine("Error: " + message); }
+        public static void LogException(Exception exception) { Console.Error.WriteLine("Exception: " + exception); }
+        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration, bool depthTest) { }
     }
 }

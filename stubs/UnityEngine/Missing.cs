@@ -1,7 +1,6 @@
 // Stand-in for the engine: small types the project names without calling their members.
 namespace UnityEngine
 {
-    public class YieldInstruction { }
     public class ScriptableObject : Object { }
     public class GUILayoutOption { }
     public class Font : Object { }

@@ -7,6 +7,6 @@ namespace UnityEngine
 {
     public class ResourceRequest : AsyncOperation
     {
-        public Object asset { get; set; }
+        public Object asset { get; internal set; }
     }
 }

@@ -7,6 +7,8 @@ namespace UnityEngine
 {
     public class TextAsset : Object
     {
-        public string text { get; set; }
+        internal TextAsset(byte[] bytes) { this.bytes = bytes; }
+        public byte[] bytes { get; private set; }
+        public string text { get { return System.Text.Encoding.UTF8.GetString(bytes); } }
     }
 }

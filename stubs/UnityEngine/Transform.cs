@@ -1,39 +1,159 @@
 // Stand-in for the engine: Transform, with the members this project calls.
+// Keeps local position, rotation and scale; world values are composed through the parents (scale per axis, no shear).
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
     public class Transform : Component
     {
-        public Vector3 eulerAngles { get; set; }
-        public Vector3 position { get; set; }
-        public Vector3 localScale { get; set; }
+        Transform parentValue;
+        internal List<Transform> children = new List<Transform>();
+
         public Vector3 localPosition { get; set; }
-        public int childCount { get; set; }
-        public Transform GetChild(int a0) { return default; }
-        public Vector3 forward { get; set; }
-        public Quaternion localRotation { get; set; }
-        public Transform Find(string a0) { return default; }
-        public Vector3 TransformPoint(Vector3 a0) { return default; }
-        public Transform parent { get; set; }
-        public IEnumerator GetEnumerator() { return default; }
-        public Quaternion rotation { get; set; }
-        public Vector3 lossyScale { get; set; }
-        public Vector3 localEulerAngles { get; set; }
-        public void LookAt(Vector3 a0) { }
-        public void SetParent(Transform a0, bool a1) { }
-        public void SetParent(Transform a0) { }
-        public Vector3 TransformDirection(Vector3 a0) { return default; }
-        public void SetAsFirstSibling() { }
-        public void Translate(float a0, float a1, float a2, Space a3) { }
-        public void Translate(Vector3 a0) { }
-        public Vector3 InverseTransformPoint(Vector3 a0) { return default; }
-        public void SetAsLastSibling() { }
-        public void Rotate(float a0, float a1, float a2, Space a3) { }
-        public void Rotate(float a0, float a1, float a2) { }
-        public void Translate(float a0, float a1, float a2) { }
-        public Transform root { get; set; }
+        public Quaternion localRotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
+        public Vector3 localScale { get; set; } = new Vector3(1f, 1f, 1f);
+
+        public Transform parent { get { return parentValue; } set { SetParent(value, true); } }
+        public Transform root { get { return parentValue == null ? this : parentValue.root; } }
+        public int childCount { get { return children.Count; } }
+        public Transform GetChild(int index) { return children[index]; }
+        public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
+
+        public Vector3 position
+        {
+            get { return parentValue == null ? localPosition : parentValue.TransformPoint(localPosition); }
+            set { localPosition = parentValue == null ? value : parentValue.InverseTransformPoint(value); }
+        }
+        public Quaternion rotation
+        {
+            get { return parentValue == null ? localRotation : parentValue.rotation * localRotation; }
+            set { localRotation = parentValue == null ? value : Inverse(parentValue.rotation) * value; }
+        }
+        public Vector3 eulerAngles { get { return ToEuler(rotation); } set { rotation = Quaternion.Euler(value); } }
+        public Vector3 localEulerAngles { get { return ToEuler(localRotation); } set { localRotation = Quaternion.Euler(value); } }
+        public Vector3 lossyScale { get { return parentValue == null ? localScale : Mul(parentValue.lossyScale, localScale); } }
+        public Vector3 forward
+        {
+            get { return rotation * new Vector3(0f, 0f, 1f); }
+            set { rotation = Quaternion.LookRotation(value); }
+        }
+
+        public Vector3 TransformPoint(Vector3 point)
+        {
+            var p = localPosition + localRotation * Mul(localScale, point);
+            return parentValue == null ? p : parentValue.TransformPoint(p);
+        }
+        public Vector3 InverseTransformPoint(Vector3 point)
+        {
+            var p = parentValue == null ? point : parentValue.InverseTransformPoint(point);
+            var s = localScale;
+            var q = Inverse(localRotation) * (p - localPosition);
+            return new Vector3(s.x == 0 ? 0 : q.x / s.x, s.y == 0 ? 0 : q.y / s.y, s.z == 0 ? 0 : q.z / s.z);
+        }
+        public Vector3 TransformDirection(Vector3 direction) { return rotation * direction; }
+
+        public void Translate(Vector3 translation) { Translate(translation.x, translation.y, translation.z, Space.Self); }
+        public void Translate(float x, float y, float z) { Translate(x, y, z, Space.Self); }
+        public void Translate(float x, float y, float z, Space relativeTo)
+        {
+            var v = new Vector3(x, y, z);
+            position = position + (relativeTo == Space.Self ? TransformDirection(v) : v);
+        }
+        public void Rotate(float xAngle, float yAngle, float zAngle) { Rotate(xAngle, yAngle, zAngle, Space.Self); }
+        public void Rotate(float xAngle, float yAngle, float zAngle, Space relativeTo)
+        {
+            var q = Quaternion.Euler(xAngle, yAngle, zAngle);
+            if (relativeTo == Space.Self) localRotation = localRotation * q; else rotation = q * rotation;
+        }
+        public void LookAt(Vector3 worldPosition)
+        {
+            var dir = worldPosition - position;
+            if (dir.x != 0 || dir.y != 0 || dir.z != 0) rotation = Quaternion.LookRotation(dir);
+        }
+
+        // Path of child names separated by '/'; inactive children are found too.
+        public Transform Find(string name)
+        {
+            var t = this;
+            foreach (var part in name.Split('/'))
+            {
+                if (part.Length == 0) continue;
+                t = t.children.Find(c => c.gameObject.name == part);
+                if (t == null) return null;
+            }
+            return t;
+        }
+
+        public void SetParent(Transform p) { SetParent(p, true); }
+        public void SetParent(Transform p, bool worldPositionStays)
+        {
+            var pos = position; var rot = rotation; var scale = lossyScale;
+            bool wasActive = gameObject.activeInHierarchy;
+            Detach();
+            parentValue = p;
+            if (p != null) p.children.Add(this);
+            if (worldPositionStays)
+            {
+                position = pos; rotation = rot;
+                var ps = p == null ? new Vector3(1f, 1f, 1f) : p.lossyScale;
+                localScale = new Vector3(ps.x == 0 ? 0 : scale.x / ps.x, ps.y == 0 ? 0 : scale.y / ps.y, ps.z == 0 ? 0 : scale.z / ps.z);
+            }
+            if (wasActive && !gameObject.activeInHierarchy) Player.Deactivate(gameObject);
+            else if (!wasActive && gameObject.activeInHierarchy) Player.Activate(gameObject);
+        }
+
+        internal void Detach()
+        {
+            if (parentValue != null) parentValue.children.Remove(this);
+            parentValue = null;
+        }
+
+        public void SetAsFirstSibling()
+        {
+            if (parentValue == null) { Player.MoveRoot(gameObject, true); return; }
+            parentValue.children.Remove(this); parentValue.children.Insert(0, this);
+        }
+        public void SetAsLastSibling()
+        {
+            if (parentValue == null) { Player.MoveRoot(gameObject, false); return; }
+            parentValue.children.Remove(this); parentValue.children.Add(this);
+        }
+
+        // Takes the place of another transform of the same object (a Transform becoming a RectTransform).
+        internal void TakeOver(Transform old)
+        {
+            localPosition = old.localPosition; localRotation = old.localRotation; localScale = old.localScale;
+            children = old.children;
+            foreach (var c in children) c.parentValue = this;
+            parentValue = old.parentValue;
+            if (parentValue != null) parentValue.children[parentValue.children.IndexOf(old)] = this;
+        }
+
+        static Vector3 Mul(Vector3 a, Vector3 b) { return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z); }
+        static Quaternion Inverse(Quaternion q) { return new Quaternion(-q.x, -q.y, -q.z, q.w); }
+
+        // Euler angles in degrees, 0..360, in the engine's order (Z, then X, then Y).
+        static Vector3 ToEuler(Quaternion q)
+        {
+            float sinX = 2f * (q.w * q.x - q.y * q.z);
+            float x, y, z;
+            if (Math.Abs(sinX) > 0.9999f)
+            {
+                x = Math.Sign(sinX) * MathF.PI / 2f;
+                y = 2f * MathF.Atan2(q.y, q.w);
+                z = 0f;
+            }
+            else
+            {
+                x = MathF.Asin(sinX);
+                y = MathF.Atan2(2f * (q.w * q.y + q.x * q.z), 1f - 2f * (q.x * q.x + q.y * q.y));
+                z = MathF.Atan2(2f * (q.w * q.z + q.x * q.y), 1f - 2f * (q.x * q.x + q.z * q.z));
+            }
+            return new Vector3(Deg(x), Deg(y), Deg(z));
+        }
+        static float Deg(float rad) { float d = rad * 180f / MathF.PI % 360f; return d < 0 ? d + 360f : d; }
     }
 }

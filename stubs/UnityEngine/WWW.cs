@@ -1,16 +1,22 @@
 // Stand-in for the engine: WWW, with the members this project calls.
+// The download starts at once on a Task (see StandIn/Fetch); a coroutine yielding it waits for isDone.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Threading.Tasks;
+using UnityEngine.StandIn;
 
 namespace UnityEngine
 {
-    public class WWW
+    public class WWW : IDisposable
     {
-        public WWW(string a0) { }
-        public byte[] bytes { get; set; }
-        public string error { get; set; }
+        readonly Task<Fetch> task;
+
+        public WWW(string url) { task = Fetch.Start(url); }
+        public bool isDone { get { return task.IsCompleted; } }
+        public byte[] bytes { get { return isDone ? task.Result.bytes : null; } }
+        public string error { get { return isDone ? task.Result.error : null; } }
+        public string text { get { var b = bytes; return b == null ? "" : System.Text.Encoding.UTF8.GetString(b); } }
         public void Dispose() { }
-        public string text { get; set; }
     }
 }

@@ -7,6 +7,7 @@ namespace UnityEngine
 {
     public class WaitForSeconds : YieldInstruction
     {
-        public WaitForSeconds(float a0) { }
+        internal readonly float seconds;
+        public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
 }

@@ -7,7 +7,7 @@ namespace UnityEngine.Networking
 {
     public class DownloadHandler
     {
-        public byte[] data { get; set; }
-        public string text { get; set; }
+        public byte[] data { get; internal set; }
+        public string text { get { return data == null ? null : System.Text.Encoding.UTF8.GetString(data); } }
     }
 }

@@ -7,6 +7,6 @@ namespace UnityEngine.SceneManagement
 {
     public struct Scene
     {
-        public string name { get; set; }
+        public string name { get; internal set; }
     }
 }

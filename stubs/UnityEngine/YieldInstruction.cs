@@ -1,0 +1,5 @@
+// Stand-in for the engine: YieldInstruction, the base of what a coroutine may yield.
+namespace UnityEngine
+{
+    public class YieldInstruction { }
+}
