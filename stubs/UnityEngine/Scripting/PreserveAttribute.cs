@@ -1,12 +1,11 @@
-// Stand-in for the engine: PreserveAttribute, with the members this project calls.
+// Stand-in for the engine's UnityEngine.Scripting.PreserveAttribute: a marker that keeps a member
+// from being stripped. Nothing reads it here.
 using System;
-using System.Collections;
-using System.Collections.Generic;
 
 namespace UnityEngine.Scripting
 {
-    public class PreserveAttribute : System.Attribute
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public class PreserveAttribute : Attribute
     {
-        public PreserveAttribute() { }
     }
 }
