@@ -1,12 +1,8 @@
-// Stand-in for the engine: AndroidJavaClass, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: AndroidJavaClass, a Java class seen through the Android bridge; calls nothing.
 namespace UnityEngine
 {
     public class AndroidJavaClass : AndroidJavaObject
     {
-        public AndroidJavaClass(string a0) { }
+        public AndroidJavaClass(string className) { }
     }
 }

@@ -1,13 +1,12 @@
-// Stand-in for the engine: AndroidJavaObject, with the members this project calls.
+// Stand-in for the engine: AndroidJavaObject, the Android Java bridge; calls nothing and returns defaults.
 using System;
-using System.Collections;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class AndroidJavaObject
+    public class AndroidJavaObject : IDisposable
     {
-        public T CallStatic<T>(string a0, object[] a1) { return default; }
-        public void CallStatic(string a0, object[] a1) { }
+        public T CallStatic<T>(string methodName, params object[] args) { return default; }
+        public void CallStatic(string methodName, params object[] args) { }
+        public void Dispose() { }
     }
 }

@@ -1,18 +1,29 @@
-// Stand-in for the engine: Animator, with the members this project calls.
-using System;
-using System.Collections;
+// Stand-in for the engine: Animator; keeps the parameters and triggers it was given, plays nothing.
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
     public class Animator : Behaviour
     {
-        public void SetTrigger(string a0) { }
-        public void Update(float a0) { }
+        private readonly Dictionary<string, float> m_Floats = new Dictionary<string, float>();
+        private readonly Dictionary<string, int> m_Ints = new Dictionary<string, int>();
+        private readonly Dictionary<string, bool> m_Bools = new Dictionary<string, bool>();
+        private readonly HashSet<string> m_Triggers = new HashSet<string>();
+
+        public void SetFloat(string name, float value) { m_Floats[name] = value; }
+        public float GetFloat(string name) { float v; m_Floats.TryGetValue(name, out v); return v; }
+        public void SetInteger(string name, int value) { m_Ints[name] = value; }
+        public int GetInteger(string name) { int v; m_Ints.TryGetValue(name, out v); return v; }
+        public void SetBool(string name, bool value) { m_Bools[name] = value; }
+        public bool GetBool(string name) { bool v; m_Bools.TryGetValue(name, out v); return v; }
+        public void SetTrigger(string name) { m_Triggers.Add(name); }
+        public void ResetTrigger(string name) { m_Triggers.Remove(name); }
+
+        public void Update(float deltaTime) { }
         public void StopPlayback() { }
-        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int a0) { return default; }
+        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return default; }
         public void StartPlayback() { }
-        public void StartRecording(int a0) { }
+        public void StartRecording(int frameCount) { }
         public void StopRecording() { }
         public float playbackTime { get; set; }
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
