@@ -1,15 +1,13 @@
-// Stand-in for the engine: Gizmos, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
+// Stand-in for the engine: Gizmos, with the members this project calls. It keeps the colour it is
+// given and draws nothing.
 namespace UnityEngine
 {
     public class Gizmos
     {
-        public static Color color { get; set; }
-        public static void DrawCube(Vector3 a0, Vector3 a1) { }
-        public static void DrawLine(Vector3 a0, Vector3 a1) { }
-        public static void DrawWireSphere(Vector3 a0, float a1) { }
+        public static Color color { get; set; } = Color.white;
+
+        public static void DrawCube(Vector3 center, Vector3 size) { }
+        public static void DrawLine(Vector3 from, Vector3 to) { }
+        public static void DrawWireSphere(Vector3 center, float radius) { }
     }
 }

@@ -1,14 +1,21 @@
 // Stand-in for the engine: Ray, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
     public struct Ray
     {
-        public Vector3 GetPoint(float a0) { return default; }
-        public Vector3 direction { get; set; }
-        public Vector3 origin { get; set; }
+        private Vector3 m_Origin;
+        private Vector3 m_Direction;
+
+        /// <summary>The direction is stored normalized, as the engine does.</summary>
+        public Ray(Vector3 origin, Vector3 direction)
+        {
+            m_Origin = origin;
+            m_Direction = direction.normalized;
+        }
+
+        public Vector3 origin { get { return m_Origin; } set { m_Origin = value; } }
+        public Vector3 direction { get { return m_Direction; } set { m_Direction = value.normalized; } }
+
+        public Vector3 GetPoint(float distance) { return m_Origin + m_Direction * distance; }
     }
 }

@@ -1,12 +1,9 @@
 // Stand-in for the engine: RaycastHit, with the members this project calls.
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
     public struct RaycastHit
     {
+        /// <summary>The world point where the ray met the collider.</summary>
         public Vector3 point { get; set; }
     }
 }

@@ -1,13 +1,17 @@
 // Stand-in for the engine: Vector4, with the members this project calls.
 using System;
-using System.Collections;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {
     public struct Vector4
     {
-        public Vector4(float a0, float a1, float a2, float a3) { }
-        public float magnitude { get; set; }
+        public float x;
+        public float y;
+        public float z;
+        public float w;
+
+        public Vector4(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
+
+        public float magnitude { get { return (float)Math.Sqrt(x * x + y * y + z * z + w * w); } }
     }
 }
