@@ -44,13 +44,13 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation)
         {
-            T clone = Instantiate(original);
-            var t = (clone as GameObject)?.transform ?? (clone as Component)?.transform;
-            if (t != null) { t.position = position; t.rotation = rotation; }
-            return clone;
+            return Clone(original, t => { t.position = position; t.rotation = rotation; });
         }
 
-        public static T Instantiate<T>(T original)
+        public static T Instantiate<T>(T original) { return Clone(original, null); }
+
+        // The clone is placed before its Awake and OnEnable run, as in the engine.
+        static T Clone<T>(T original, Action<Transform> place)
         {
             object o = original;
             var go = o as GameObject ?? (o as Component)?.gameObject;
@@ -64,6 +64,7 @@ namespace UnityEngine
             var map = new Dictionary<Object, Object>();
             var root = CloneTree(go, null, map);
             root.name = go.name + "(Clone)";
+            if (place != null) place(root.transform);
             foreach (var pair in map)
                 if (pair.Key is Component && !(pair.Key is Transform)) CopyFields((Component)pair.Key, (Component)pair.Value, map);
             Player.Activate(root);
