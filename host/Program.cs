@@ -10,7 +10,7 @@ static class Program
 {
     static int Main(string[] args)
     {
-        string persistent = "persistent", streaming = Path.Combine("stubs", "StreamingAssets"), data = ".", cdn = null;
+        string persistent = Path.Combine(Path.GetTempPath(), "game-persistent"), streaming = Path.Combine("stubs", "StreamingAssets"), data = ".", cdn = null;
         int frames = 300;
         for (int i = 0; i + 1 < args.Length; i += 2)
         {
