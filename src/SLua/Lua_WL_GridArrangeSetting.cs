@@ -1,7 +1,6 @@
 using System;
 
-namespace SLua
-{
+using SLua;
     using System;
     using UnityEngine;
     /// <summary>
@@ -120,4 +119,3 @@ namespace SLua
             createTypeMetatable(l, constructor, typeof(QUARANIA.GridArrangeSetting), typeof(ValueType));
         }
     }
-}

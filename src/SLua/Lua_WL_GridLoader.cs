@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace SLua
-{
+using SLua;
     using System;
     using UnityEngine;
     using System.Collections.Generic;
@@ -171,4 +170,3 @@ namespace SLua
             createTypeMetatable(l, constructor, typeof(QUARANIA.GridLoader));
         }
     }
-}

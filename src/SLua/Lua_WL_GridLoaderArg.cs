@@ -1,7 +1,6 @@
 using System;
 
-namespace SLua
-{
+using SLua;
     using System;
     using UnityEngine;
     /// <summary>
@@ -240,4 +239,3 @@ namespace SLua
             createTypeMetatable(l, constructor, typeof(QUARANIA.GridLoaderArg), typeof(ValueType));
         }
     }
-}

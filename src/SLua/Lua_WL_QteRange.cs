@@ -1,7 +1,6 @@
 using System;
 
-namespace SLua
-{
+using SLua;
     using System;
     using UnityEngine;
     /// <summary>
@@ -94,4 +93,3 @@ namespace SLua
             createTypeMetatable(l, null, typeof(QUARANIA.QteRange), typeof(UnityEngine.MonoBehaviour));
         }
     }
-}
