@@ -14,7 +14,7 @@ namespace SLua
         /// Reads a delegate at p and says how to apply it: a function or nil is 0 (set);
         /// {"+=", f} is 1 (add) and {"-=", f} is 2 (remove).
         /// </summary>
-        public static int checkDelegate<T>(IntPtr l, int p, out T ua) where T : class
+        public static int checkDelegate<T>(IntPtr l, int p, out T ua)
         {
             KLua L = KLua.FromIntPtr(l);
             int op = 0;

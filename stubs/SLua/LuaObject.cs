@@ -252,12 +252,12 @@ namespace SLua
             return true;
         }
 
-        public static bool checkValueType<T>(IntPtr l, int p, out T v) where T : struct
+        public static bool checkValueType<T>(IntPtr l, int p, out T v)
         {
             return checkType(l, p, out v);
         }
 
-        public static bool checkEnum<T>(IntPtr l, int p, out T v) where T : struct
+        public static bool checkEnum<T>(IntPtr l, int p, out T v)
         {
             return checkType(l, p, out v);
         }

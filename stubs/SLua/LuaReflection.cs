@@ -35,8 +35,8 @@ namespace SLua
             if (t.IsEnum)
             {
                 LuaObject.getEnumTable(l, luaName);
-                foreach (object v in Enum.GetValues(t))
-                    LuaObject.addMember(l, Convert.ToInt32(v), Enum.GetName(t, v));
+                foreach (string name in Enum.GetNames(t))
+                    LuaObject.addMember(l, unchecked((int)((IConvertible)Enum.Parse(t, name)).ToInt64(null)), name);
                 LuaDLL.lua_pop(l, 1);
                 return;
             }

@@ -15,7 +15,6 @@ namespace SLua
         /// <summary>Maps a file or module name to its bytes, or null when there is none.</summary>
         public delegate byte[] LoaderDelegate(string fn);
 
-        public static LuaState main;
         static readonly Dictionary<IntPtr, LuaState> states = new Dictionary<IntPtr, LuaState>();
 
         public LoaderDelegate loaderDelegate;
@@ -133,7 +132,6 @@ table.insert(package.searchers, 2, R.wrap(R.searcher))
         {
             lua = new KLua(true);
             lock (states) states[lua.Handle] = this;
-            if (main == null) main = this;
             lua.NewTable();
             setR("gc", LuaObject.gc);
             setR("eq", LuaObject.eq);
@@ -264,7 +262,7 @@ table.insert(package.searchers, 2, R.wrap(R.searcher))
         {
             if (lua == null) return;
             lock (states) states.Remove(lua.Handle);
-            if (main == this) main = null;
+            if (LuaSvr.mainState == this) LuaSvr.mainState = null;
             lua.Close();
             lua = null;
         }
