@@ -18,6 +18,7 @@ public class LuaTests : IDisposable
         Lua_Utils_AESUtil.reg(svr.luaState.L);
         object r = svr.luaState.doString(@"
             local key = '0123456789abcdef'
+            assert(Utils.AESUtil() ~= nil)
             local secret = Utils.AESUtil.Encrypt('hello lua', key, '')
             assert(secret ~= 'hello lua')
             return Utils.AESUtil.Decrypt(secret, key, '')");
@@ -44,46 +45,27 @@ public class LuaTests : IDisposable
         Assert.Equal("hi smile!", r);
     }
 
-    // No binder in the build has a delegate member yet, so this one is written here in their shape.
-    static Action<int> handler;
-
-    static int set_handler(IntPtr l)
-    {
-        try
-        {
-            Action<int> v;
-            int op = LuaDelegation.checkDelegate(l, 2, out v);
-            if (op == 0) handler = v;
-            else if (op == 1) handler += v;
-            else if (op == 2) handler -= v;
-            LuaObject.pushValue(l, true);
-            return 1;
-        }
-        catch (Exception e)
-        {
-            return LuaObject.error(l, e);
-        }
-    }
-
     [Fact]
-    public void LuaFunctionCalledBackAsDelegate()
+    public void ComponentDrivenFromLuaThroughItsBinder()
     {
-        IntPtr l = svr.luaState.L;
-        LuaObject.getTypeTable(l, "Test.Holder");
-        LuaObject.addMember(l, "handler", null, set_handler, false);
-        LuaObject.createTypeMetatable(l, null, typeof(LuaTests));
+        UnityEngine.StandIn.Player.Reset();
+        ScrollLayout layout = new UnityEngine.GameObject("list").AddComponent<ScrollLayout>();
+        Lua_ScrollLayout.reg(svr.luaState.L);
+        ((LuaFunction)svr.luaState.doString("return function(o) layout = o end")).call(layout);
         svr.luaState.doString(@"
             seen = {}
-            function first(n) seen[#seen + 1] = 'first ' .. n end
-            function second(n) seen[#seen + 1] = 'second ' .. n end
-            Test.Holder.handler = first");
-        handler(1);
-        svr.luaState.doString("Test.Holder.handler = {'+=', second}");
-        handler(2);
-        svr.luaState.doString("Test.Holder.handler = {'-=', first}");
-        handler(3);
-        object r = svr.luaState.doString("return table.concat(seen, ',')");
-        Assert.Equal("first 1,first 2,second 2,second 3", r);
+            function first(item, idx) seen[#seen + 1] = 'first ' .. idx end
+            function second(item, idx) seen[#seen + 1] = 'second ' .. idx end
+            layout:InitItemRender(first)
+            layout.ItemCount = 3");
+        Assert.Equal(3, layout.ItemCount);
+        layout.itemrender(null, 1);
+        svr.luaState.doString("layout.itemrender = {'+=', second}");
+        layout.itemrender(null, 2);
+        svr.luaState.doString("layout.itemrender = {'-=', first}");
+        layout.itemrender(null, 3);
+        object r = svr.luaState.doString("return table.concat(seen, ',') .. ' ' .. layout.ItemCount");
+        Assert.Equal("first 1,first 2,second 2,second 3 3", r);
     }
 
     [Fact]
