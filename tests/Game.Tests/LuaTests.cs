@@ -18,6 +18,7 @@ public class LuaTests : IDisposable
         Lua_Utils_AESUtil.reg(svr.luaState.L);
         object r = svr.luaState.doString(@"
             local key = '0123456789abcdef'
+            assert(Utils.AESUtil() ~= nil)
             local secret = Utils.AESUtil.Encrypt('hello lua', key, '')
             assert(secret ~= 'hello lua')
             return Utils.AESUtil.Decrypt(secret, key, '')");
@@ -42,5 +43,69 @@ public class LuaTests : IDisposable
             RichTextProcess.AddAnimateData('{ab}', 'smile', 'anim/smile')
             return RichTextProcess.ProcessText('hi {ab}!')");
         Assert.Equal("hi smile!", r);
+    }
+
+    [Fact]
+    public void ComponentDrivenFromLuaThroughItsBinder()
+    {
+        UnityEngine.StandIn.Player.Reset();
+        ScrollLayout layout = new UnityEngine.GameObject("list").AddComponent<ScrollLayout>();
+        Lua_ScrollLayout.reg(svr.luaState.L);
+        ((LuaFunction)svr.luaState.doString("return function(o) layout = o end")).call(layout);
+        svr.luaState.doString(@"
+            seen = {}
+            function first(item, idx) seen[#seen + 1] = 'first ' .. idx end
+            function second(item, idx) seen[#seen + 1] = 'second ' .. idx end
+            layout:InitItemRender(first)
+            layout.ItemCount = 3");
+        Assert.Equal(3, layout.ItemCount);
+        layout.itemrender(null, 1);
+        svr.luaState.doString("layout.itemrender = {'+=', second}");
+        layout.itemrender(null, 2);
+        svr.luaState.doString("layout.itemrender = {'-=', first}");
+        layout.itemrender(null, 3);
+        object r = svr.luaState.doString("return table.concat(seen, ',') .. ' ' .. layout.ItemCount");
+        Assert.Equal("first 1,first 2,second 2,second 3 3", r);
+    }
+
+    [Fact]
+    public void EnumValuesFromBinder()
+    {
+        Lua_System_DateTimeKind.reg(svr.luaState.L);
+        Assert.Equal((long)DateTimeKind.Utc, svr.luaState.doString("return DateTimeKind.Utc"));
+    }
+
+    [Fact]
+    public void LuaModuleDoFileThenCallMethod()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "luamodule-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Path.Combine(dir, "module"));
+        File.WriteAllText(Path.Combine(dir, "module", "sound.lua"), @"
+            local M = {}
+            function M.PlaySound(id, stopLast) return id * 10, stopLast end
+            return M");
+        svr.luaState.loaderDelegate = fn => File.ReadAllBytes(Path.Combine(dir, fn));
+        try
+        {
+            LuaModule module = new LuaModule();
+            module.DoFile("module/sound.lua");
+            object[] r = (object[])module.CallMethod("PlaySound", 2, true);
+            Assert.Equal(new object[] { 20L, true }, r);
+        }
+        finally
+        {
+            Directory.Delete(dir, true);
+        }
+    }
+
+    [Fact]
+    public void InitRunsEveryBindList()
+    {
+        int progress = 0;
+        bool done = false;
+        svr.init(p => progress = p, () => done = true);
+        Assert.Equal(100, progress);
+        Assert.True(done);
+        Assert.Equal(3L, svr.luaState.doString("return 1 + 2"));
     }
 }
