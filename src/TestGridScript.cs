@@ -1,8 +1,6 @@
 using UnityEngine;
 using AStarPathfinding;
-using FixMath.NET;
 using QUARANIA;
-using CoordPlus;
 
 /// <summary>
 /// Debug loader for the pathfinding grid. Pressing F7 builds the settings by hand and loads one

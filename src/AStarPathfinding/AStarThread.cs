@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using QUARANIA;
-using ParadoxNotion;
 using UnityEngine;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
@@ -14,6 +13,15 @@ namespace AStarPathfinding
 	/// </summary>
 	public class AStarNode : FastPriorityQueueNode<AStarNode>
     {
+	    /// <summary>
+	    /// How a node was reached from its parent: a walk step, or a jump link landing on it.
+	    /// </summary>
+	    public enum EConnectionType : byte
+	    {
+		    OrdinaryWay,
+		    HasJumpJoinpoint,
+	    }
+
 	    public ushort GridX;
 		public ushort GridZ;
 

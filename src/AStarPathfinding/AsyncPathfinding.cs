@@ -6,7 +6,6 @@ using SLua;
 using UnityEngine;
 using Thread = System.Threading.Thread;
 using Random = System.Random;
-using Path = Pathfinding.Path;
 
 namespace AStarPathfinding
 {

@@ -350,9 +350,7 @@ namespace AStarPathfinding
                 int j;
                 for (j = i; j < pl - 2; j++)
                 {
-                    if (Setting.allowSmooth[nodeA.Cube.GetTerrainType(), path[j + 1].Cube.GetTerrainType()])
-                        ++j;
-                    else
+                    if (!Setting.allowSmooth[nodeA.Cube.GetTerrainType(), path[j + 1].Cube.GetTerrainType()])
                         break;
                 }
 

@@ -27,10 +27,8 @@ namespace AStarPathfinding
             using (System.IO.BinaryReader reader = new System.IO.BinaryReader(new System.IO.FileStream(blockPath, System.IO.FileMode.Open)))
             {
                 var loader = new QUARANIA.GridLoader.StaticMapLoader(0);
-                // Reading GetResult and disposing the reader right away rely on LoadStaticMap
-                // finishing before its first yield. StartCoroutine runs only up to there
-                // immediately.
-                StartCoroutine(loader.LoadStaticMap(reader, new int[16]));
+                // Runs the loader to its end here, so the map is read before the reader closes.
+                for (var load = loader.LoadStaticMap(reader, new int[16]); load.MoveNext();) { }
                 staticMap = loader.GetResult();
             }
 

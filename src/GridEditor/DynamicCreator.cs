@@ -103,7 +103,7 @@ namespace GridEditor
                 Save();
                 stopwatch.Stop();
                 // Integer division reports whole seconds, so anything under one second shows as 0.
-                Debug.Log("Create OK!!!  total cost " + stopwatch.ElapsedMilliseconds / 1000 + " seconds");
+                UnityEngine.Debug.Log("Create OK!!!  total cost " + stopwatch.ElapsedMilliseconds / 1000 + " seconds");
             }
 
             if (GUI.Button(new Rect(10, 130, 180, 40), "read"))

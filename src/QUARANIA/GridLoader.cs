@@ -86,7 +86,7 @@ namespace QUARANIA {
         }
 
         private static byte[] unZipBytes(byte[] zipData, string fileName) {
-            using (ZipFile zipFile = new ZipFile(new MemoryStream(zipData))) {
+            using (ICSharpCode.SharpZipLib.Zip.ZipFile zipFile = new ICSharpCode.SharpZipLib.Zip.ZipFile(new MemoryStream(zipData))) {
                 // The zip entry is looked up by the bare file name of the block file path.
                 ZipEntry tarEntry = zipFile.GetEntry(Path.GetFileName(fileName));
                 using (Stream inputStream = zipFile.GetInputStream(tarEntry)) {

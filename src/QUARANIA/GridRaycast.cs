@@ -637,8 +637,6 @@ namespace QUARANIA
 				bool result2;
 				if (flag4)
 				{
-					// Only the single-column case excludes uuid. The marched columns pass 0
-					// instead.
 					CubeArray gridCubeArray = this.scene.GetGridCubeArray(positionByGrid, positionByGrid2, 1.5f, uuid);
 					try
 					{
@@ -715,7 +713,7 @@ namespace QUARANIA
 					{
 						break;
 					}
-					CubeArray gridCubeArray2 = this.scene.GetGridCubeArray(current2.GridX, current2.GridZ, 1.5f, 0L);
+					CubeArray gridCubeArray2 = this.scene.GetGridCubeArray(current2.GridX, current2.GridZ, 1.5f, uuid);
 					try
 					{
 						for (int j = gridCubeArray2.Count() - 1; j >= 0 && !flag8; j--)

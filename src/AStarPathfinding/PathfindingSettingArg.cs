@@ -1,0 +1,21 @@
+using SLua;
+
+namespace AStarPathfinding
+{
+    /// <summary>
+    /// The flat form of PathfindingSetting that Lua fills in: both lists hold
+    /// terrainTypeCount² entries, row-major with the from-terrain first.
+    /// </summary>
+    [CustomLuaClass]
+    public struct PathfindingSettingArg
+    {
+        public ushort obstacleProximityPenalty;
+        public ushort blurKernelSize;
+        public int terrainTypeCount;
+        public ushort[] penaltyCoefficientListList;
+        public bool[] allowSmoothListList;
+        public bool isAsync;
+        public int typeCount;
+        public int astarNodePoolCapacity;
+    }
+}
