@@ -101,8 +101,8 @@ namespace ResUpdater
 			CheckWholeVersion = new CheckWholeVersionState(this);
 			var confirmUpdate = GameObject.Find("CanvasLayers/loading/PanelConfirm");
 			script = confirmUpdate.GetComponent<ConfirmUpdate>();
-			script.gameObject.SetActive(false);
 			SetPanelConfirmDefaultText();
+			script.gameObject.SetActive(false);
 
 			Instance = this;
 			_isAppResOk = false;
