@@ -1,16 +1,18 @@
 // The host: plays the engine's part. Sets the player's folders and the CDN setting from the arguments,
 // creates the boot scene's objects the code finds by path, and runs the player loop until Application.Quit() or the frame limit.
-//   dotnet run --project host -- [--persistent DIR] [--streaming DIR] [--data DIR] [--cdn URL] [--frames N]
+//   dotnet run --project host -- [--persistent DIR] [--streaming DIR] [--data DIR] [--cdn URL] [--frames N] [--confirm yes|no]
+// --cdn is Boot's CDN setting (e.g. http://127.0.0.1:8000); --confirm presses that button of the confirm panel when it shows.
 using System;
 using System.IO;
 using UnityEngine;
 using UnityEngine.StandIn;
+using UnityEngine.UI;
 
 static class Program
 {
     static int Main(string[] args)
     {
-        string persistent = Path.Combine(Path.GetTempPath(), "game-persistent"), streaming = Path.Combine("stubs", "StreamingAssets"), data = ".", cdn = null;
+        string persistent = Path.Combine(Path.GetTempPath(), "game-persistent"), streaming = Path.Combine("stubs", "StreamingAssets"), data = ".", cdn = null, confirm = null;
         int frames = 300;
         for (int i = 0; i + 1 < args.Length; i += 2)
         {
@@ -21,6 +23,7 @@ static class Program
                 case "--data": data = args[i + 1]; break;
                 case "--cdn": cdn = args[i + 1]; break;
                 case "--frames": frames = int.Parse(args[i + 1]); break;
+                case "--confirm": confirm = args[i + 1]; break;
                 default: Console.Error.WriteLine("unknown argument " + args[i]); return 2;
             }
         }
@@ -34,7 +37,9 @@ static class Program
         Console.WriteLine("cdn:        " + (cdn ?? "(none)"));
 
         // The boot scene: the objects the code looks up by path.
-        new GameObject("Platform");
+        // The device, as the engine reports it.
+        SystemInfo.graphicsDeviceName = SystemInfo.deviceModel = "stand-in";
+        new GameObject("Platform").AddComponent<Platform.PlatformHelper>();
         var canvas = new GameObject("CanvasLayers");
         canvas.AddComponent<RectTransform>();
         var loading = new GameObject("loading");
@@ -45,10 +50,44 @@ static class Program
             var go = new GameObject(panel);
             go.AddComponent<RectTransform>();
             go.transform.SetParent(loading.transform, false);
+            Child(go, "TextContent").AddComponent<Text>();
+            Child(Child(go, "BackImage"), panel == "PanelConfirm" ? "Text#5348" : "Text#5124").AddComponent<Text>();
+            var yes = Child(go, "ButtonYes");
+            yes.AddComponent<Button>();
+            Child(yes, panel == "PanelConfirm" ? "Text#59" : "textConfirm").AddComponent<Text>();
+            if (panel == "PanelConfirm")
+            {
+                var no = Child(go, "ButtonNo");
+                no.AddComponent<Button>();
+                Child(no, "Text#87").AddComponent<Text>();
+                go.AddComponent<ResUpdater.ConfirmUpdate>();
+            }
+            else
+                Child(go.transform.Find("BackImage").gameObject, "TextTitle").AddComponent<Text>();
         }
+        var boot = new GameObject("Boot").AddComponent<Boot>();
+        if (cdn != null) boot.cdnHost = cdn;
 
-        int ran = Player.Run(frames);
+        int ran = 0;
+        while (!Player.QuitRequested && (frames <= 0 || ran < frames))
+        {
+            ran += Player.Run(1);
+            var panel = GameObject.Find("/CanvasLayers/loading/PanelConfirm");
+            if (confirm != null && panel != null && Boot.updater != null && Boot.updater.script != null)
+            {
+                Console.WriteLine("confirm panel: " + Boot.updater.script.text.text + " -> " + confirm);
+                panel.transform.Find(confirm == "no" ? "ButtonNo" : "ButtonYes").GetComponent<Button>().onClick.Invoke();
+            }
+        }
         Console.WriteLine("frames: " + ran + (Player.QuitRequested ? " (Application.Quit)" : " (frame limit)"));
         return 0;
+    }
+
+    static GameObject Child(GameObject parent, string name)
+    {
+        var go = new GameObject(name);
+        go.AddComponent<RectTransform>();
+        go.transform.SetParent(parent.transform, false);
+        return go;
     }
 }
