@@ -17,6 +17,8 @@ public class Boot : MonoBehaviour
     // When set (e.g. "http://127.0.0.1:8000"), replaces the placeholder host of Res.CDN_MAIN/CDN_CONF.
     public string cdnHost = string.Empty;
     public string luaMain = "main";
+    // The config pack (a folder under the resource paths with entry.txt and its zips).
+    public string configPack = "config";
 
     private const string CdnPlaceholder = "https://download.example";
 
@@ -38,11 +40,19 @@ public class Boot : MonoBehaviour
         }
         Res.LoadLocalNewResInfo();
         updater = gameObject.AddComponent<HotUpdater>();
-        updater.Complete = StartLua;
+        updater.Complete = LoadConfig;
+    }
+
+    private void LoadConfig()
+    {
+        Config.CSVLoader.Processor = EffectorCfg.CSVProcessor.Process;
+        Config.CSVLoader.Done = StartLua;
+        Config.CSVLoader.LoadPack(configPack, this);
     }
 
     private void StartLua()
     {
+        Debug.Log("config loaded, load errors: " + EffectorCfg.CSVProcessor.Errors.Errors.Count);
         API.SluaSvr = new LuaSvr();
         API.SluaSvr.init();
         API.SluaSvr.luaState.loaderDelegate = LoadLua;

@@ -8,6 +8,8 @@ using EffectorCfg.Asset;
 using EffectorCfg.Buff;
 using EffectorCfg.Common;
 using ICSharpCode.SharpZipLib.Zip;
+using UnityEngine;
+using UnityEngine.StandIn;
 using Xunit;
 
 namespace Game.Tests
@@ -84,20 +86,19 @@ namespace Game.Tests
             return pack;
         }
 
-        // Reads the pack as CSVLoader does and processes it; gives the errors this load added.
+        // Loads the pack as the start does: CSVLoader.LoadPack through Res.GetResPath and the player loop.
         static List<LoadError> Load(string pack)
         {
             int before = CSVProcessor.Errors.Errors.Count;
-            var readers = new List<BinaryReader>();
-            var zipFiles = new List<ZipFile>();
-            foreach (string f in File.ReadAllText(Path.Combine(pack, "entry.txt")).Split(','))
-            {
-                var z = new ZipFile(new MemoryStream(File.ReadAllBytes(Path.Combine(pack, f + ".zip"))));
-                zipFiles.Add(z);
-                readers.Add(new BinaryReader(z.GetInputStream(z.GetEntry(f))));
-            }
-            CSVProcessor.Process(new Config.Stream(readers));
-            foreach (var z in zipFiles) z.Close();
+            bool done = false;
+            Player.Reset();
+            Application.streamingAssetsPath = Path.GetDirectoryName(pack);
+            ResUpdater.Res.persistenceResList.Clear();
+            CSVLoader.Processor = CSVProcessor.Process;
+            CSVLoader.Done = () => done = true;
+            CSVLoader.LoadPack(Path.GetFileName(pack), new GameObject("loader").AddComponent<API>());
+            for (int i = 0; i < 2000 && !done; i++) { Player.Step(); System.Threading.Thread.Sleep(1); }
+            Assert.True(done);
             Directory.Delete(pack, true);
             return CSVProcessor.Errors.Errors.Skip(before).ToList();
         }
@@ -177,18 +178,51 @@ namespace Game.Tests
         [Fact]
         public void UnknownTableGivesConfigDataAddAndLaterTablesLoad()
         {
-            var errors = Load(WritePack(
+            int before = CSVProcessor.Errors.Errors.Count;
+            string pack = WritePack(
                 ("a", w => {
                     Section("foo.bar", 2, r => { r.Write("unread"); r.Write(1.25f); r.Write(true); })(w);
                     Section("asset.effectres", 1, r => { r.Write(9); r.Write("fx/after"); r.Write(2); })(w);
                     Section("shop.unknown", 1, r => r.Write(12345))(w);
                 }),
-                ("rest", Rest("asset.effectres"))));
+                ("rest", Rest("asset.effectres")));
+            CSVLoader.Processor = CSVProcessor.Process;
+            CSVLoader.LoadPackByDirectory(pack);
+            Directory.Delete(pack, true);
+            var errors = CSVProcessor.Errors.Errors.Skip(before).ToList();
 
             var added = errors.Where(e => e.Type == LoadErrorType.ConfigDataAdd).Select(e => e.Config);
             Assert.Equal(new[] { "foo.bar", "shop.unknown" }, added);
             Assert.Equal(9, DataEffectres.Get("fx/after").Id);
             Assert.DoesNotContain(errors, e => e.Type == LoadErrorType.ConfigNull);
+        }
+
+        [Fact]
+        public void ZippedXmlFilesReachTheProcessorThenDone()
+        {
+            string pack = Path.Combine(Path.GetTempPath(), "xmlpack-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(pack, "guide"));
+            foreach (var (file, xml) in new[] { ("guide/step1.xml.zip", "<step id=\"1\"/>"), ("intro.xml.zip", "<intro>é</intro>") })
+                using (var zs = new ZipOutputStream(File.Create(Path.Combine(pack, file))))
+                {
+                    zs.PutNextEntry(new ZipEntry(Path.GetFileNameWithoutExtension(file)));
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(xml);
+                    zs.Write(bytes, 0, bytes.Length);
+                }
+            File.WriteAllText(Path.Combine(pack, "entry.txt"), "guide\\step1.xml.zip,intro.xml.zip");
+            Player.Reset();
+            Application.streamingAssetsPath = Path.GetDirectoryName(pack);
+            ResUpdater.Res.persistenceResList.Clear();
+            var seen = new List<string>();
+            bool done = false;
+            var mb = new GameObject("loader").AddComponent<API>();
+            XmlLoader.LoadPack(Path.GetFileName(pack), mb, (xml, path) => seen.Add(path + " " + xml), () => done = true);
+            XmlLoader.LoadZippedXmlFile(Path.GetFileName(pack) + "/intro.xml.zip", mb, (xml, path) => seen.Add("file " + xml));
+            for (int i = 0; i < 2000 && !done; i++) { Player.Step(); System.Threading.Thread.Sleep(1); }
+            Directory.Delete(pack, true);
+
+            Assert.True(done);
+            Assert.Equal(new[] { "file <intro>é</intro>", "guide/step1.xml.zip <step id=\"1\"/>", "intro.xml.zip <intro>é</intro>" }, seen.OrderBy(x => x, StringComparer.Ordinal));
         }
     }
 }
