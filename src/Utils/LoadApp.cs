@@ -5,14 +5,14 @@ using UnityEngine.Networking;
 
 namespace Utils
 {
-	public class LoadApp : MonoBehaviour
+	public class LoadAppUtils : MonoBehaviour
 	{
 		internal const string redirect = "redirect.txt";
-		private static LoadApp _instance;
+		private static LoadAppUtils _instance;
 
 		private int loadedNum;
 
-		public static LoadApp GetInstance()
+		public static LoadAppUtils GetInstance()
 		{
 			return _instance;
 		}

@@ -259,8 +259,8 @@ public class BootTests : IDisposable
     {
         Res.SetCDNPath();
         Res.CDN_CONF[0] = Res.CDN_CONF[0].Replace("https://download.example", cdnHost);
-        new GameObject("LoadApp").AddComponent<LoadApp>();
-        LoadApp.GetInstance().BeginLoadApp();
+        new GameObject("LoadApp").AddComponent<LoadAppUtils>();
+        LoadAppUtils.GetInstance().BeginLoadApp();
         RunUntil(() => Player.OpenedUrls.Count > 0);
         Assert.Equal(new[] { "https://download.example/game.apk" }, Player.OpenedUrls);
     }
