@@ -727,6 +727,10 @@ namespace Platform
 
         }
 
+        public virtual void AddEfunEvent(string json)
+        {
+        }
+
         public virtual bool ShouldShareWithType(string json)
         {
             return false;
