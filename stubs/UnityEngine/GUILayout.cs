@@ -7,11 +7,11 @@ namespace UnityEngine
 {
     public class GUILayout
     {
-        public static void Space(float a0) { }
-        public static void BeginHorizontal(GUILayoutOption[] a0) { }
-        public static void BeginVertical(GUILayoutOption[] a0) { }
+        public static void Space(float pixels) { }
+        public static void BeginHorizontal(params GUILayoutOption[] options) { }
+        public static void BeginVertical(params GUILayoutOption[] options) { }
         public static void EndHorizontal() { }
         public static void EndVertical() { }
-        public static void Label(string a0, GUILayoutOption[] a1) { }
+        public static void Label(string text, params GUILayoutOption[] options) { }
     }
 }
