@@ -253,4 +253,91 @@ public class GridTests : IDisposable
         Assert.False(api.CanArrangeByRaycast(Me, "box", 2, Vector3.forward, new Vector3(3.5f, 10, 3.5f), new Vector3(0, 1, 0), 20, out at, out rayOk, out hit));
         Assert.False(rayOk);
     }
+
+    [Fact]
+    public void MoveAndFindPathFromLua()
+    {
+        var svr = new SLua.LuaSvr();
+        try
+        {
+            var L = svr.luaState.L;
+            Lua_UnityEngine_Vector3.reg(L);
+            Lua_UnityEngine_MonoBehaviour.reg(L);
+            Lua_AStarPathfinding_PathRequest.reg(L);
+            Lua_AStarPathfinding_PathResult.reg(L);
+            Lua_WL_EMoveResult.reg(L);
+            Lua_WL_GridLoader.reg(L);
+            Lua_WL_GridApi.reg(L);
+            var load = (SLua.LuaFunction)svr.luaState.doString(
+                "return function(mb, arg) WL.GridLoader.LoadFile(mb, arg, function(api) grid = api end) end");
+            load.call(new GameObject("grid").AddComponent<SearchResultMarker>(), Arg(false));
+            for (int i = 0; i < 2000 && GridLoader.colliderMap == null; i++) { Player.Step(); System.Threading.Thread.Sleep(1); }
+            var r = (object[])svr.luaState.doString(@"
+                local moved, x, y, z = grid:Move2(1, 2, 0.5, 4.5, 1, 3.5, 6.5, 1, 4.5)
+                local path = grid:FindPath(AStarPathfinding.PathRequest(UnityEngine.Vector3(3.5, 1, 3.5), UnityEngine.Vector3(7.5, 1, 3.5), false))
+                return moved == WL.EMoveResult.PASS, x, z, path.success, #path.path");
+            Assert.Equal(true, r[0]);
+            Assert.Equal(4.999, (double)r[1], 3);
+            Assert.Equal(4.5, (double)r[2], 3);
+            Assert.Equal(true, r[3]);
+            Assert.Equal((long)GridLoader.GridApi.FindPath(Request(3.5f, 3.5f, 7.5f, 3.5f)).path.Length, Convert.ToInt64(r[4]));
+        }
+        finally
+        {
+            svr.luaState.Dispose();
+        }
+    }
+
+    [Fact]
+    public void BakedCollidersLoad()
+    {
+        var creator = new GameObject("creator").AddComponent<GridEditor.DynamicCreator>();
+        creator.SavePath = Path.Combine(dir, "blockcfg/dynamic.colliders");
+        var crate = new GameObject("crate");
+        crate.transform.SetParent(creator.transform);
+        crate.AddComponent<BoxCollider>().size = new Vector3(2, 2, 2);
+        crate.transform.localPosition = new Vector3(0, 1, 0);
+        // The editor's "create" then "read" buttons.
+        foreach (var step in new[] { "CreateAll", "RemoveClosedSpace", "Save", "Read" })
+            typeof(GridEditor.DynamicCreator).GetMethod(step, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke(creator, null);
+
+        var api = Load();
+        Assert.NotNull(GridLoader.GetDynamicCollider("crate"));
+        Vector3 at;
+        int terrain;
+        api.AddDynamicCollider(7, "crate", new Vector3(3, 1, 3), Vector3.forward);
+        Assert.Equal(EMoveResult.BLOCK, api.Locomote(Me, 2, 0.5f, new Vector3(0.5f, 1, 3.5f), new Vector3(4.5f, 1, 3.5f), out at, out terrain));
+        Assert.Equal(EMoveResult.PASS, api.Locomote(Me, 2, 0.5f, new Vector3(0.5f, 1, 7.5f), new Vector3(4.5f, 1, 7.5f), out at, out terrain));
+    }
+
+    [Fact]
+    public void DebugComponentsRunUnderPlayerLoop()
+    {
+        Load();
+        var debug = new GameObject("debug");
+        debug.AddComponent<GridDebug>().ShowType = ShowType.Static;
+        debug.AddComponent<GridDebug>();
+        debug.AddComponent<GridArrangeDebug>().colliderName = "box";
+        // PathfindingManager reads the unzipped block file named after the active scene.
+        string cwd = Directory.GetCurrentDirectory();
+        Directory.SetCurrentDirectory(dir);
+        try
+        {
+            Directory.CreateDirectory("Assets/StreamingAssets/blockcfg");
+            File.WriteAllBytes("Assets/StreamingAssets/blockcfg/" + UnityEngine.SceneManagement.SceneManager.GetActiveScene().name, BlockFile());
+            var managerObject = new GameObject("pathfinding");
+            managerObject.SetActive(false);
+            var manager = managerObject.AddComponent<PathfindingManager>();
+            manager.Setting = new PathfindingSetting(Arg(false).pathfindingSettingArg);
+            manager.displayGridGizmos = true;
+            managerObject.SetActive(true);
+        }
+        finally
+        {
+            Directory.SetCurrentDirectory(cwd);
+        }
+        Player.Step();
+        Player.SendToAll("OnDrawGizmos");
+        Assert.True(PathfindingManager.RequestPath(Request(3.5f, 3.5f, 7.5f, 3.5f)).success);
+    }
 }
