@@ -90,13 +90,13 @@ namespace QUARANIA
             if (dirX == 0)
             {
                 currentGridZ = dirZ > 0 ? currentGridZ + 1 : currentGridZ - 1;
-                currentLocalZ = currentGridZ * step;
+                currentLocalZ = (dirZ > 0 ? currentGridZ : currentGridZ + 1) * step;
                 return true;
             }
             else if (dirZ == 0)
             {
                 currentGridX = dirX > 0 ? currentGridX + 1 : currentGridX - 1;
-                currentLocalX = currentGridX * step;
+                currentLocalX = (dirX > 0 ? currentGridX : currentGridX + 1) * step;
                 return true;
             }
 

@@ -147,6 +147,8 @@ public class GridTests : IDisposable
         Near(new Vector3(4.5f, 1, 7.5f), hit);
         Assert.True(api.GetRaycastPointBySkill(new Vector3(2.5f, 1, 3.5f), 1, new Vector3(8.5f, 2, 3.5f), out hit));
         Assert.Equal(5f, hit.x, 3);
+        Assert.True(api.GetRaycastPointBySkill(new Vector3(8.5f, 1, 3.5f), 1, new Vector3(2.5f, 2, 3.5f), out hit));
+        Assert.Equal(6f, hit.x, 3);
         // The arrange ray ignores the placed object's own collider in every column it crosses.
         api.AddDynamicCollider(Me, "box", new Vector3(3, 1, 3), Vector3.forward);
         Assert.True(api.GetRaycastPointByArrange(Me, new Vector3(0.5f, 2, 3.5f), new Vector3(2, -1, 0), 20, out hit));
@@ -170,7 +172,7 @@ public class GridTests : IDisposable
         Near(new Vector3(4.999f, 1, 4.5f), at);
         float ax, ay, az;
         Assert.Equal(EMoveResult.EDGE, api.Locomote2(Me, 2, 0.5f, 0.5f, 1, 5.5f, -2, 1, 5.5f, out ax, out ay, out az, out terrain));
-        Assert.Equal(0.001f, ax, 3);
+        Assert.Equal(0f, ax, 3);
         Assert.Equal(EMoveResult.BLOCK, api.Move2(Me, 2, 0.5f, 8.5f, 1, 5.5f, 10.5f, 1, 5.5f, out ax, out ay, out az, out terrain));
         // A curve flies until it comes down on the ground.
         Assert.Equal(ECurveResult.GROUND, api.Curve(Me, 2, new Vector3(2.5f, 4, 2.5f), new Vector3(3.5f, 0, 2.5f), false, out at));
