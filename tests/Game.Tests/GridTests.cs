@@ -178,6 +178,10 @@ public class GridTests : IDisposable
         Assert.Equal(ECurveResult.GROUND, api.Curve(Me, 2, new Vector3(2.5f, 4, 2.5f), new Vector3(3.5f, 0, 2.5f), false, out at));
         Near(new Vector3(3.25f, 1, 2.5f), at);
         Assert.True(api.Jump(Me, 2, new Vector3(2.5f, 4, 2.5f), new Vector3(3.5f, 0, 2.5f), out at));
+        Assert.Equal(ECurveResult.GROUND, api.Curve2(Me, 2, 2.5f, 4, 2.5f, 3.5f, 0, 2.5f, false, out ax, out ay, out az));
+        Near(new Vector3(3.25f, 1, 2.5f), new Vector3(ax, ay, az));
+        Near(new Vector3(2.5f + 4f / 3, 1, 2.5f), api.SimulateJump(Me, 2, new Vector3(2.5f, 3, 2.5f), new Vector3(1, 0, 0),
+            AnimationCurve.Linear(0, 0, 1, -3), AnimationCurve.Linear(0, 0, 1, 2), 1, 10));
         int interrupt;
         Assert.Equal(ECurveResult.GROUND, api.SimulateCurve(Me, 2, new[] { new Vector3(2.5f, 1, 2.5f), new Vector3(3.5f, 3, 2.5f), new Vector3(4.5f, 0, 2.5f) }, out interrupt, out at));
         Assert.Equal(2, interrupt);
