@@ -350,7 +350,9 @@ namespace AStarPathfinding
                 int j;
                 for (j = i; j < pl - 2; j++)
                 {
-                    if (!Setting.allowSmooth[nodeA.Cube.GetTerrainType(), path[j + 1].Cube.GetTerrainType()])
+                    if (Setting.allowSmooth[nodeA.Cube.GetTerrainType(), path[j + 1].Cube.GetTerrainType()])
+                        continue;
+                    else
                         break;
                 }
 
