@@ -69,10 +69,15 @@ public class LuaTests : IDisposable
     }
 
     [Fact]
-    public void EnumValuesFromBinder()
+    public void StructWrittenBackAndEnumFromBinders()
     {
-        Lua_System_DateTimeKind.reg(svr.luaState.L);
-        Assert.Equal((long)DateTimeKind.Utc, svr.luaState.doString("return DateTimeKind.Utc"));
+        Lua_AStarPathfinding_PathResult.reg(svr.luaState.L);
+        Lua_WL_EMoveResult.reg(svr.luaState.L);
+        object[] r = (object[])svr.luaState.doString(@"
+            local result = AStarPathfinding.PathResult({}, false, false)
+            result.success = true
+            return result.success, result.jumpAtEnd, WL.EMoveResult.BLOCK");
+        Assert.Equal(new object[] { true, false, (long)QUARANIA.EMoveResult.BLOCK }, r);
     }
 
     [Fact]
