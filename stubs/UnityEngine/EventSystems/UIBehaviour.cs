@@ -6,6 +6,6 @@ namespace UnityEngine.EventSystems
         protected virtual void OnEnable() { }
         protected virtual void OnDisable() { }
 
-        public virtual bool IsActive() { return enabled; }
+        public virtual bool IsActive() { return enabled && gameObject.activeInHierarchy; }
     }
 }

@@ -33,7 +33,8 @@ namespace UnityEngine.StandIn
                     }
                     else
                     {
-                        string path = url.StartsWith("file://", StringComparison.OrdinalIgnoreCase) ? Uri.UnescapeDataString(url.Substring(7)) : url;
+                        // A file:// address's query string (e.g. ?version=) is not part of the file's path.
+                        string path = url.StartsWith("file://", StringComparison.OrdinalIgnoreCase) ? Uri.UnescapeDataString(url.Substring(7).Split('?')[0]) : url;
                         r.bytes = File.ReadAllBytes(path);
                         r.responseCode = 200;
                     }
