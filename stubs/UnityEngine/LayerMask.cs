@@ -5,6 +5,11 @@ namespace UnityEngine
 {
     public struct LayerMask
     {
+        private int m_Mask;
+
+        /// <summary>The mask's bits (Slate's binder reads a cutscene's active layers as an int).</summary>
+        public static implicit operator int(LayerMask mask) { return mask.m_Mask; }
+
         // The engine's built-in layers. The project's own layers (its layer settings are not in
         // this repository) are given the free user layers 8..31 in the order they are first named.
         private static readonly Dictionary<string, int> s_Layers = new Dictionary<string, int>
