@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
 using UnityEngine;
+#if UNITY_EDITOR
 using UnityEditor;
+#endif
 using CinemaDirector;
 
 namespace CinemaDirector

@@ -1,6 +1,5 @@
 using UnityEngine;
 using CinemaDirector;
-using Battle;
 using Utils;
 using LuaInterface;
 

@@ -7,6 +7,7 @@ namespace UnityEngine
 {
     public enum PrimitiveType
     {
-        Cube
+        Cube,
+        Cylinder
     }
 }
