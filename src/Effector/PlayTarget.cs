@@ -337,6 +337,7 @@ namespace Effector
                             break;
                         case 6:// "Ring":
                             hitZoneType = HitZoneType.Ring;
+                            offset = attr.GetVector3Def("offset", Vector3.zero);
                             innerRadius = attr.GetFloat("innerRadius");
                             externalRadius = attr.GetFloat("externalRadius");
                             bottomHeight = attr.GetFloat("bottomHeight");

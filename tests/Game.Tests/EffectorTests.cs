@@ -54,6 +54,7 @@ public class EffectorTests
             "<CanAct time=\"0.25\" />" +
             "<HitHint time=\"0.5\" duration=\"1\" zoneType=\"Cube\" offset=\"0,0,2\" cubeXLength=\"3\" cubeZLength=\"4\" localYRotate=\"30\" skillRangeNotHitHint=\"false\" path=\"fx/hint.prefab\" isUseLockedOffsetPos=\"false\" />" +
             "<Target zoneType=\"Cylinder\" cylinderAngle=\"90\" offset=\"0,0,1\" cylinderRadius=\"1.5\" bottomHeight=\"0\" topHeight=\"2\" maxTarget=\"3\" localYRotate=\"0\" targetType=\"2\" referIsCaster=\"false\" markBuffId=\"0\" areaRandom=\"false\" />" +
+            "<Target zoneType=\"Ring\" offset=\"0,0,3\" innerRadius=\"1\" externalRadius=\"2\" bottomHeight=\"0\" topHeight=\"2\" maxTarget=\"-1\" localYRotate=\"0\" targetType=\"2\" referIsCaster=\"false\" markBuffId=\"0\" areaRandom=\"false\" />" +
             "</Anim>";
         var doc = new XmlDocument();
         doc.LoadXml(xml);
@@ -62,7 +63,7 @@ public class EffectorTests
 
         var anim = group.GetComponentsInChildren<PlayAnim>().Single();
         var hint = group.GetComponentsInChildren<PlayHitHint>().Single();
-        var target = group.GetComponentsInChildren<PlayTarget>().Single();
+        var target = group.GetComponentsInChildren<PlayTarget>().First();
         var canAct = group.GetComponentsInChildren<PlayCanAct>().Single();
         Assert.Equal(AnimType.entryloop, anim.animtype);
         Assert.Equal(new[] { 1f, 1.5f, 1f, 1.25f }, new[] { anim.firetime, hint.firetime, target.firetime, canAct.firetime });
@@ -71,6 +72,7 @@ public class EffectorTests
         Assert.Equal(3, target.maxTarget);
         Assert.Same(anim, hint.parent);
         Assert.Equal(new[] { 10000, 20000 }, new[] { hint.TimelineTrack.Ordinal, target.TimelineTrack.Ordinal });
+        // Every saved zone setting comes back, a ring's offset too.
 
         var saved = anim.ToXML(new XmlDocument());
         Assert.Equal(xml.Replace("animloop", "entryloop"), saved.OuterXml);
