@@ -174,7 +174,7 @@ public class TweenerWrapper
     #region TweenExtensions
     public static void Kill(Tween t, bool complete = false)
     {
-        t.Kill(false);
+        t.Kill(complete);
     }
 
     #endregion

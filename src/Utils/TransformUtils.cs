@@ -385,8 +385,8 @@ namespace Utils{
         }
 
         /// <summary>
-        /// Speed-based, so duration is read as units per second, not seconds. Path axes X and Z are
-        /// locked, which keeps movement on Y only.
+        /// Speed-based, so duration is read as units per second, not seconds. Rotation axes X and Z are
+        /// locked, so looking along the path only turns the target about Y.
         /// </summary>
         public static void DOPath(Transform target,Vector3[] path,float duration,System.Action func)
         {

@@ -1,0 +1,227 @@
+using System;
+using DG.Tweening;
+using SLua;
+using UnityEngine;
+using UnityEngine.StandIn;
+using UnityEngine.UI;
+using Utils;
+using Xunit;
+
+// The tween helpers (TransformUtils, SequenceWrapper, TweenerWrapper, SinkDown) running under the player loop.
+public class TweenTests : IDisposable
+{
+    readonly LuaSvr svr = new LuaSvr();
+
+    public TweenTests()
+    {
+        Player.Reset();
+        Player.StepSeconds = 1f / 30f;
+    }
+
+    public void Dispose()
+    {
+        svr.luaState.Dispose();
+    }
+
+    static void Frames(int n)
+    {
+        for (int i = 0; i < n; i++) Player.Step();
+    }
+
+    static void Near(Vector3 expected, Vector3 actual, float tolerance = 1e-3f)
+    {
+        Assert.True(Vector3.Distance(expected, actual) <= tolerance, "expected " + expected + " got " + actual);
+    }
+
+    object Lua(string function, params object[] args)
+    {
+        return ((LuaFunction)svr.luaState.doString("return " + function)).call(args);
+    }
+
+    [Fact]
+    public void PathFromLuaIsWalkedAtItsSpeedFacingAlongItAboutYOnly()
+    {
+        Lua_Utils_TransformUtils.reg(svr.luaState.L);
+        Transform unit = new GameObject("unit").transform;
+        Lua(@"function(t, a, b)
+                done = 0
+                Utils.TransformUtils.DOPath(t, {a, b}, 10, function() done = done + 1 end)
+              end", unit, new Vector3(0, 0, 5), new Vector3(5, 0, 5));
+
+        Frames(15); // half a second at 10 units a second: still on the way
+        Assert.InRange(Vector3.Distance(Vector3.zero, unit.position), 3f, 7f);
+        Assert.Equal(0L, svr.luaState.doString("return done"));
+
+        Frames(45);
+        Near(new Vector3(5, 0, 5), unit.position);
+        Assert.Equal(1L, svr.luaState.doString("return done"));
+        Vector3 euler = unit.eulerAngles;
+        Assert.Equal(90f, euler.y, 1f);
+        Assert.Equal(0f, euler.x, 3f);
+        Assert.Equal(0f, euler.z, 3f);
+    }
+
+    [Fact]
+    public void MoveEasesInPausesResumesAndCallsBackOnce()
+    {
+        Transform t = new GameObject("mover").transform;
+        int done = 0;
+        TransformUtils.DOMove(t, new Vector3(8, 0, 0), 1f, () => done++);
+
+        Frames(15); // half way in time, a quarter of the way with InQuad
+        Assert.Equal(2f, t.position.x, 2);
+
+        TransformUtils.DOPause(t);
+        Frames(30);
+        Assert.Equal(2f, t.position.x, 2);
+        Assert.Equal(0, done);
+
+        TransformUtils.DOPlay(t);
+        Frames(30);
+        Near(new Vector3(8, 0, 0), t.position);
+        Assert.Equal(1, done);
+    }
+
+    [Fact]
+    public void SinkDownWaitsThenSinksToItsDepthOnLayerZero()
+    {
+        var go = new GameObject("corpse") { layer = 9 };
+        var child = new GameObject("arm") { layer = 9 };
+        child.transform.SetParent(go.transform, false);
+        var sink = go.AddComponent<SinkDown>();
+        sink.Delay = 0.5f;
+        sink.SinkSpeed = 3f;
+        sink.SinkDistance = 1f;
+
+        Frames(14); // within the delay
+        Assert.Equal(0f, go.transform.position.y);
+        Assert.Equal(9, child.layer);
+
+        Frames(6);
+        Assert.True(go.transform.position.y < 0f);
+        Assert.Equal(0, go.layer);
+        Assert.Equal(0, child.layer);
+
+        Frames(30);
+        float bottom = go.transform.position.y;
+        Assert.True(bottom <= -1f && bottom > -1.2f, "bottom " + bottom);
+        Frames(10);
+        Assert.Equal(bottom, go.transform.position.y);
+    }
+
+    [Fact]
+    public void SequenceFromLuaRunsAppendedMovesInOrderBesideAnInsertedScale()
+    {
+        Lua_SequenceWrapper.reg(svr.luaState.L);
+        Lua_TweenerWrapper.reg(svr.luaState.L);
+        Transform t = new GameObject("box").transform;
+        Lua(@"function(t, a, b, s)
+                done = 0
+                local seq = SequenceWrapper.Sequence()
+                SequenceWrapper.Append(seq, TweenerWrapper.DOMove(t, a, 0.5))
+                SequenceWrapper.Append(seq, TweenerWrapper.DOMove(t, b, 0.5))
+                SequenceWrapper.Insert(seq, 0, TweenerWrapper.DOScale(t, s, 1))
+                TweenerWrapper.OnComplete(seq, function() done = done + 1 end)
+              end", t, new Vector3(1, 0, 0), new Vector3(1, 2, 0), new Vector3(3, 3, 3));
+
+        Frames(15);
+        Near(new Vector3(1, 0, 0), t.position);
+        Assert.InRange(t.localScale.x, 1.5f, 2.9f);
+
+        Frames(7); // the second move starts from where the first ended
+        Assert.Equal(1f, t.position.x, 3);
+        Assert.InRange(t.position.y, 0.5f, 1.9f);
+
+        Frames(10);
+        Near(new Vector3(1, 2, 0), t.position);
+        Near(new Vector3(3, 3, 3), t.localScale);
+        Assert.Equal(1L, svr.luaState.doString("return done"));
+    }
+
+    [Fact]
+    public void KillCompletesTheTweenOnlyWhenAsked()
+    {
+        Transform a = new GameObject("a").transform, b = new GameObject("b").transform;
+        int doneA = 0, doneB = 0;
+        Tween ta = TweenerWrapper.DOMove(a, new Vector3(4, 0, 0), 1f);
+        Tween tb = TweenerWrapper.DOMove(b, new Vector3(4, 0, 0), 1f);
+        TweenerWrapper.OnComplete(ta, () => doneA++);
+        TweenerWrapper.OnComplete(tb, () => doneB++);
+        Frames(6);
+
+        TweenerWrapper.Kill(ta, true);
+        TweenerWrapper.Kill(tb);
+        float stoppedAt = b.position.x;
+        Frames(30);
+
+        Near(new Vector3(4, 0, 0), a.position);
+        Assert.Equal(1, doneA);
+        Assert.InRange(stoppedAt, 0.1f, 3f);
+        Assert.Equal(stoppedAt, b.position.x);
+        Assert.Equal(0, doneB);
+    }
+
+    [Fact]
+    public void NewEndValueRestartsTheMoveFromWhereTheTargetIs()
+    {
+        Transform t = new GameObject("m").transform;
+        Tweener tw = TweenerWrapper.DOMove(t, new Vector3(10, 0, 0), 1f);
+        Frames(15);
+        float x = t.position.x;
+
+        TweenerWrapper.SetEndValue(tw, new Vector3(x, 0, 6), true);
+        Frames(15);
+        Assert.Equal(x, t.position.x, 3);
+        Assert.InRange(t.position.z, 1f, 5.9f);
+        Frames(20);
+        Near(new Vector3(x, 0, 6), t.position);
+    }
+
+    [Fact]
+    public void AnimationTweensFoundByIdStringAndPlayed()
+    {
+        var go = new GameObject("panel");
+        var anim = go.AddComponent<DOTweenAnimation>();
+        Tween first = TweenerWrapper.DOScale(go.transform, Vector3.one * 2, 1f);
+        Tween second = TweenerWrapper.DOMove(go.transform, new Vector3(0, 3, 0), 1f);
+        first.id = "grow";
+        second.id = 7;
+
+        Assert.Same(second, TweenerWrapper.GetTweenerById(anim, "7"));
+        Assert.Null(TweenerWrapper.GetTweenerById(anim, "shrink"));
+        Assert.Null(TweenerWrapper.GetTweenerById(new GameObject("empty").AddComponent<DOTweenAnimation>(), "7"));
+
+        go.transform.DOPause();
+        Frames(10);
+        Assert.Equal(Vector3.zero, go.transform.position);
+        TweenerWrapper.Play(anim);
+        Frames(31);
+        Near(new Vector3(0, 3, 0), go.transform.position);
+        Near(new Vector3(2, 2, 2), go.transform.localScale);
+    }
+
+    [Fact]
+    public void UiFadesAndAnchorMovesAndShakeSettlesBack()
+    {
+        var image = new GameObject("img").AddComponent<Image>();
+        var text = new GameObject("txt").AddComponent<Text>();
+        var rect = new GameObject("rect").AddComponent<RectTransform>();
+        Transform cam = new GameObject("cam").transform;
+        cam.position = new Vector3(1, 2, 3);
+        TweenerWrapper.DOFade_Image(image, 0f, 0.5f);
+        TweenerWrapper.DOFade_Text(text, 0.5f, 0.5f);
+        TweenerWrapper.DOAnchorPos(rect, new Vector2(10, 20), 0.5f);
+        TweenerWrapper.DOShakePosition(cam, 0.5f, new Vector3(1, 1, 0));
+
+        Frames(8);
+        Assert.InRange(image.color.a, 0.01f, 0.99f);
+        Assert.NotEqual(new Vector3(1, 2, 3), cam.position);
+
+        Frames(10);
+        Assert.Equal(0f, image.color.a, 3);
+        Assert.Equal(0.5f, text.color.a, 3);
+        Assert.Equal(1f, image.color.r, 3);
+        Assert.Equal(new Vector2(10, 20), rect.anchoredPosition);
+        Near(new Vector3(1, 2, 3), cam.position);
+    }
+}
