@@ -217,4 +217,31 @@ public class EffectorTests
         target.End(actor);
         Assert.False(zone.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void CameraShakeMovesTheMainCameraWithItsControllerOffUntilTheEnd()
+    {
+        var group = Timeline(out var actor);
+        var rig = new GameObject("RpgCharacterController");
+        var controller = rig.AddComponent<RpgCameraController>();
+        var camera = new GameObject("Main Camera");
+        camera.transform.SetParent(rig.transform, false);
+        camera.AddComponent<Camera>();
+        var shake = Add<PlayCameraShake>(group);
+        shake.Duration = 1f;
+        shake.strengthVector = new Vector3(0, 0, 1);
+
+        shake.Trigger(actor);
+        Assert.False(controller.enabled);
+        bool moved = false;
+        for (int i = 0; i < 20; i++)
+        {
+            Player.Step();
+            moved |= camera.transform.position != Vector3.zero;
+        }
+
+        Assert.True(moved);
+        shake.End(actor);
+        Assert.True(controller.enabled);
+    }
 }
