@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public class AddComponentMenu : System.Attribute
     {
-        public AddComponentMenu(string a0, int a1) { }
-        public AddComponentMenu(string a0) { }
+        public AddComponentMenu(string menuName, int order) { }
+        public AddComponentMenu(string menuName) { }
     }
 }

@@ -7,8 +7,8 @@ namespace UnityEngine
 {
     public class Animation : Behaviour
     {
-        public AnimationClip GetClip(string a0) { return default; }
-        public bool IsPlaying(string a0) { return default; }
-        public bool Play(string a0) { return default; }
+        public AnimationClip GetClip(string name) { return default; }
+        public bool IsPlaying(string name) { return default; }
+        public bool Play(string animation) { return default; }
     }
 }

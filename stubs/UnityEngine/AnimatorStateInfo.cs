@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public struct AnimatorStateInfo
     {
-        public bool IsName(string a0) { return default; }
+        public bool IsName(string name) { return default; }
         public float length { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public class AudioSource : Behaviour
     {
-        public void PlayOneShot(AudioClip a0) { }
+        public void PlayOneShot(AudioClip clip) { }
         public float maxDistance { get; set; }
         public float minDistance { get; set; }
         public bool playOnAwake { get; set; }

@@ -8,10 +8,10 @@ namespace UnityEngine
     public class Camera : Behaviour
     {
         public static Camera main { get; set; }
-        public Vector3 WorldToScreenPoint(Vector3 a0) { return default; }
+        public Vector3 WorldToScreenPoint(Vector3 position) { return default; }
         public int cullingMask { get; set; }
-        public Ray ScreenPointToRay(Vector3 a0) { return default; }
-        public Vector3 ScreenToWorldPoint(Vector3 a0) { return default; }
+        public Ray ScreenPointToRay(Vector3 position) { return default; }
+        public Vector3 ScreenToWorldPoint(Vector3 position) { return default; }
         public float[] layerCullDistances { get; set; }
     }
 }

@@ -7,8 +7,8 @@ namespace UnityEngine
 {
     public class GUI
     {
-        public static bool Button(Rect a0, string a1) { return default; }
-        public static void Box(Rect a0, string a1, GUIStyle a2) { }
+        public static bool Button(Rect position, string text) { return default; }
+        public static void Box(Rect position, string text, GUIStyle style) { }
         public static bool changed { get; set; }
         public static Color color { get; set; }
     }

@@ -7,6 +7,6 @@ namespace UnityEngine
 {
     public class GUILayoutUtility
     {
-        public static Rect GetRect(float a0, float a1) { return default; }
+        public static Rect GetRect(float width, float height) { return default; }
     }
 }

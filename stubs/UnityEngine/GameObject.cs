@@ -71,9 +71,8 @@ namespace UnityEngine
         {
             if (type == typeof(RectTransform)) return ToRectTransform();
             for (var t = type; t != null; t = t.BaseType)
-                foreach (var data in CustomAttributeData.GetCustomAttributes(t))
-                    if (data.AttributeType == typeof(RequireComponent) && data.ConstructorArguments.Count > 0 && data.ConstructorArguments[0].Value is Type
-                        && GetComponent((Type)data.ConstructorArguments[0].Value) == null) AddComponent((Type)data.ConstructorArguments[0].Value);
+                foreach (RequireComponent req in t.GetCustomAttributes(typeof(RequireComponent), false))
+                    if (req.m_Type0 != null && GetComponent(req.m_Type0) == null) AddComponent(req.m_Type0);
             var c = (Component)Activator.CreateInstance(type, true);
             c.gameObject = this;
             components.Add(c);

@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public class Handheld
     {
-        public static bool PlayFullScreenMovie(string a0, Color a1, FullScreenMovieControlMode a2) { return default; }
+        public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode) { return default; }
         public static void Vibrate() { }
     }
 }

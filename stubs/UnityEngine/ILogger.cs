@@ -7,6 +7,6 @@ namespace UnityEngine
 {
     public interface ILogger
     {
-        void Log(object a0);
+        void Log(object message);
     }
 }

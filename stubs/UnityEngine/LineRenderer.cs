@@ -7,6 +7,6 @@ namespace UnityEngine
 {
     public class LineRenderer : Renderer
     {
-        public void SetPosition(int a0, Vector3 a1) { }
+        public void SetPosition(int index, Vector3 position) { }
     }
 }

@@ -7,11 +7,11 @@ namespace UnityEngine
 {
     public class Material : Object
     {
-        public bool HasProperty(string a0) { return default; }
-        public void SetFloat(string a0, float a1) { }
-        public void SetColor(string a0, Color a1) { }
-        public Material(Shader a0) { }
-        public Color GetColor(string a0) { return default; }
-        public float GetFloat(string a0) { return default; }
+        public bool HasProperty(string name) { return default; }
+        public void SetFloat(string name, float value) { }
+        public void SetColor(string name, Color value) { }
+        public Material(Shader shader) { }
+        public Color GetColor(string name) { return default; }
+        public float GetFloat(string name) { return default; }
     }
 }

@@ -8,7 +8,7 @@ namespace UnityEngine
     public class ParticleSystem : Component
     {
         public Color startColor { get; set; }
-        public void Pause(bool a0) { }
-        public void Play(bool a0) { }
+        public void Pause(bool withChildren) { }
+        public void Play(bool withChildren) { }
     }
 }

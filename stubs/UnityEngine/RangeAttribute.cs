@@ -7,6 +7,6 @@ namespace UnityEngine
 {
     public class RangeAttribute : System.Attribute
     {
-        public RangeAttribute(float a0, float a1) { }
+        public RangeAttribute(float min, float max) { }
     }
 }

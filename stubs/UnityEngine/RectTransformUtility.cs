@@ -7,6 +7,6 @@ namespace UnityEngine
 {
     public class RectTransformUtility
     {
-        public static bool ScreenPointToLocalPointInRectangle(RectTransform a0, Vector2 a1, Camera a2, out Vector2 a3) { a3 = default; return default; }
+        public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint) { localPoint = default; return default; }
     }
 }

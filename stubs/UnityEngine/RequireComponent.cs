@@ -7,6 +7,8 @@ namespace UnityEngine
 {
     public class RequireComponent : System.Attribute
     {
-        public RequireComponent(Type a0) { }
+        public Type m_Type0;
+
+        public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; }
     }
 }

@@ -8,6 +8,6 @@ namespace UnityEngine
     public class Shader : Object
     {
         public bool isSupported { get; set; }
-        public static Shader Find(string a0) { return default; }
+        public static Shader Find(string name) { return default; }
     }
 }

@@ -9,7 +9,7 @@ namespace UnityEngine
     {
         public Transform[] bones { get; set; }
         public Mesh sharedMesh { get; set; }
-        public void BakeMesh(Mesh a0) { }
+        public void BakeMesh(Mesh mesh) { }
         public Transform rootBone { get; set; }
     }
 }

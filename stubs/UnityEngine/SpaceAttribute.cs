@@ -7,6 +7,6 @@ namespace UnityEngine
 {
     public class SpaceAttribute : System.Attribute
     {
-        public SpaceAttribute(float a0) { }
+        public SpaceAttribute(float height) { }
     }
 }

@@ -7,8 +7,8 @@ namespace UnityEngine
 {
     public class StateMachineBehaviour : ScriptableObject
     {
-        public virtual void OnStateEnter(Animator a0, AnimatorStateInfo a1, int a2) { }
-        public virtual void OnStateExit(Animator a0, AnimatorStateInfo a1, int a2) { }
-        public virtual void OnStateUpdate(Animator a0, AnimatorStateInfo a1, int a2) { }
+        public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
+        public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
+        public virtual void OnStateUpdate(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
     }
 }

@@ -7,6 +7,6 @@ namespace UnityEngine
 {
     public class StaticBatchingUtility
     {
-        public static void Combine(GameObject a0) { }
+        public static void Combine(GameObject staticBatchRoot) { }
     }
 }

@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public class TextGenerator
     {
-        public bool Populate(string a0, TextGenerationSettings a1) { return default; }
+        public bool Populate(string str, TextGenerationSettings settings) { return default; }
         public IList<UIVertex> verts { get; set; }
     }
 }

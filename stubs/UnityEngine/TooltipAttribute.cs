@@ -7,6 +7,6 @@ namespace UnityEngine
 {
     public class TooltipAttribute : System.Attribute
     {
-        public TooltipAttribute(string a0) { }
+        public TooltipAttribute(string tooltip) { }
     }
 }

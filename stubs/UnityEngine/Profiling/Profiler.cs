@@ -9,7 +9,7 @@ namespace UnityEngine.Profiling
     {
         public static long GetMonoHeapSizeLong() { return default; }
         public static long GetMonoUsedSizeLong() { return default; }
-        public static long GetRuntimeMemorySizeLong(Object a0) { return default; }
+        public static long GetRuntimeMemorySizeLong(Object o) { return default; }
         public static long usedHeapSizeLong { get; set; }
     }
 }
