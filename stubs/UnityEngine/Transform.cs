@@ -30,11 +30,11 @@ namespace UnityEngine
         public Quaternion rotation
         {
             get { return parentValue == null ? localRotation : parentValue.rotation * localRotation; }
-            set { localRotation = parentValue == null ? value : Inverse(parentValue.rotation) * value; }
+            set { localRotation = parentValue == null ? value : Quaternion.Inverse(parentValue.rotation) * value; }
         }
-        public Vector3 eulerAngles { get { return ToEuler(rotation); } set { rotation = Quaternion.Euler(value); } }
-        public Vector3 localEulerAngles { get { return ToEuler(localRotation); } set { localRotation = Quaternion.Euler(value); } }
-        public Vector3 lossyScale { get { return parentValue == null ? localScale : Mul(parentValue.lossyScale, localScale); } }
+        public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
+        public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
+        public Vector3 lossyScale { get { return parentValue == null ? localScale : Vector3.Scale(parentValue.lossyScale, localScale); } }
         public Vector3 forward
         {
             get { return rotation * new Vector3(0f, 0f, 1f); }
@@ -43,14 +43,14 @@ namespace UnityEngine
 
         public Vector3 TransformPoint(Vector3 point)
         {
-            var p = localPosition + localRotation * Mul(localScale, point);
+            var p = localPosition + localRotation * Vector3.Scale(localScale, point);
             return parentValue == null ? p : parentValue.TransformPoint(p);
         }
         public Vector3 InverseTransformPoint(Vector3 point)
         {
             var p = parentValue == null ? point : parentValue.InverseTransformPoint(point);
             var s = localScale;
-            var q = Inverse(localRotation) * (p - localPosition);
+            var q = Quaternion.Inverse(localRotation) * (p - localPosition);
             return new Vector3(s.x == 0 ? 0 : q.x / s.x, s.y == 0 ? 0 : q.y / s.y, s.z == 0 ? 0 : q.z / s.z);
         }
         public Vector3 TransformDirection(Vector3 direction) { return rotation * direction; }
@@ -132,28 +132,5 @@ namespace UnityEngine
             if (parentValue != null) parentValue.children[parentValue.children.IndexOf(old)] = this;
         }
 
-        static Vector3 Mul(Vector3 a, Vector3 b) { return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z); }
-        static Quaternion Inverse(Quaternion q) { return new Quaternion(-q.x, -q.y, -q.z, q.w); }
-
-        // Euler angles in degrees, 0..360, in the engine's order (Z, then X, then Y).
-        static Vector3 ToEuler(Quaternion q)
-        {
-            float sinX = 2f * (q.w * q.x - q.y * q.z);
-            float x, y, z;
-            if (Math.Abs(sinX) > 0.9999f)
-            {
-                x = Math.Sign(sinX) * MathF.PI / 2f;
-                y = 2f * MathF.Atan2(q.y, q.w);
-                z = 0f;
-            }
-            else
-            {
-                x = MathF.Asin(sinX);
-                y = MathF.Atan2(2f * (q.w * q.y + q.x * q.z), 1f - 2f * (q.x * q.x + q.y * q.y));
-                z = MathF.Atan2(2f * (q.w * q.z + q.x * q.y), 1f - 2f * (q.x * q.x + q.z * q.z));
-            }
-            return new Vector3(Deg(x), Deg(y), Deg(z));
-        }
-        static float Deg(float rad) { float d = rad * 180f / MathF.PI % 360f; return d < 0 ? d + 360f : d; }
     }
 }
