@@ -8,10 +8,14 @@ namespace UnityEngine
     public class Material : Object
     {
         public bool HasProperty(string name) { return default; }
-        public void SetFloat(string name, float value) { }
-        public void SetColor(string name, Color value) { }
+        // The properties set, by name; a get of one never set gives the default.
+        private readonly Dictionary<string, object> m_Properties = new Dictionary<string, object>();
+        public void SetFloat(string name, float value) { m_Properties[name] = value; }
+        public void SetColor(string name, Color value) { m_Properties[name] = value; }
+        public void SetVector(string name, Vector4 value) { m_Properties[name] = value; }
+        public void SetTexture(string name, Texture value) { m_Properties[name] = value; }
         public Material(Shader shader) { }
-        public Color GetColor(string name) { return default; }
-        public float GetFloat(string name) { return default; }
+        public Color GetColor(string name) { object v; return m_Properties.TryGetValue(name, out v) && v is Color ? (Color)v : default; }
+        public float GetFloat(string name) { object v; return m_Properties.TryGetValue(name, out v) && v is float ? (float)v : default; }
     }
 }
