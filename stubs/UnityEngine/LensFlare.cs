@@ -7,5 +7,6 @@ namespace UnityEngine
 {
     public class LensFlare : Behaviour
     {
+        public Color color { get; set; }
     }
 }

@@ -9,5 +9,13 @@ namespace UnityEngine
     {
         public bool isSupported { get; set; }
         public static Shader Find(string name) { return default; }
+
+        // The global shader properties set, by name; a get of one never set gives the default.
+        private static readonly Dictionary<string, object> s_Globals = new Dictionary<string, object>();
+        public static void SetGlobalColor(string name, Color value) { s_Globals[name] = value; }
+        public static void SetGlobalFloat(string name, float value) { s_Globals[name] = value; }
+        public static void SetGlobalVector(string name, Vector4 value) { s_Globals[name] = value; }
+        public static Color GetGlobalColor(string name) { object v; return s_Globals.TryGetValue(name, out v) && v is Color ? (Color)v : default; }
+        public static float GetGlobalFloat(string name) { object v; return s_Globals.TryGetValue(name, out v) && v is float ? (float)v : default; }
     }
 }
