@@ -39,7 +39,7 @@ static class Program
         // The boot scene: the objects the code looks up by path.
         // The device, as the engine reports it.
         SystemInfo.graphicsDeviceName = SystemInfo.deviceModel = "stand-in";
-        new GameObject("Platform").AddComponent<Platform.PlatformHelper>();
+        new GameObject("Platform").AddComponent<Platform.AndroidHelper>();
         var canvas = new GameObject("CanvasLayers");
         canvas.AddComponent<RectTransform>();
         var loading = new GameObject("loading");

@@ -26,6 +26,7 @@ namespace Platform
 
         override public void AddAFEvent(string eventName, string key, string value)
         {
+            doSdk("AddAFEvent", eventName + "&" + key + "&" + value);
         }
 
         override public void AddEfunEvent(string json)

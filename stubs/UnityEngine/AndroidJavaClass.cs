@@ -1,8 +1,8 @@
-// Stand-in for the engine: AndroidJavaClass, a Java class seen through the Android bridge; calls nothing.
+// Stand-in for the engine: AndroidJavaClass, a Java class seen through the Android bridge; its static calls reach the app's Java side stand-in (stubs/AppJava).
 namespace UnityEngine
 {
     public class AndroidJavaClass : AndroidJavaObject
     {
-        public AndroidJavaClass(string className) { }
+        public AndroidJavaClass(string className) { this.className = className; }
     }
 }
