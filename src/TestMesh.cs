@@ -65,7 +65,7 @@ public class TestMesh : MonoBehaviour {
 	/// Builds a flat fan-shaped sector in the XZ plane and caches the last mesh. It rebuilds only
 	/// when the inputs move beyond the given precision.
 	/// </summary>
-	class SectorMeshCreator
+	internal class SectorMeshCreator
 	{
 
 

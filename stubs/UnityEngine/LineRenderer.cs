@@ -7,6 +7,7 @@ namespace UnityEngine
 {
     public class LineRenderer : Renderer
     {
+        public int positionCount { get; set; }
         public void SetPosition(int index, Vector3 position) { }
     }
 }

@@ -1,0 +1,17 @@
+// Stand-in for the engine: RangeInt, a run of integers given by its start and length.
+namespace UnityEngine
+{
+    public struct RangeInt
+    {
+        public int start;
+        public int length;
+
+        public RangeInt(int start, int length)
+        {
+            this.start = start;
+            this.length = length;
+        }
+
+        public int end { get { return start + length; } }
+    }
+}
