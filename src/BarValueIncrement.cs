@@ -16,7 +16,9 @@ public class BarValueIncrement : MonoBehaviour
 	// Seconds the move to the target lasts.
 	public float lastSecond = 1f;
 
-	// The value the move starts from, its target, and how far it goes counting each full bar as 1.
+	// The value shown; the value a move starts from, its target, and how far it goes counting each
+	// full bar as 1.
+	private float _value;
 	private float _from;
 	private float _target;
 	private float _distance;
@@ -27,7 +29,6 @@ public class BarValueIncrement : MonoBehaviour
 	public void SetStartPos(float pos)
 	{
 		_moving = false;
-		_from = pos;
 		Show(pos);
 	}
 
@@ -37,6 +38,7 @@ public class BarValueIncrement : MonoBehaviour
 	/// </summary>
 	public void SetTargetPos(float pos, int rounds)
 	{
+		_from = _value;
 		_target = pos;
 		_distance = rounds + pos - _from;
 		_elapsed = 0f;
@@ -50,9 +52,7 @@ public class BarValueIncrement : MonoBehaviour
 		_elapsed += Time.deltaTime;
 		if (lastSecond <= 0f || _elapsed >= lastSecond)
 		{
-			// Arrived: the target is where the next move starts.
 			_moving = false;
-			_from = _target;
 			Show(_target);
 			return;
 		}
@@ -61,6 +61,7 @@ public class BarValueIncrement : MonoBehaviour
 
 	private void Show(float value)
 	{
+		_value = value;
 		var rt = (RectTransform)transform;
 		var size = rt.sizeDelta;
 		if (horizontal)

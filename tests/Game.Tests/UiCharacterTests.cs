@@ -278,6 +278,25 @@ public class UiCharacterTests : IDisposable
     }
 
     [Fact]
+    public void SectorOpensToItsAngleOverASecond()
+    {
+        var go = new GameObject("sector");
+        var filter = go.AddComponent<MeshFilter>();
+        var sector = go.AddComponent<shanxingkaihe>();
+        Lua_shanxingkaihe.reg(svr.luaState.L);
+        Give("sector", sector);
+        svr.luaState.doString("sector.radius = 3; sector.angleDegree = 120; sector.mode = 0; sector.m_Timer = 0");
+        Frames(15); // half a second: open to 60 degrees, from +30 to -30 about +x
+        var rim = filter.mesh.vertices;
+        Assert.Equal(30.0, Math.Atan2(rim[1].z, rim[1].x) * 180 / Math.PI, 1);
+        Assert.Equal(-30.0, Math.Atan2(rim[rim.Length - 1].z, rim[rim.Length - 1].x) * 180 / Math.PI, 1);
+        Assert.Equal(3f, rim[1].magnitude, 3);
+        Frames(30);
+        rim = filter.mesh.vertices;
+        Assert.Equal(60.0, Math.Atan2(rim[1].z, rim[1].x) * 180 / Math.PI, 1);
+    }
+
+    [Fact]
     public void PrintLuaRunsItsContentAndPrintsTheResultThroughLua()
     {
         var printer = new GameObject("printer").AddComponent<PrintLua>();
