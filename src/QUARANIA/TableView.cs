@@ -109,6 +109,7 @@ namespace QUARANIA
             if (m_isVertical) size.y = end; else size.x = end;
             Content.sizeDelta = size;
             m_animating = false;
+            // The same place, clamped to the new length, with the rows now in view rendered.
             scrollY = scrollY;
         }
 
