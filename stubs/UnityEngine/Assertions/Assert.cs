@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Assertions namespace: binders import it and call none of
+// Stand-in for the engine: the UnityEngine.Assertions namespace, which binders import and call none of
 // its members, so its Assert class is here empty.
 namespace UnityEngine.Assertions
 {
