@@ -16,7 +16,7 @@ namespace Utils
 
         public static void LogWarning(string message)
         {
-            UnityEngine.Debug.Log(message);
+            UnityEngine.Debug.LogWarning(message);
         }
 
         public static void LogError(string message)
