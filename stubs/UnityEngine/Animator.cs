@@ -1,4 +1,4 @@
-// Stand-in for the engine: Animator; keeps the parameters and triggers it was given, plays nothing.
+// Stand-in for the engine: Animator; keeps the parameters and triggers it was given and the state played on each layer, plays nothing.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -9,6 +9,7 @@ namespace UnityEngine
         private readonly Dictionary<string, int> m_Ints = new Dictionary<string, int>();
         private readonly Dictionary<string, bool> m_Bools = new Dictionary<string, bool>();
         private readonly HashSet<string> m_Triggers = new HashSet<string>();
+        private readonly Dictionary<int, string> m_States = new Dictionary<int, string>();
 
         public void SetFloat(string name, float value) { m_Floats[name] = value; }
         public float GetFloat(string name) { float v; m_Floats.TryGetValue(name, out v); return v; }
@@ -21,7 +22,14 @@ namespace UnityEngine
 
         public void Update(float deltaTime) { }
         public void StopPlayback() { }
-        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return default; }
+        // The state last played on the layer.
+        public void Play(string stateName, int layer = 0) { m_States[layer] = stateName; }
+        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
+        {
+            string name;
+            m_States.TryGetValue(layerIndex, out name);
+            return new AnimatorStateInfo { m_Name = name };
+        }
         public void StartPlayback() { }
         public void StartRecording(int frameCount) { }
         public void StopRecording() { }

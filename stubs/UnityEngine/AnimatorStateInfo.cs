@@ -1,4 +1,5 @@
-// Stand-in for the engine: AnimatorStateInfo, with the members this project calls.
+// Stand-in for the engine: AnimatorStateInfo, with the members this project calls. Carries the
+// name of the state it describes.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,7 +8,10 @@ namespace UnityEngine
 {
     public struct AnimatorStateInfo
     {
-        public bool IsName(string name) { return default; }
+        internal string m_Name;
+
+        // The state's name, or its layer-qualified name ("Base Layer.run").
+        public bool IsName(string name) { return m_Name != null && (name == m_Name || name == "Base Layer." + m_Name); }
         public float length { get; set; }
     }
 }

@@ -46,7 +46,16 @@ namespace UnityEngine
             else if (!was && activeInHierarchy) Player.Activate(this);
         }
 
-        public static GameObject CreatePrimitive(PrimitiveType type) { return new GameObject(type.ToString()); }
+        // With the mesh (a unit cube, or a cylinder of radius 0.5 and height 2), renderer and collider the engine gives it.
+        public static GameObject CreatePrimitive(PrimitiveType type)
+        {
+            var go = new GameObject(type.ToString());
+            go.AddComponent<MeshFilter>().mesh = type == PrimitiveType.Cube ? Mesh.Cube() : Mesh.Cylinder();
+            go.AddComponent<MeshRenderer>().material = new Material((Shader)null);
+            if (type == PrimitiveType.Cube) go.AddComponent<BoxCollider>();
+            else go.AddComponent<CapsuleCollider>();
+            return go;
+        }
 
         // Only active objects are found, as in the engine; "a/b" looks for b under any a, "/a/b" starts from a root.
         public static GameObject Find(string name)

@@ -7,6 +7,7 @@ namespace UnityEngine
 {
     public enum HorizontalWrapMode
     {
-        Wrap
+        Wrap,
+        Overflow
     }
 }

@@ -7,6 +7,18 @@ namespace UnityEngine
 {
     public class RectTransformUtility
     {
-        public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint) { localPoint = default; return default; }
+        // The ray through the screen point (straight along +z from in front of the screen without a
+        // camera, as for a screen-space overlay canvas) meets the rect's plane; false when it misses.
+        public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
+        {
+            localPoint = Vector2.zero;
+            var ray = cam != null ? cam.ScreenPointToRay(screenPoint) : new Ray(new Vector3(screenPoint.x, screenPoint.y, -100f), Vector3.forward);
+            float enter;
+            if (!new Plane(rect.forward, rect.position).Raycast(ray, out enter))
+                return false;
+            var local = rect.InverseTransformPoint(ray.GetPoint(enter));
+            localPoint = new Vector2(local.x, local.y);
+            return true;
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the engine: Screen, with the members this project calls.
+// Stand-in for the engine: Screen, with the members this project calls; a 1920x1080 screen unless set.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,9 +7,9 @@ namespace UnityEngine
 {
     public class Screen
     {
-        public static int width { get; set; }
+        public static int width { get; set; } = 1920;
         public static float dpi { get; set; }
-        public static int height { get; set; }
+        public static int height { get; set; } = 1080;
         public static ScreenOrientation orientation { get; set; }
     }
 }

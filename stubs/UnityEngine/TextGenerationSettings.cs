@@ -12,5 +12,8 @@ namespace UnityEngine
         public HorizontalWrapMode horizontalOverflow;
         public bool resizeTextForBestFit;
         public VerticalWrapMode verticalOverflow;
+        public int fontSize;
+        public Vector2 generationExtents;
+        public Vector2 pivot;
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the engine: Text; keeps its text and settings, lays out one quad per character, draws nothing.
+// Stand-in for the engine: Text; keeps its text and settings, lays out one quad per character through its TextGenerator, draws nothing.
 namespace UnityEngine.UI
 {
     public class Text : MaskableGraphic
@@ -47,27 +47,31 @@ namespace UnityEngine.UI
             return new Vector2((i % 3) * 0.5f, 1f - (i / 3) * 0.5f);
         }
 
+        // The stand-in's Text does not wrap.
         public TextGenerationSettings GetGenerationSettings(Vector2 extents)
         {
             var settings = new TextGenerationSettings();
             settings.scaleFactor = pixelsPerUnit;
+            settings.fontSize = fontSize;
+            settings.generationExtents = extents;
+            if (rectTransform != null) settings.pivot = rectTransform.pivot;
+            settings.horizontalOverflow = HorizontalWrapMode.Overflow;
             return settings;
         }
 
-        // One quad per character on a single line, fontSize wide each.
+        // The generator's quads, one per character, without its last (empty) one, as the engine does.
         protected override void OnPopulateMesh(VertexHelper toFill)
         {
             toFill.Clear();
-            string s = text ?? "";
+            var size = rectTransform != null ? rectTransform.rect.size : Vector2.zero;
+            cachedTextGenerator.Populate(text, GetGenerationSettings(size));
+            var verts = cachedTextGenerator.verts;
             var quad = new UIVertex[4];
-            for (int i = 0; i < s.Length; i++)
+            for (int i = 0; i < verts.Count - 4; i++)
             {
-                float x0 = i * fontSize, x1 = x0 + fontSize;
-                quad[0].position = new Vector3(x0, fontSize, 0);
-                quad[1].position = new Vector3(x1, fontSize, 0);
-                quad[2].position = new Vector3(x1, 0, 0);
-                quad[3].position = new Vector3(x0, 0, 0);
-                toFill.AddUIVertexQuad(quad);
+                quad[i & 3] = verts[i];
+                if ((i & 3) == 3)
+                    toFill.AddUIVertexQuad(quad);
             }
         }
     }
