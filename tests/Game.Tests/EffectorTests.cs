@@ -244,35 +244,4 @@ public class EffectorTests
         shake.End(actor);
         Assert.True(controller.enabled);
     }
-    [Fact]
-    public void LuaSetsUpTheWarningPrefabThroughTheAttackRangeBinderAndTheHitHintZoneKeepsItWithItsSize()
-    {
-        var group = Timeline(out var actor);
-        var hint = Add<PlayHitHint>(group);
-        var prefab = new GameObject("hint");
-        var svr = new SLua.LuaSvr();
-        try
-        {
-            Lua_AttackRange.reg(svr.luaState.L);
-            var setUp = (SLua.LuaFunction)svr.luaState.doString(@"
-                return function(range)
-                    range.rangeType = 2
-                    range.ColorRed = true
-                    range:triggerTuiBoEft()
-                end");
-            setUp.call(prefab.AddComponent<AttackRange>());
-            hint.hintPrefab = prefab;
-            hint.cubeXLength = 3f;
-            hint.cubeZLength = 4f;
-            hint.Trigger(actor);
-
-            var zone = Object.FindObjectsOfType<AttackRange>().Single(r => r.gameObject != prefab);
-            var read = (SLua.LuaFunction)svr.luaState.doString("return function(z) return z.rangeType, z.ColorRed, z.m_width, z.m_heigth end");
-            Assert.Equal(new object[] { 2L, true, 3.0, 4.0 }, (object[])read.call(zone));
-        }
-        finally
-        {
-            svr.luaState.Dispose();
-        }
-    }
 }

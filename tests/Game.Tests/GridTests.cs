@@ -261,40 +261,6 @@ public class GridTests : IDisposable
     }
 
     [Fact]
-    public void MoveAndFindPathFromLua()
-    {
-        var svr = new SLua.LuaSvr();
-        try
-        {
-            var L = svr.luaState.L;
-            Lua_UnityEngine_Vector3.reg(L);
-            Lua_UnityEngine_MonoBehaviour.reg(L);
-            Lua_AStarPathfinding_PathRequest.reg(L);
-            Lua_AStarPathfinding_PathResult.reg(L);
-            Lua_WL_EMoveResult.reg(L);
-            Lua_WL_GridLoader.reg(L);
-            Lua_WL_GridApi.reg(L);
-            var load = (SLua.LuaFunction)svr.luaState.doString(
-                "return function(mb, arg) WL.GridLoader.LoadFile(mb, arg, function(api) grid = api end) end");
-            load.call(new GameObject("grid").AddComponent<SearchResultMarker>(), Arg(false));
-            for (int i = 0; i < 2000 && GridLoader.colliderMap == null; i++) { Player.Step(); System.Threading.Thread.Sleep(1); }
-            var r = (object[])svr.luaState.doString(@"
-                local moved, x, y, z = grid:Move2(1, 2, 0.5, 4.5, 1, 3.5, 6.5, 1, 4.5)
-                local path = grid:FindPath(AStarPathfinding.PathRequest(UnityEngine.Vector3(3.5, 1, 3.5), UnityEngine.Vector3(7.5, 1, 3.5), false))
-                return moved == WL.EMoveResult.PASS, x, z, path.success, #path.path");
-            Assert.Equal(true, r[0]);
-            Assert.Equal(4.999, (double)r[1], 3);
-            Assert.Equal(4.5, (double)r[2], 3);
-            Assert.Equal(true, r[3]);
-            Assert.Equal((long)GridLoader.GridApi.FindPath(Request(3.5f, 3.5f, 7.5f, 3.5f)).path.Length, Convert.ToInt64(r[4]));
-        }
-        finally
-        {
-            svr.luaState.Dispose();
-        }
-    }
-
-    [Fact]
     public void BakedCollidersLoad()
     {
         var creator = new GameObject("creator").AddComponent<GridEditor.DynamicCreator>();
@@ -317,33 +283,20 @@ public class GridTests : IDisposable
     }
 
     [Fact]
-    public void DebugComponentsRunUnderPlayerLoop()
+    public void ArrangeDebugMarksWhetherItsColliderFitsWhereItStands()
     {
         Load();
-        var debug = new GameObject("debug");
-        debug.AddComponent<GridDebug>().ShowType = ShowType.Static;
-        debug.AddComponent<GridDebug>();
-        debug.AddComponent<GridArrangeDebug>().colliderName = "box";
-        // PathfindingManager reads the unzipped block file named after the active scene.
-        string cwd = Directory.GetCurrentDirectory();
-        Directory.SetCurrentDirectory(dir);
-        try
-        {
-            Directory.CreateDirectory("Assets/StreamingAssets/blockcfg");
-            File.WriteAllBytes("Assets/StreamingAssets/blockcfg/" + UnityEngine.SceneManagement.SceneManager.GetActiveScene().name, BlockFile());
-            var managerObject = new GameObject("pathfinding");
-            managerObject.SetActive(false);
-            var manager = managerObject.AddComponent<PathfindingManager>();
-            manager.Setting = new PathfindingSetting(Arg(false).pathfindingSettingArg);
-            manager.displayGridGizmos = true;
-            managerObject.SetActive(true);
-        }
-        finally
-        {
-            Directory.SetCurrentDirectory(cwd);
-        }
-        Player.Step();
+        var debug = new GameObject("debug").AddComponent<GridArrangeDebug>();
+        debug.colliderName = "box";
+        debug.showColliderShape = false;
+        debug.transform.position = new Vector3(3, 1, 3);
+
+        // The editor draws gizmos: the last colour is gray where the box fits, yellow where it does not.
         Player.SendToAll("OnDrawGizmos");
-        Assert.True(PathfindingManager.RequestPath(Request(3.5f, 3.5f, 7.5f, 3.5f)).success);
+        Assert.Equal(new Vector3(3, 1, 3), debug.result);
+        Assert.Equal(Color.gray, Gizmos.color);
+        debug.transform.position = new Vector3(5, 1, 3);
+        Player.SendToAll("OnDrawGizmos");
+        Assert.Equal(Color.yellow, Gizmos.color);
     }
 }

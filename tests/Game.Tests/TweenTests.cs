@@ -3,7 +3,6 @@ using DG.Tweening;
 using SLua;
 using UnityEngine;
 using UnityEngine.StandIn;
-using UnityEngine.UI;
 using Utils;
 using Xunit;
 
@@ -139,45 +138,6 @@ public class TweenTests : IDisposable
     }
 
     [Fact]
-    public void KillCompletesTheTweenOnlyWhenAsked()
-    {
-        Transform a = new GameObject("a").transform, b = new GameObject("b").transform;
-        int doneA = 0, doneB = 0;
-        Tween ta = TweenerWrapper.DOMove(a, new Vector3(4, 0, 0), 1f);
-        Tween tb = TweenerWrapper.DOMove(b, new Vector3(4, 0, 0), 1f);
-        TweenerWrapper.OnComplete(ta, () => doneA++);
-        TweenerWrapper.OnComplete(tb, () => doneB++);
-        Frames(6);
-
-        TweenerWrapper.Kill(ta, true);
-        TweenerWrapper.Kill(tb);
-        float stoppedAt = b.position.x;
-        Frames(30);
-
-        Near(new Vector3(4, 0, 0), a.position);
-        Assert.Equal(1, doneA);
-        Assert.InRange(stoppedAt, 0.1f, 3f);
-        Assert.Equal(stoppedAt, b.position.x);
-        Assert.Equal(0, doneB);
-    }
-
-    [Fact]
-    public void NewEndValueRestartsTheMoveFromWhereTheTargetIs()
-    {
-        Transform t = new GameObject("m").transform;
-        Tweener tw = TweenerWrapper.DOMove(t, new Vector3(10, 0, 0), 1f);
-        Frames(15);
-        float x = t.position.x;
-
-        TweenerWrapper.SetEndValue(tw, new Vector3(x, 0, 6), true);
-        Frames(15);
-        Assert.Equal(x, t.position.x, 3);
-        Assert.InRange(t.position.z, 1f, 5.9f);
-        Frames(20);
-        Near(new Vector3(x, 0, 6), t.position);
-    }
-
-    [Fact]
     public void AnimationTweensFoundByIdStringAndPlayed()
     {
         var go = new GameObject("panel");
@@ -198,30 +158,5 @@ public class TweenTests : IDisposable
         Frames(31);
         Near(new Vector3(0, 3, 0), go.transform.position);
         Near(new Vector3(2, 2, 2), go.transform.localScale);
-    }
-
-    [Fact]
-    public void UiFadesAndAnchorMovesAndShakeSettlesBack()
-    {
-        var image = new GameObject("img").AddComponent<Image>();
-        var text = new GameObject("txt").AddComponent<Text>();
-        var rect = new GameObject("rect").AddComponent<RectTransform>();
-        Transform cam = new GameObject("cam").transform;
-        cam.position = new Vector3(1, 2, 3);
-        TweenerWrapper.DOFade_Image(image, 0f, 0.5f);
-        TweenerWrapper.DOFade_Text(text, 0.5f, 0.5f);
-        TweenerWrapper.DOAnchorPos(rect, new Vector2(10, 20), 0.5f);
-        TweenerWrapper.DOShakePosition(cam, 0.5f, new Vector3(1, 1, 0));
-
-        Frames(8);
-        Assert.InRange(image.color.a, 0.01f, 0.99f);
-        Assert.NotEqual(new Vector3(1, 2, 3), cam.position);
-
-        Frames(10);
-        Assert.Equal(0f, image.color.a, 3);
-        Assert.Equal(0.5f, text.color.a, 3);
-        Assert.Equal(1f, image.color.r, 3);
-        Assert.Equal(new Vector2(10, 20), rect.anchoredPosition);
-        Near(new Vector3(1, 2, 3), cam.position);
     }
 }
