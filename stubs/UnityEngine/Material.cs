@@ -1,4 +1,5 @@
-// Stand-in for the engine: Material, with the members this project calls.
+// Stand-in for the engine: Material, with the members this project calls. Holds the float, colour,
+// vector and texture properties set on it; it has a property once one is set.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,9 +8,9 @@ namespace UnityEngine
 {
     public class Material : Object
     {
-        public bool HasProperty(string name) { return default; }
-        // The properties set, by name; a get of one never set gives the default.
+        // The properties set, by name; it has a property once one is set, and a get of one never set gives the default.
         private readonly Dictionary<string, object> m_Properties = new Dictionary<string, object>();
+        public bool HasProperty(string name) { return m_Properties.ContainsKey(name); }
         public void SetFloat(string name, float value) { m_Properties[name] = value; }
         public void SetColor(string name, Color value) { m_Properties[name] = value; }
         public void SetVector(string name, Vector4 value) { m_Properties[name] = value; }
