@@ -2,6 +2,7 @@
 // creates the boot scene's objects the code finds by path, and runs the player loop until Application.Quit() or the frame limit.
 //   dotnet run --project host -- [--persistent DIR] [--streaming DIR] [--data DIR] [--cdn URL] [--frames N] [--confirm yes|no]
 // --cdn is Boot's CDN setting (e.g. http://127.0.0.1:8000); --confirm presses that button of the confirm panel when it shows.
+//   dotnet run --project host -- --game-server PORT [--token TOKEN] runs the game server stand-in instead.
 using System;
 using System.IO;
 using UnityEngine;
@@ -12,6 +13,8 @@ static class Program
 {
     static int Main(string[] args)
     {
+        if (args.Length > 1 && args[0] == "--game-server")
+            return ServerStandIn.GameServer.Run(int.Parse(args[1]), args.Length > 3 && args[2] == "--token" ? args[3] : "");
         string persistent = Path.Combine(Path.GetTempPath(), "game-persistent"), streaming = Path.Combine("stubs", "StreamingAssets"), data = ".", cdn = null, confirm = null;
         int frames = 300;
         for (int i = 0; i + 1 < args.Length; i += 2)
