@@ -1,7 +1,6 @@
 using System;
 using NodeCanvas.Framework;
 using ParadoxNotion.Design;
-using Pathfinding;
 using UnityEngine;
 using QUARANIA;
 using Random = UnityEngine.Random;

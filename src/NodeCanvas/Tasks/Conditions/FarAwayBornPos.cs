@@ -1,7 +1,7 @@
 using GameLogic;
 using NodeCanvas.Framework;
 using ParadoxNotion.Design;
-using Pathfinding;
+using AStarPathfinding;
 using QUARANIA;
 
 namespace NodeCanvas.Tasks.Conditions
@@ -13,9 +13,9 @@ namespace NodeCanvas.Tasks.Conditions
 	    protected override bool OnCheck(){
 		    // Finds the path synchronously on every check; more than 15 points, e.g. 16, means
 		    // far; no path gives false.
-		    Path path = GridLoader.GridApi.FindPath(AgentOwner.Position, AgentOwner.AgentUpdate.BornPos);
-		    if (path != null && path.Points != null) {
-			    return path.Points.Length > 15;
+		    PathResult path = GridLoader.GridApi.FindPath(new PathRequest(AgentOwner.Position, AgentOwner.AgentUpdate.BornPos, false));
+		    if (path.path != null) {
+			    return path.path.Length > 15;
 		    } else {
 			    return false;
 		    }
