@@ -1,6 +1,7 @@
 // The host: plays the engine's part. Sets the player's folders and the CDN setting from the arguments,
 // creates the boot scene's objects the code finds by path, and runs the player loop until Application.Quit() or the frame limit.
 //   dotnet run --project host -- [--persistent DIR] [--streaming DIR] [--data DIR] [--cdn URL] [--frames N] [--confirm yes|no]
+//   [--example monster] runs the monster example (MonsterExample.cs) instead of the boot scene.
 // --cdn is Boot's CDN setting (e.g. http://127.0.0.1:8000); --confirm presses that button of the confirm panel when it shows.
 using System;
 using System.IO;
@@ -12,7 +13,7 @@ static class Program
 {
     static int Main(string[] args)
     {
-        string persistent = Path.Combine(Path.GetTempPath(), "game-persistent"), streaming = Path.Combine("stubs", "StreamingAssets"), data = ".", cdn = null, confirm = null;
+        string persistent = Path.Combine(Path.GetTempPath(), "game-persistent"), streaming = Path.Combine("stubs", "StreamingAssets"), data = ".", cdn = null, confirm = null, example = null;
         int frames = 300;
         for (int i = 0; i + 1 < args.Length; i += 2)
         {
@@ -24,6 +25,7 @@ static class Program
                 case "--cdn": cdn = args[i + 1]; break;
                 case "--frames": frames = int.Parse(args[i + 1]); break;
                 case "--confirm": confirm = args[i + 1]; break;
+                case "--example": example = args[i + 1]; break;
                 default: Console.Error.WriteLine("unknown argument " + args[i]); return 2;
             }
         }
@@ -35,6 +37,7 @@ static class Program
         Console.WriteLine("streaming:  " + Application.streamingAssetsPath);
         Console.WriteLine("data:       " + Application.dataPath);
         Console.WriteLine("cdn:        " + (cdn ?? "(none)"));
+        if (example == "monster") return MonsterExample.Run(frames);
 
         // The boot scene: the objects the code looks up by path.
         // The device, as the engine reports it.

@@ -44,6 +44,7 @@ namespace NodeCanvas.Framework
     public abstract class ActionTask : Task
     {
         Status status = Status.Resting;
+        bool started;
 
         /// <summary>Called when the action starts; the action runs until EndAction.</summary>
         protected virtual void OnExecute() { }
@@ -54,13 +55,17 @@ namespace NodeCanvas.Framework
             if (status == Status.Running) status = success ? Status.Success : Status.Failure;
         }
 
-        /// <summary>Starts the action when it is not running; answers Running until it ends, then its result (once).</summary>
+        /// <summary>Starts the action when it is not started; answers Running until it ends, then its result, once.</summary>
         public Status Execute(Component agent, Blackboard blackboard)
         {
-            if (status == Status.Running) return status;
-            if (!Set(agent, blackboard)) return Status.Failure;
-            status = Status.Running;
-            OnExecute();
+            if (!started)
+            {
+                if (!Set(agent, blackboard)) return Status.Failure;
+                started = true;
+                status = Status.Running;
+                OnExecute();
+            }
+            if (status != Status.Running) started = false;
             return status;
         }
     }
