@@ -14,14 +14,14 @@ namespace NodeCanvas.BehaviourTrees
 
     public class ActionNode : BTNode
     {
-        public readonly ActionTask action;
+        readonly ActionTask action;
         public ActionNode(ActionTask action) { this.action = action; }
         public override Status Tick(Component agent, Blackboard blackboard) { return action.Execute(agent, blackboard); }
     }
 
     public class ConditionNode : BTNode
     {
-        public readonly ConditionTask condition;
+        readonly ConditionTask condition;
         public ConditionNode(ConditionTask condition) { this.condition = condition; }
         public override Status Tick(Component agent, Blackboard blackboard)
         {
@@ -33,7 +33,7 @@ namespace NodeCanvas.BehaviourTrees
     /// and ends at the first child that fails (sequencer) or succeeds (selector), or after the last.</summary>
     public abstract class BTComposite : BTNode
     {
-        public readonly List<BTNode> children = new List<BTNode>();
+        readonly List<BTNode> children = new List<BTNode>();
         readonly Status ender;
         int current;
 

@@ -9,13 +9,11 @@ namespace NodeCanvas.Framework
     public abstract class Variable
     {
         public string name;
-        public abstract object objectValue { get; }
     }
 
     public class Variable<T> : Variable
     {
         public T value;
-        public override object objectValue { get { return value; } }
     }
 
     public class Blackboard : MonoBehaviour
