@@ -180,6 +180,8 @@ namespace SLua
 
         // ---- push ----
         public static void pushValue(IntPtr l, bool b) { KLua.FromIntPtr(l).PushBoolean(b); }
+        // An engine object converts to bool (alive or not): without this overload it would reach Lua as a boolean.
+        public static void pushValue(IntPtr l, UnityEngine.Object o) { pushValue(l, (object)o); }
         public static void pushValue(IntPtr l, int i) { KLua.FromIntPtr(l).PushInteger(i); }
         public static void pushValue(IntPtr l, long i) { KLua.FromIntPtr(l).PushInteger(i); }
         public static void pushValue(IntPtr l, ulong i) { KLua.FromIntPtr(l).PushInteger((long)i); }

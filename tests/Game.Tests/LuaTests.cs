@@ -89,5 +89,12 @@ public class LuaTests : IDisposable
         Assert.Equal(100, progress);
         Assert.True(done);
         Assert.Equal(3L, svr.luaState.doString("return 1 + 2"));
+        // BindCustom's list: the project's own classes, under their Lua names; an engine object reaches Lua as itself.
+        ResUpdater.Res.SetMonoBehaviour(new UnityEngine.GameObject("boot").AddComponent<ScrollLayout>());
+        Assert.Equal("boot", svr.luaState.doString("return ResUpdater.Res.MyBehaviour.name"));
+        Assert.Equal("hi", svr.luaState.doString(@"
+            local key = '0123456789abcdef'
+            assert(WL.GridApi and ResUpdater.Res and Platform.AndroidHelper and Aio.Link and WeatherSystem)
+            return Utils.AESUtil.Decrypt(Utils.AESUtil.Encrypt('hi', key), key)"));
     }
 }
