@@ -108,6 +108,14 @@ namespace UnityEngine
             return null;
         }
 
+        // By the component's type name (or a base type's), as Lua asks for it.
+        public Component GetComponent(string type)
+        {
+            foreach (var c in components)
+                for (Type t = c.GetType(); !c.destroyed && t != null; t = t.BaseType) if (t.Name == type) return c;
+            return null;
+        }
+
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
         public T GetComponentInChildren<T>(bool includeInactive) { return GetComponentsInChildren<T>(includeInactive).FirstOrDefault(); }
         public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
