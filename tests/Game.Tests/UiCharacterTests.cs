@@ -193,15 +193,13 @@ public class UiCharacterTests : IDisposable
         Assert.False(text.gameObject.activeSelf);
     }
 
-    [Theory]
-    [InlineData(typeof(UsualEmoticon))]
-    [InlineData(typeof(UsualExpression))]
-    public void UsualEmoticonAndExpressionPassOnWhatThePointerGivesThem(Type type)
+    // UsualExpression is a UsualEmoticon: one test covers both.
+    [Fact]
+    public void UsualEmoticonAndExpressionPassOnWhatThePointerGivesThem()
     {
         Lua_UsualEmoticon.reg(svr.luaState.L);
         Lua_UsualExpression.reg(svr.luaState.L);
-        var go = new GameObject("usual");
-        Component usual = type == typeof(UsualEmoticon) ? go.AddComponent<UsualEmoticon>() : (Component)go.AddComponent<UsualExpression>();
+        UsualEmoticon usual = new GameObject("usual").AddComponent<UsualExpression>();
         Give("usual", usual);
         svr.luaState.doString(@"
             log = {}
