@@ -82,8 +82,8 @@ namespace ResUpdater
 			{
                 _okCount++;
                 Res.persistenceResList.Add(fn);
+                UpdateProgress(fn);
             }
-            UpdateProgress(fn);
 
             // Acts only once every file has reported; any error is fatal and the version is not
             // committed.
