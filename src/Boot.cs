@@ -38,7 +38,6 @@ public class Boot : MonoBehaviour
             for (int i = 0; i < Res.CDN_CONF.Length; i++)
                 Res.CDN_CONF[i] = Res.CDN_CONF[i].Replace(CdnPlaceholder, host);
         }
-        Res.LoadLocalNewResInfo();
         updater = gameObject.AddComponent<HotUpdater>();
         updater.Complete = LoadConfig;
     }

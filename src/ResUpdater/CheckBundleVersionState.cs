@@ -48,7 +48,8 @@ namespace ResUpdater
                 _persistentReadCoroutine = null;
             }
 
-            _streamInfo = null;
+            // The packaged list stays: the background check and Res.CheckResIsLocal read it after the
+            // update's Clear.
             _persistentInfo = null;
             _cdnInfo = null;
         }

@@ -41,7 +41,8 @@ namespace ResUpdater
 			else
 			{
 				Debug.Log(" *** DownloadWholeRes::: OK == " + Res.WHOLE_APP_VERSION);
-				// The whole-app result sets its flag; completion of the update waits for it.
+				// The whole-app result only sets its flag; completion of the update does not wait
+				// for it.
 				listenermgr.AddTickProgress(10);
 				_updater.WholeAppOK();
 			}

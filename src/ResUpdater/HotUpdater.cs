@@ -7,8 +7,8 @@ using Utils;
 namespace ResUpdater
 {
 	/// <summary>
-	/// Drives the update: server list, bundle version and whole-app list run together, and Complete
-	/// fires once all three report ok.
+	/// Drives the update: server list and bundle version run together, and Complete fires once both
+	/// report ok.
 	/// </summary>
 	public class HotUpdater : MonoBehaviour
 	{
@@ -64,23 +64,25 @@ namespace ResUpdater
 		public void WholeAppOK()
 		{
 			_isWholeResOk = true;
+			CheckWholeVersion.Start();
 			CheckUpdateComplete();
 		}
 
 		private void CheckUpdateComplete()
 		{
-			// The app resources, the server list and the whole-app list gate completion.
-			if (_isAppResOk && _isServerListOk && _isWholeResOk)
+			// Only the app resources and the server list gate completion.
+			if (_isAppResOk && _isServerListOk)
 			{
 				listenermgr.Tips(100);
 				if (listenermgr.mgr.setdata != null)
 					listenermgr.mgr.setdata(0);
 				ClientLogger.GameAppResOk();
-				// The background download reads its lists before Clear drops the packaged list.
-				CheckWholeVersion.Start();
 				// Clear runs before Complete so the connectivity poll and downloads stop before
 				// play begins.
 				Clear();
+				// Clear stopped the whole-app list's download if it had not arrived: it starts again.
+				if (!_isWholeResOk)
+					DownloadWholeres.Start();
 				Complete();
 			}
 		}
@@ -247,6 +249,8 @@ namespace ResUpdater
 
 			DownloadServerList.Start();
 			CheckBundleVersion.Start();
+			// The local notes are loaded after the bundle check has cleared the persistent list.
+			Res.LoadLocalNewResInfo();
 			DownloadWholeres.Start();
 		}
 

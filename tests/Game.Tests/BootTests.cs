@@ -219,7 +219,7 @@ public class BootTests : IDisposable
         Start(cdnHost);
         RunUntil(ConfirmShown);
         Click("PanelConfirm/ButtonYes");
-        RunUntil(() => Res.IsInitLoadingOk());
+        RunUntil(() => API.SluaSvr != null && Res.IsInitLoadingOk());
         string[] bundles = { "scene/town.bundle", "ui/login.bundle", "ui/shop.bundle" };
 
         // Up to loadNum + 1 at once, each a different bundle; stopped, no more start by themselves.
