@@ -38,21 +38,52 @@ namespace Effector
         }
 
         /// <summary>
-        /// Steps an effect's particles in the effect editor's preview; the runtime has no particle
-        /// preview to step.
+        /// Steps the particle systems of an effect to the action's running time when the "simulate
+        /// particle effect" toggle (Settings.SimulateParticleSystem) is on; with it off the
+        /// particles are left alone.
         /// </summary>
         public class SfxSimulator
         {
+            private readonly GameObject sfx;
+            private float lastTime;
+
+            public SfxSimulator(GameObject sfx)
+            {
+                this.sfx = sfx;
+            }
+
             public void Trigger()
             {
+                lastTime = 0f;
+                Simulate(0f, true);
             }
 
+            /// <summary>
+            /// Steps forward by the time since the last step; a restart or a time before the last
+            /// step (scrubbing back) simulates again from the start.
+            /// </summary>
             public void Update(float time, bool restart)
             {
+                if (restart || time < lastTime)
+                    Simulate(time, true);
+                else
+                    Simulate(time - lastTime, false);
+                lastTime = time;
             }
 
+            /// <summary>Clears the particles back to the start.</summary>
             public void End()
             {
+                lastTime = 0f;
+                Simulate(0f, true);
+            }
+
+            private void Simulate(float time, bool restart)
+            {
+                if (!Settings.SimulateParticleSystem || sfx == null)
+                    return;
+                foreach (var system in sfx.GetComponentsInChildren<ParticleSystem>(true))
+                    system.Simulate(time, false, restart);
             }
         }
     }

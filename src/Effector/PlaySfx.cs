@@ -101,6 +101,7 @@ namespace Effector
 
                 sfxObject = (TimelineTrack.TrackGroup as EffectorTrackGroup).CreateRuntimeGameObject(sfxPrefab);
                 lastInstantiatedSfxPrefab = sfxPrefab;
+                simulator = new Helper.SfxSimulator(sfxObject);
                 path = Helper.GetAssetPath(sfxPrefab);
             }
 
