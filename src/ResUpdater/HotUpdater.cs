@@ -80,7 +80,7 @@ namespace ResUpdater
 				// Clear runs before Complete so the connectivity poll and downloads stop before
 				// play begins.
 				Clear();
-				// Clear stopped the whole-app list's download if it had not arrived: it starts again.
+				// Clear stopped the whole-app list's download if it had not come back ok: it starts again.
 				if (!_isWholeResOk)
 					DownloadWholeres.Start();
 				Complete();
