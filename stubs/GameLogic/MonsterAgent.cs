@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using NodeCanvas.Framework;
 using UnityEngine;
 using X3.Data;
-using X3.Network;
 using X3Battle;
 
 namespace NodeCanvas.Framework
@@ -34,7 +33,8 @@ namespace GameLogic
         public bool ForceAlert, Radar;
         /// <summary>The per-state updates that ran, in order.</summary>
         public readonly List<Moster.State> Updates = new List<Moster.State>();
-        public readonly List<RpcCall> Rpcs = new List<RpcCall>();
+        /// <summary>The remote calls sent, as the method's name and its arguments (kept, not sent).</summary>
+        public readonly List<KeyValuePair<string, object[]>> Rpcs = new List<KeyValuePair<string, object[]>>();
 
         public MonsterAgent()
         {
@@ -57,7 +57,7 @@ namespace GameLogic
             if (point != null) AgentMove.MoveTo(point.area.center, null);
         }
 
-        public void RPC(string method, params object[] args) { Rpcs.Add(new RpcCall(method, args)); }
+        public void RPC(string method, params object[] args) { Rpcs.Add(new KeyValuePair<string, object[]>(method, args)); }
 
         public void SetForceAlert() { ForceAlert = true; }
         public void SwitchOnRadar() { Radar = true; }

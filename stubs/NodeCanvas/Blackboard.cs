@@ -8,7 +8,6 @@ namespace NodeCanvas.Framework
 {
     public abstract class Variable
     {
-        public string name;
     }
 
     public class Variable<T> : Variable
@@ -22,7 +21,7 @@ namespace NodeCanvas.Framework
 
         public Variable<T> AddVariable<T>(string name, T value)
         {
-            var variable = new Variable<T> { name = name, value = value };
+            var variable = new Variable<T> { value = value };
             variables[name] = variable;
             return variable;
         }

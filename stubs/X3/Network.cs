@@ -1,10 +1,5 @@
-// Stand-in for the game's network layer (X3.Network): a remote call an agent sends (kept, not sent).
+// Stand-in for the game's network layer (X3.Network): CoolDownFinish imports the namespace and uses
+// nothing from it.
 namespace X3.Network
 {
-    public class RpcCall
-    {
-        public readonly string Method;
-        public readonly object[] Args;
-        public RpcCall(string method, object[] args) { Method = method; Args = args; }
-    }
 }
