@@ -115,7 +115,8 @@ namespace Aio
 
         /// <summary>
         /// Runs what the socket brought, then hands the received protocols the mode lets through to
-        /// OnRecvProtocol until ms milliseconds have passed; then reports a failure to OnNetException.
+        /// OnRecvProtocol until ms milliseconds have passed; then, once they are all handed on, reports a
+        /// failure to OnNetException.
         /// </summary>
         public void Process(long ms)
         {
@@ -125,14 +126,16 @@ namespace Aio
                 e();
             int type;
             OctetsStream body;
+            bool timedOut = false;
             while (client != null && Next(out type, out body))
             {
                 if (OnRecvProtocol != null)
                     OnRecvProtocol(type, body);
-                if (clock.ElapsedMilliseconds >= ms)
+                if (timedOut = clock.ElapsedMilliseconds >= ms)
                     break;
             }
-            if (failure != null)
+            // A failure waits until what arrived before it has been handed on.
+            if (failure != null && !timedOut)
             {
                 string message = failure;
                 Close();

@@ -121,7 +121,12 @@ namespace AppJava
                     account = null;
                     break;
                 case "doPay": Send(PayAnswer, arg); break;
-                case "ShareWeiChat": case "ShareMoments": case "ShareWeiBo": case "ShareContent": case "ShareWeb": Send("OnShare", "1"); break;
+                // A picture is shared when its file is there ("path&info", "type&path&info"); a web page when it has an address.
+                case "ShareWeiChat": case "ShareMoments": case "ShareWeiBo": Send("OnShare", Flag(File.Exists(arg.Split('&')[0]))); break;
+                case "ShareContent": Send("OnShare", Flag(File.Exists(arg.Split('&')[1]))); break;
+                case "ShareWeb": Send("OnShare", Flag(arg.Split('&', 5)[4].Length > 0)); break;
+                // There is no gallery to pick from: the picture is said to be kept under the name given.
+                case "pickImage": Send("OnPickImage", arg); break;
                 case "SaveImageToGallery": Send("OnSaveImageToGallery", Flag(File.Exists(arg))); break;
                 case "CosUpload":
                 {

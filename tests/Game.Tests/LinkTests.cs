@@ -109,4 +109,38 @@ public class LinkTests : IDisposable
         server.Dispose();
         Assert.Equal("connected 2,exchanged,exception 0", Pump("exception 0"));
     }
+
+    [Fact]
+    public void WhatIsSentAfterTheKeyExchangeIsEncoded()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        try
+        {
+            ((LuaFunction)svr.luaState.doString("return open")).call(((IPEndPoint)listener.LocalEndpoint).Port);
+            Pump("connected 2");
+            using (TcpClient c = listener.AcceptTcpClient())
+            {
+                NetworkStream s = c.GetStream();
+                s.ReadTimeout = 5000;
+                // The identity goes before any key, plain: type 1, size, then MarshalBytes("player1").
+                byte[] identity = new byte[8 + 4 + 7];
+                s.ReadExactly(identity, 0, identity.Length);
+                Assert.EndsWith("player1", System.Text.Encoding.ASCII.GetString(identity));
+                byte[] nonce = { 0, 0, 0, 1, 0, 0, 0, 20, 0, 0, 0, 16, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16 };
+                s.Write(nonce, 0, nonce.Length);
+                Assert.Equal("connected 2,exchanged", Pump("exchanged"));
+                svr.luaState.doString("send(101, 7, 'first body') link:LateProcess()");
+                // The client's nonce (28 bytes) and protocol 101 (26 bytes), both under the key.
+                byte[] sent = new byte[28 + 26];
+                s.ReadExactly(sent, 0, sent.Length);
+                Assert.DoesNotContain("first body", System.Text.Encoding.ASCII.GetString(sent));
+                Assert.NotEqual(new byte[] { 0, 0, 0, 101 }, sent[28..32]);
+            }
+        }
+        finally
+        {
+            listener.Stop();
+        }
+    }
 }

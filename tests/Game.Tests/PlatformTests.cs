@@ -94,15 +94,19 @@ public class PlatformTests : IDisposable
     [Fact]
     public void ShareAndScreenRecordingReportTheirResultToLua()
     {
+        string shot = System.IO.Path.GetTempFileName();
+        ((LuaFunction)svr.luaState.doString("return function(p) shot = p end")).call(shot);
         object[] r = (object[])Lua(@"
-            platform:ShareWeChat('/tmp/shot.png', 'look')
+            platform:ShareWeChat(shot, 'look')
+            platform:ShareWeChat(shot .. '.missing', 'look')
             platform:StartRecordScreen()
             local recording = platform:IsScreenRecording()
             platform:StopRecordScreen(true)
             return recording, platform:IsScreenRecording()");
         Assert.Equal(new object[] { true, false }, r);
         Player.Step();
-        Assert.Equal("OnShare 1;OnScreenRecordStartSuccess ;OnScreenRecordStopSuccess 1", Seen());
+        Assert.Equal("OnShare 1;OnShare 0;OnScreenRecordStartSuccess ;OnScreenRecordStopSuccess 1", Seen());
+        System.IO.File.Delete(shot);
     }
 
     [Fact]
