@@ -16,14 +16,11 @@ public class SimpleModel : MonoBehaviour
 	public TextAsset motionFile;
 	public TextAsset[] mtnFiles;
 
-	private bool _loop;
-
-	/// <summary>Plays motion number motion of mtnFiles (looping or once) at the model's scale.</summary>
+	/// <summary>Plays motion number motion of mtnFiles at the model's scale (looping is the Live2D runtime's, which is not here).</summary>
 	public void DoRefresh(int motion, bool loop)
 	{
 		if (mtnFiles != null && motion >= 0 && motion < mtnFiles.Length)
 			motionFile = mtnFiles[motion];
-		_loop = loop;
 		transform.localScale = new Vector3(scale, scale, scale);
 	}
 

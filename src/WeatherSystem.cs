@@ -86,7 +86,8 @@ public class WeatherSystem : MonoBehaviour
     public List<Color> m_AfternoonColor = new List<Color>();
     public List<Color> m_NightColor = new List<Color>();
     public AnimationCurve m_MaterialCurve = AnimationCurve.Linear(0f, 0f, 1f, 1f);
-    // The night lights' material, lit (1) through the night and dark (0) by day.
+    // The night lights' material: it comes up to lit (1) through the afternoon and goes down to dark (0)
+    // through the night, towards the morning.
     public Material NightLight;
 
     public float TestSecondsPerDay = 60f;

@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// The blur image effect on a camera: blurs the screen, rendered at 1/downsampleFactor of its
-/// size, by aperture, drawn with m_Material built from shader.
+/// size, by aperture, drawn with m_Material (the material set with its shader).
 /// </summary>
 public class WuLin_Blur : MonoBehaviour
 {
