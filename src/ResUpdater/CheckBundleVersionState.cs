@@ -149,6 +149,8 @@ namespace ResUpdater
             // downloaded.
             if (_streamInfo.HasBundleIdAndResVersion() && _streamInfo.ResVersion >= _cdnInfo.ResVersion)
             {
+                // The packaged files are used: Res.CheckResIsLocal looks names up in their list.
+                _streamInfo.ParseMd5List();
                 Res.RES_VERSION = _streamInfo.ResVersion.ToString();
                 _updater.AppResOk();
                 return;

@@ -135,6 +135,16 @@ public class UpdaterMendTests : IDisposable
             local Res = ResUpdater.Res
             return Res.CheckResIsLocal('data/first.txt'), Res.CheckResIsLocal('lua/main.lua'), Res.CheckResIsLocal('ui/shop.bundle')");
         Assert.Equal(new object[] { Persistent("data/first.txt"), Application.streamingAssetsPath + "/lua/main.lua", "0" }, r);
+
+        // A start that needs no update (the packaged version is the CDN's), with no whole-game list to read it.
+        File.Delete(Cdn("smallres/whole_app.version"));
+        string packaged = Path.Combine(dir, "StreamingAssets/app.version");
+        File.WriteAllText(packaged, File.ReadAllText(packaged).Replace("1.0.0\n1\n", "1.0.0\n2\n"));
+        Directory.Delete(Persistent(""), true);
+        Start();
+        RunUntil(LuaRan);
+        Lua_ResUpdater_Res.reg(API.SluaSvr.luaState.L);
+        Assert.Equal(Application.streamingAssetsPath + "/lua/main.lua", API.SluaSvr.luaState.doString("return ResUpdater.Res.CheckResIsLocal('lua/main.lua')"));
     }
 }
 
