@@ -9,7 +9,8 @@ namespace UnityEngine
 {
     public class Camera : Behaviour
     {
-        public static Camera main { get; set; }
+        // The first enabled camera tagged "MainCamera", as the engine finds it.
+        public static Camera main { get { return StandIn.Player.FindAll<Camera>(false).Find(c => c.enabled && c.tag == "MainCamera"); } }
         public int cullingMask { get; set; }
         public float[] layerCullDistances { get; set; }
         public float fieldOfView { get; set; } = 60f;

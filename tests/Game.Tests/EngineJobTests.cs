@@ -60,13 +60,12 @@ public class EngineJobTests
         Player.Reset();
         Screen.width = 1920;
         Screen.height = 1080;
-        Camera.main = NewCamera("main", new Vector3(0, 0, -10));
+        NewCamera("main", new Vector3(0, 0, -10)).tag = "MainCamera";
         GameObject.CreatePrimitive(PrimitiveType.Cube).transform.position = new Vector3(0, 0, 0);
 
         // The centre's ray runs along forward onto the cube's near face; a corner's misses it.
         Assert.True(Vector3.Distance(new Vector3(0, 0, -0.5f), Utils.UnityUtils.ScreenToWorld(new Vector2(960, 540))) < 1e-4f);
         Assert.Equal(Vector3.zero, Utils.UnityUtils.ScreenToWorld(new Vector2(10, 10)));
-        Camera.main = null;
     }
 
     [Fact]

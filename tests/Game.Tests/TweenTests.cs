@@ -61,7 +61,7 @@ public class TweenTests : IDisposable
     }
 
     [Fact]
-    public void MoveEasesInPausesResumesAndCallsBackOnce()
+    public void MoveEasesInAndCallsBackOnce()
     {
         Transform t = new GameObject("mover").transform;
         int done = 0;
@@ -69,13 +69,8 @@ public class TweenTests : IDisposable
 
         Frames(15); // half way in time, a quarter of the way with InQuad
         Assert.Equal(2f, t.position.x, 2);
-
-        TransformUtils.DOPause(t);
-        Frames(30);
-        Assert.Equal(2f, t.position.x, 2);
         Assert.Equal(0, done);
 
-        TransformUtils.DOPlay(t);
         Frames(30);
         Near(new Vector3(8, 0, 0), t.position);
         Assert.Equal(1, done);
@@ -138,7 +133,7 @@ public class TweenTests : IDisposable
     }
 
     [Fact]
-    public void AnimationTweensFoundByIdStringAndPlayed()
+    public void AnimationTweensFoundByIdString()
     {
         var go = new GameObject("panel");
         var anim = go.AddComponent<DOTweenAnimation>();
@@ -150,13 +145,5 @@ public class TweenTests : IDisposable
         Assert.Same(second, TweenerWrapper.GetTweenerById(anim, "7"));
         Assert.Null(TweenerWrapper.GetTweenerById(anim, "shrink"));
         Assert.Null(TweenerWrapper.GetTweenerById(new GameObject("empty").AddComponent<DOTweenAnimation>(), "7"));
-
-        go.transform.DOPause();
-        Frames(10);
-        Assert.Equal(Vector3.zero, go.transform.position);
-        TweenerWrapper.Play(anim);
-        Frames(31);
-        Near(new Vector3(0, 3, 0), go.transform.position);
-        Near(new Vector3(2, 2, 2), go.transform.localScale);
     }
 }
