@@ -128,7 +128,8 @@ namespace ResUpdater
 			}
 			else
 			{
-				// SERVER_LIST downloads use the CDN_CONF hosts.
+				// SERVER_LIST downloads use the CDN_CONF hosts but are retried against the length
+				// of CDN_MAIN.
 				choosedHostUrl = string.Format("{0}{1}/{2}", Res.CDN_CONF[info.TryCnt], Res.RES_BUNDLE_ID, info.Url);
 			}
 
@@ -185,7 +186,7 @@ namespace ResUpdater
 
 				// Retries start a fresh coroutine while the entry stays in _downloadings under the
 				// same name.
-				if (info.TryCnt < (info.type == DOWN_RES_TYPE.SERVER_LIST ? Res.CDN_CONF : Res.CDN_MAIN).Length)
+				if (info.TryCnt < Res.CDN_MAIN.Length)
 				{
 					DoDownloadOne(info);
 				}

@@ -130,9 +130,11 @@ public class LinkTests : IDisposable
                 byte[] nonce = { 0, 0, 0, 1, 0, 0, 0, 20, 0, 0, 0, 16, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16 };
                 s.Write(nonce, 0, nonce.Length);
                 Assert.Equal("connected 2,exchanged", Pump("exchanged"));
-                svr.luaState.doString("send(101, 7, 'first body') link:LateProcess()");
+                svr.luaState.doString("send(101, 7, 'first body')");
                 // The client's nonce (28 bytes) and protocol 101 (26 bytes), both under the key.
                 byte[] sent = new byte[28 + 26];
+                for (Stopwatch clock = Stopwatch.StartNew(); c.Available < sent.Length && clock.ElapsedMilliseconds < 5000; Thread.Sleep(2))
+                    svr.luaState.doString("link:LateProcess()");
                 s.ReadExactly(sent, 0, sent.Length);
                 Assert.DoesNotContain("first body", System.Text.Encoding.ASCII.GetString(sent));
                 Assert.NotEqual(new byte[] { 0, 0, 0, 101 }, sent[28..32]);
