@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -23,7 +24,7 @@ public class BootTests : IDisposable
     readonly string dir = Path.Combine(Path.GetTempPath(), "boot_" + Guid.NewGuid().ToString("N"));
     readonly HttpListener server = new HttpListener();
     readonly string cdnHost;
-    readonly RecordingPlatform platform;
+    RecordingPlatform platform;
     readonly List<string> requests = new List<string>();
 
     class RecordingPlatform : PlatformHelper
@@ -44,7 +45,12 @@ public class BootTests : IDisposable
         server.Prefixes.Add(cdnHost + "/");
         server.Start();
         new Thread(Serve) { IsBackground = true }.Start();
+        FreshProcess();
+    }
 
+    // A fresh process on the same folders: the player, the statics the start fills, the boot scene's objects.
+    void FreshProcess()
+    {
         Player.Reset();
         Application.persistentDataPath = Path.Combine(dir, "persistent");
         Application.streamingAssetsPath = Path.Combine(dir, "streaming");
@@ -153,6 +159,9 @@ public class BootTests : IDisposable
     static void Click(string path) { Find(path).GetComponent<Button>().onClick.Invoke(); }
     string Persistent(string rel) { return Path.Combine(dir, "persistent", rel); }
     static object LuaGlobal(string name) { return API.SluaSvr == null ? null : API.SluaSvr.luaState[name]; }
+    static string ErrorShown() { return Find("PanelError/TextContent").GetComponent<Text>().text; }
+    // The packaged main.lua sets booted = 'yes'.
+    void PackagedMainBoots() { File.WriteAllText(Path.Combine(dir, "streaming/lua/main.lua"), "booted = 'yes'"); }
 
     [Fact]
     public void StartupHotUpdateDownloadsConfirmedFilesAndRunsLuaMain()
@@ -263,5 +272,76 @@ public class BootTests : IDisposable
         LoadAppUtils.GetInstance().BeginLoadApp();
         RunUntil(() => Player.OpenedUrls.Count > 0);
         Assert.Equal(new[] { "https://download.example/game.apk" }, Player.OpenedUrls);
+    }
+
+    [Fact]
+    public void StartCompletesWithoutTheWholeGameList()
+    {
+        PackagedMainBoots();
+        File.Delete(Path.Combine(dir, "cdn", Ver, "smallres/whole_app.version"));
+        Start(cdnHost);
+        RunUntil(ConfirmShown);
+        Click("PanelConfirm/ButtonYes");
+        RunUntil(() => LuaGlobal("booted") != null);
+        Assert.Equal("yes", LuaGlobal("booted"));
+        Assert.False(Res.IsInitLoadingOk());
+    }
+
+    [Fact]
+    public void FileDownloadedInTheBackgroundSurvivesTheNextStart()
+    {
+        PackagedMainBoots();
+        Start(cdnHost);
+        RunUntil(ConfirmShown);
+        Click("PanelConfirm/ButtonYes");
+        RunUntil(() => LuaGlobal("booted") != null && Res.IsInitLoadingOk());
+        Res.BegionLoadingRes(false, 3);
+        RunUntil(() => File.ReadAllLines(Persistent("localres_app.version")).Length == 3);
+
+        FreshProcess();
+        Start(cdnHost);
+        RunUntil(() => LuaGlobal("booted") != null && Res.IsInitLoadingOk());
+        Assert.Equal("file://" + Persistent("ui/shop.bundle"), Res.GetResPath("ui/shop.bundle"));
+        Assert.Equal(0, Res.loadedSmallAllCount);
+    }
+
+    [Fact]
+    public void ProgressCountsOnlyTheFilesThatArrived()
+    {
+        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        CdnFile("data/first.txt", new string('x', 2 * 1024 * 1024), "00000000000000000000000000000000");
+        Start(cdnHost);
+        RunUntil(ConfirmShown);
+        Click("PanelConfirm/ButtonYes");
+        RunUntil(() => ErrorShown() != "");
+
+        Assert.Equal(ResTipsString.GetTips(5004), ErrorShown());
+        Assert.Equal(string.Format(ResTipsString.GetTips(3001), "0.0", "2.0"), listenermgr.tips);
+    }
+
+    [Fact]
+    public void CheckResIsLocalAfterTheStartFromLua()
+    {
+        PackagedMainBoots();
+        Start(cdnHost);
+        RunUntil(ConfirmShown);
+        Click("PanelConfirm/ButtonYes");
+        RunUntil(() => LuaGlobal("booted") != null);
+        Lua_ResUpdater_Res.reg(API.SluaSvr.luaState.L);
+        var r = (object[])API.SluaSvr.luaState.doString(@"
+            local Res = ResUpdater.Res
+            return Res.CheckResIsLocal('data/first.txt'), Res.CheckResIsLocal('lua/main.lua'), Res.CheckResIsLocal('ui/shop.bundle')");
+        Assert.Equal(new object[] { Persistent("data/first.txt"), Application.streamingAssetsPath + "/lua/main.lua", "0" }, r);
+
+        // A fresh start that needs no update (the packaged version is the CDN's), with no whole-game list to read it.
+        File.Delete(Path.Combine(dir, "cdn", Ver, "smallres/whole_app.version"));
+        string packaged = Path.Combine(dir, "streaming/app.version");
+        File.WriteAllText(packaged, File.ReadAllText(packaged).Replace("1.0.0\n1\n", "1.0.0\n2\n"));
+        Directory.Delete(Persistent(""), true);
+        FreshProcess();
+        Start(cdnHost);
+        RunUntil(() => LuaGlobal("booted") != null);
+        Lua_ResUpdater_Res.reg(API.SluaSvr.luaState.L);
+        Assert.Equal(Application.streamingAssetsPath + "/lua/main.lua", API.SluaSvr.luaState.doString("return ResUpdater.Res.CheckResIsLocal('lua/main.lua')"));
     }
 }
