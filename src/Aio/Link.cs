@@ -185,16 +185,23 @@ namespace Aio
         /// </summary>
         public bool SendProtocol(int type, OctetsStream stream)
         {
-            OctetsStream frame = new OctetsStream();
-            frame.MarshalInt(type);
-            frame.MarshalInt(stream.Size);
-            frame.Append(stream.buffer, 0, stream.Size);
+            OctetsStream frame = Frame(type, stream);
             if (ConnectState == State.Closed || queued.Size + frame.Size > OutputBufferSize)
                 return false;
             if (output != null)
                 output.Update(frame.buffer, 0, frame.Size);
             queued.Append(frame.buffer, 0, frame.Size);
             return true;
+        }
+
+        /// <summary>A protocol as it goes on the wire: its type, its body's size, then the body.</summary>
+        internal static OctetsStream Frame(int type, OctetsStream body)
+        {
+            OctetsStream frame = new OctetsStream();
+            frame.MarshalInt(type);
+            frame.MarshalInt(body.Size);
+            frame.Append(body.buffer, 0, body.Size);
+            return frame;
         }
 
         private async Task Receive(TcpClient c)

@@ -132,10 +132,7 @@ namespace ServerStandIn
 
         private static void Write(NetworkStream stream, int type, OctetsStream body, Security output)
         {
-            OctetsStream frame = new OctetsStream();
-            frame.MarshalInt(type);
-            frame.MarshalInt(body.Size);
-            frame.Append(body.buffer, 0, body.Size);
+            OctetsStream frame = Link.Frame(type, body);
             if (output != null)
                 output.Update(frame.buffer, 0, frame.Size);
             stream.Write(frame.buffer, 0, frame.Size);
