@@ -61,7 +61,8 @@ public class Boot : MonoBehaviour
 
     private static byte[] LoadLua(string module)
     {
-        string path = Res.GetResPath("lua/" + module.Replace('.', '/') + ".lua");
+        string file = module.EndsWith(".lua") ? module : module.Replace('.', '/') + ".lua";
+        string path = Res.GetResPath("lua/" + file);
         if (path.StartsWith("file://"))
             path = path.Substring("file://".Length);
         return File.Exists(path) ? File.ReadAllBytes(path) : null;

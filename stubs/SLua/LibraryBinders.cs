@@ -537,3 +537,36 @@ public class Lua_DG_Tweening_Ease { public static void reg(IntPtr l) { LuaReflec
 public class Lua_System_Collections_Generic_List_1_UnityEngine_EventSystems_BaseRaycaster { public static void reg(IntPtr l) { LuaReflection.reg(l, "System.Collections.Generic.List_1_UnityEngine_EventSystems_BaseRaycaster", "System.Collections.Generic.List`1", "UnityEngine.EventSystems.BaseRaycaster"); } }
 public class Lua_UnityEngine_LightmapSettings { public static void reg(IntPtr l) { LuaReflection.reg(l, "UnityEngine.LightmapSettings", "UnityEngine.LightmapSettings"); } }
 public class Lua_UnityEngine_LightmapData { public static void reg(IntPtr l) { LuaReflection.reg(l, "UnityEngine.LightmapData", "UnityEngine.LightmapData"); } }
+
+namespace SLua
+{
+    using System.Collections.Generic;
+    using System.Linq;
+
+    /// <summary>
+    /// Stand-in for the list of the engine's UI binders that SLua generates beside BindUnity: every public type
+    /// of the engine stand-in's UnityEngine.UI and UnityEngine.EventSystems, each registered by reflection, and
+    /// the UnityEvent&lt;T&gt; bases of their events, so a Lua function can be added as a listener.
+    /// </summary>
+    [LuaBinder(1)]
+    public class BindUnityUI
+    {
+        public static Action<IntPtr>[] GetBindList()
+        {
+            var types = new List<Type>();
+            foreach (Type t in typeof(BindUnityUI).Assembly.GetTypes())
+                if ((t.Namespace == "UnityEngine.UI" || t.Namespace == "UnityEngine.EventSystems") && (t.IsPublic || t.IsNestedPublic) && !t.IsGenericTypeDefinition)
+                    for (Type b = t; b != null && !types.Contains(b); b = b.BaseType)
+                        if (b == t || (b.IsGenericType && b.Namespace == "UnityEngine.Events")) types.Add(b);
+            return types.Select(t => (Action<IntPtr>)(l => LuaReflection.reg(l, luaName(t), t))).ToArray();
+        }
+
+        // Nested types as Outer.Inner; a closed generic as SLua names it, e.g. UnityEngine.Events.UnityEvent_1_System_Boolean.
+        static string luaName(Type t)
+        {
+            if (!t.IsGenericType) return t.FullName.Replace('+', '.');
+            string def = t.GetGenericTypeDefinition().FullName.Replace('`', '_');
+            return def + "_" + string.Join("_", t.GetGenericArguments().Select(a => a.FullName.Replace('.', '_')));
+        }
+    }
+}

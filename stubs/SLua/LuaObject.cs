@@ -317,6 +317,7 @@ namespace SLua
                     break;
                 case LuaType.Table:
                     if (t == typeof(LuaTable)) return new LuaTable(L, p);
+                    if (t == typeof(Type) && boundType(L, p) != null) return boundType(L, p);
                     if (t.IsArray) return toList(L, p, t.GetElementType(), true);
                     if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>))
                         return toList(L, p, t.GetGenericArguments()[0], false);
@@ -327,6 +328,19 @@ namespace SLua
                     break;
             }
             throw new Exception(argError(L, p, t));
+        }
+
+        // A bound type's class table stands for its System.Type: its metatable holds the type's key.
+        static readonly Dictionary<string, Type> boundTypes = new Dictionary<string, Type>();
+
+        static Type boundType(KLua L, int p)
+        {
+            if (!L.GetMetaTable(p)) return null;
+            L.GetField(-1, "__type");
+            string key = L.Type(-1) == LuaType.String ? luaString(L, -1) : null;
+            L.Pop(2);
+            Type bound;
+            lock (boundTypes) return key != null && boundTypes.TryGetValue(key, out bound) ? bound : null;
         }
 
         static string argError(KLua L, int p, Type t)
@@ -379,7 +393,7 @@ namespace SLua
                 case LuaType.String: return t == typeof(string) || t == typeof(byte[]);
                 case LuaType.Boolean: return t == typeof(bool);
                 case LuaType.Function: return typeof(Delegate).IsAssignableFrom(t) || t == typeof(LuaFunction);
-                case LuaType.Table: return t == typeof(LuaTable) || t.IsArray || (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>));
+                case LuaType.Table: return t == typeof(LuaTable) || (t == typeof(Type) && boundType(L, p) != null) || t.IsArray || (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>));
                 case LuaType.UserData: return t.IsInstanceOfType(toObject(L, p));
                 default: return false;
             }
@@ -477,6 +491,7 @@ namespace SLua
         public static void createTypeMetatable(IntPtr l, LuaCSFunction con, Type self, Type parent)
         {
             KLua L = KLua.FromIntPtr(l);
+            lock (boundTypes) boundTypes[typeKey(self)] = self;
             pushR(L, "finish");
             L.PushCopy(-2);
             pushValue(l, typeKey(self));

@@ -32,6 +32,12 @@ namespace SLua
                 if (args.Contains(null)) return;
                 t = t.MakeGenericType(args);
             }
+            reg(l, luaName, t);
+        }
+
+        /// <summary>Registers the type t as luaName.</summary>
+        public static void reg(IntPtr l, string luaName, Type t)
+        {
             if (t.IsEnum)
             {
                 LuaObject.getEnumTable(l, luaName);

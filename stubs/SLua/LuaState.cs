@@ -114,6 +114,7 @@ function R.finish(S, name, bases, ctor)
   instanceMeta(mt, name)
   setmetatable(S.T, {
     __name = 'type ' .. name,
+    __type = name,
     __index = function(t, k) return sindex(mt, k) end,
     __newindex = function(t, k, v) snewindex(mt, t, k, v) end,
     __call = function(t, ...)

@@ -76,7 +76,7 @@ namespace UnityEngine
         public T AddComponent<T>() { return (T)(object)AddComponent(typeof(T)); }
 
         // Honours [RequireComponent(typeof(X))] on the type and its bases, as the engine does.
-        internal Component AddComponent(Type type)
+        public Component AddComponent(Type type)
         {
             if (type == typeof(RectTransform)) return ToRectTransform();
             for (var t = type; t != null; t = t.BaseType)
@@ -102,7 +102,7 @@ namespace UnityEngine
             return rt;
         }
 
-        internal Component GetComponent(Type type)
+        public Component GetComponent(Type type)
         {
             foreach (var c in components) if (!c.destroyed && type.IsInstanceOfType(c)) return c;
             return null;

@@ -48,6 +48,9 @@ namespace UnityEngine
         }
 
         public static T Instantiate<T>(T original) { return Clone(original, null); }
+        public static Object Instantiate(Object original) { return Clone(original, null); }
+        // Under the parent, keeping the original's local position, rotation and scale.
+        public static Object Instantiate(Object original, Transform parent) { return Clone(original, t => t.SetParent(parent, false)); }
 
         // The clone is placed before its Awake and OnEnable run, as in the engine.
         static T Clone<T>(T original, Action<Transform> place)

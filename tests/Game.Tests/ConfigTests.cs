@@ -218,7 +218,7 @@ namespace Game.Tests
             var mb = new GameObject("loader").AddComponent<API>();
             XmlLoader.LoadPack(Path.GetFileName(pack), mb, (xml, path) => seen.Add(path + " " + xml), () => done = true);
             XmlLoader.LoadZippedXmlFile(Path.GetFileName(pack) + "/intro.xml.zip", mb, (xml, path) => seen.Add("file " + xml));
-            for (int i = 0; i < 2000 && !done; i++) { Player.Step(); System.Threading.Thread.Sleep(1); }
+            for (int i = 0; i < 2000 && (!done || seen.Count < 3); i++) { Player.Step(); System.Threading.Thread.Sleep(1); }
             Directory.Delete(pack, true);
 
             Assert.True(done);
