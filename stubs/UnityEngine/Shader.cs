@@ -8,7 +8,8 @@ namespace UnityEngine
     public class Shader : Object
     {
         public bool isSupported { get; set; }
-        public static Shader Find(string name) { return default; }
+        // Every shader is in the build: a shader of that name, which the stand-in supports.
+        public static Shader Find(string name) { return new Shader { name = name, isSupported = true }; }
 
         // The global shader properties set, by name; a get of one never set gives the default.
         private static readonly Dictionary<string, object> s_Globals = new Dictionary<string, object>();

@@ -92,6 +92,7 @@ namespace UnityEngine.StandIn
             }
             RunCoroutines(false);
             foreach (var b in Behaviours()) if (Live(b)) Send(b, "LateUpdate");
+            Render();
             RunCoroutines(true);
             foreach (var d in doomed.ToArray()) if (d.Value <= Time.time) { doomed.Remove(d); DestroyNow(d.Key); }
             if (pendingScene != null)
@@ -100,6 +101,24 @@ namespace UnityEngine.StandIn
                 sceneName = pendingScene; pendingScene = null;
                 foreach (var op in pendingSceneOps) op.done = true;
                 pendingSceneOps.Clear();
+            }
+        }
+
+        // Each enabled camera renders: the enabled components on its object that have OnRenderImage are asked for
+        // the image in turn, each one's destination the next one's source (render textures of the screen's size),
+        // the last one's null (the screen).
+        static void Render()
+        {
+            foreach (var cam in FindAll<Camera>(false).Where(c => c.enabledValue && !c.destroyed))
+            {
+                var effects = cam.gameObject.components.OfType<MonoBehaviour>().Where(b => Live(b) && FindMethod(b.GetType(), "OnRenderImage") != null).ToList();
+                var source = new RenderTexture(Screen.width, Screen.height, 24);
+                for (int i = 0; i < effects.Count; i++)
+                {
+                    var destination = i == effects.Count - 1 ? null : new RenderTexture(Screen.width, Screen.height, 24);
+                    Send(effects[i], "OnRenderImage", source, destination);
+                    source = destination;
+                }
             }
         }
 
