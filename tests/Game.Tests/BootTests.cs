@@ -166,7 +166,8 @@ public class BootTests : IDisposable
     [Fact]
     public void StartupHotUpdateDownloadsConfirmedFilesAndRunsLuaMain()
     {
-        CdnFile("lua/main.lua", "booted = 'cdn'");
+        CdnFile("lua/main.lua", "booted = require('module/from.lua')");
+        CdnFile("lua/module/from.lua", "return 'cdn'");
         Start(cdnHost);
         RunUntil(ConfirmShown);
         Assert.Equal(ResTipsString.GetTips(993), Find("PanelConfirm/BackImage/Text#5348").GetComponent<Text>().text);

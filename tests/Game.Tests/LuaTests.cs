@@ -97,4 +97,44 @@ public class LuaTests : IDisposable
             assert(WL.GridApi and ResUpdater.Res and Platform.AndroidHelper and Aio.Link and WeatherSystem)
             return Utils.AESUtil.Decrypt(Utils.AESUtil.Encrypt('hi', key), key)"));
     }
+
+    [Fact]
+    public void LuaAddsAndFindsComponentsAndListensToUiEvents()
+    {
+        UnityEngine.StandIn.Player.Reset();
+        svr.init();
+        object[] r = (object[])svr.luaState.doString(@"
+            local function rect(name, w, h)
+              local rt = UnityEngine.GameObject(name):AddComponent(UnityEngine.RectTransform)
+              rt.sizeDelta = UnityEngine.Vector2(w, h)
+              return rt
+            end
+            local view, content, cell = rect('view', 200, 300), rect('content', 200, 0), rect('cell', 200, 100)
+            content:SetParent(view, false)
+            cell.gameObject:SetActive(false)
+            local tv = view.gameObject:AddComponent(WL.TableView)
+            view:GetComponent(UnityEngine.UI.ScrollRect).content = content
+            tv.m_cellPrototype = cell.gameObject
+            tv:SetItemRenderer(function(item, i) item.name = 'row' .. i end)
+            tv:SetItemCount(10)
+            tv.scrollY = 450
+            local shown = {}
+            for i = 0, content.childCount - 1 do
+              local c = content:GetChild(i)
+              if c.gameObject.activeSelf then shown[#shown + 1] = c.name end
+            end
+            local clicks = {}
+            local button = UnityEngine.GameObject('button')
+            button:AddComponent(PointerClickTrigger)
+            local copy = UnityEngine.Object.Instantiate(button)
+            local trigger = copy:GetComponent(PointerClickTrigger)
+            trigger.onPointerClickHandler:AddListener(function(d) clicks[#clicks + 1] = d.position.x end)
+            for x = 1, 2 do
+              local d = UnityEngine.EventSystems.PointerEventData()
+              d.position = UnityEngine.Vector2(x, 0)
+              trigger:OnPointerClick(d)
+            end
+            return table.concat(shown, ','), table.concat(clicks, ','), copy.name, UnityEngine.ScreenOrientation.LandscapeLeft");
+        Assert.Equal(new object[] { "row4,row5,row6,row7", "1.0,2.0", "button(Clone)", 3L }, r);
+    }
 }
