@@ -18,5 +18,7 @@ namespace UnityEngine
         public Material(Shader shader) { }
         public Color GetColor(string name) { object v; return m_Properties.TryGetValue(name, out v) && v is Color ? (Color)v : default; }
         public float GetFloat(string name) { object v; return m_Properties.TryGetValue(name, out v) && v is float ? (float)v : default; }
+        public Vector4 GetVector(string name) { object v; return m_Properties.TryGetValue(name, out v) && v is Vector4 ? (Vector4)v : default; }
+        public Texture GetTexture(string name) { object v; return m_Properties.TryGetValue(name, out v) ? v as Texture : null; }
     }
 }
