@@ -4,7 +4,9 @@ using UnityEngine;
 /// The screen wipe image effect of a scene change: TransitionColor covers the screen where
 /// MaskTex's value lies below Value, with an edge jianbian wide, drawn with PostEffectsBase's
 /// material. Value runs by Speed each second, from 0 (nothing covered) to 1 (all covered); a
-/// negative Speed wipes back.
+/// negative Speed wipes back. It hands TransitionColor, jianbian, Value and MaskTex to the material
+/// as _TransitionColor, _Jianbian, _Value and _MaskTex; without a material the screen passes
+/// through as it is.
 /// </summary>
 public class MaskTexWipe : PostEffectsBase
 {
@@ -18,5 +20,20 @@ public class MaskTexWipe : PostEffectsBase
     void Update()
     {
         Value = Mathf.Clamp01(Value + Speed * Time.deltaTime);
+    }
+
+    void OnRenderImage(RenderTexture source, RenderTexture destination)
+    {
+        Material material = _Material;
+        if (material == null)
+        {
+            Graphics.Blit(source, destination);
+            return;
+        }
+        material.SetColor("_TransitionColor", TransitionColor);
+        material.SetFloat("_Jianbian", jianbian);
+        material.SetFloat("_Value", Value);
+        material.SetTexture("_MaskTex", MaskTex);
+        Graphics.Blit(source, destination, material);
     }
 }

@@ -2,7 +2,11 @@ using UnityEngine;
 
 /// <summary>
 /// The depth of field image effect on a camera: what lies nearer or farther than focalDistance
-/// is blurred, more the farther it is from the focus, drawn with PostEffectsBase's material.
+/// is blurred, more the farther it is from the focus, drawn with PostEffectsBase's material. It
+/// hands the material focalDistance as a fraction of the camera's clip range (_FocalDistance),
+/// nearBlurScale, farBlurScale and samplerScale (_NearBlurScale, _FarBlurScale, _SamplerScale);
+/// pass 0 blurs the screen into a texture of 1/downSample its size, handed as _BlurTex to pass 1,
+/// which blends it over the screen by depth. Without a material the screen passes through as it is.
 /// </summary>
 public class WuLin_DepthOfField : PostEffectsBase
 {
@@ -27,5 +31,24 @@ public class WuLin_DepthOfField : PostEffectsBase
                 m_MainCam = GetComponent<Camera>();
             return m_MainCam;
         }
+    }
+
+    void OnRenderImage(RenderTexture source, RenderTexture destination)
+    {
+        Material material = _Material;
+        if (material == null)
+        {
+            Graphics.Blit(source, destination);
+            return;
+        }
+        material.SetFloat("_FocalDistance", (focalDistance - MainCam.nearClipPlane) / (MainCam.farClipPlane - MainCam.nearClipPlane));
+        material.SetFloat("_NearBlurScale", nearBlurScale);
+        material.SetFloat("_FarBlurScale", farBlurScale);
+        material.SetFloat("_SamplerScale", samplerScale);
+        RenderTexture blurred = RenderTexture.GetTemporary(source.width / downSample, source.height / downSample);
+        Graphics.Blit(source, blurred, material, 0);
+        material.SetTexture("_BlurTex", blurred);
+        Graphics.Blit(source, destination, material, 1);
+        RenderTexture.ReleaseTemporary(blurred);
     }
 }

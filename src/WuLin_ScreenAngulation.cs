@@ -2,7 +2,10 @@ using UnityEngine;
 
 /// <summary>
 /// The screen twist image effect a camera twist puts on the main camera: a wave that ripples
-/// outward across the screen, drawn with a material built from its shader.
+/// outward across the screen, drawn with a material built from its shader. It hands distanceFactor,
+/// timeFactor, totalFactor, waveWidth and waveSpeed to the material as _DistanceFactor,
+/// _TimeFactor, _TotalFactor, _WaveWidth and _WaveSpeed; without a material the screen passes
+/// through as it is.
 /// </summary>
 public class WuLin_ScreenAngulation : MonoBehaviour
 {
@@ -31,5 +34,21 @@ public class WuLin_ScreenAngulation : MonoBehaviour
             }
             return m_Material;
         }
+    }
+
+    void OnRenderImage(RenderTexture source, RenderTexture destination)
+    {
+        Material material = _Material;
+        if (material == null)
+        {
+            Graphics.Blit(source, destination);
+            return;
+        }
+        material.SetFloat("_DistanceFactor", distanceFactor);
+        material.SetFloat("_TimeFactor", timeFactor);
+        material.SetFloat("_TotalFactor", totalFactor);
+        material.SetFloat("_WaveWidth", waveWidth);
+        material.SetFloat("_WaveSpeed", waveSpeed);
+        Graphics.Blit(source, destination, material);
     }
 }
