@@ -1,7 +1,7 @@
 // Stand-in for the CinemaDirector cutscene library: an action that works on the actors of its track
-// group. The library calls Trigger when the play head enters the action, UpdateTime while it is
-// inside, End when it leaves, the Reverse hooks when playing backwards, SetTime when scrubbed and Stop
-// when the cutscene stops; here a caller fires them.
+// group. The playing cutscene calls Trigger when the play head enters the action, UpdateTime while it
+// is inside, End when it leaves and Stop when the cutscene stops; the Reverse hooks (playing backwards)
+// and SetTime (scrubbing) are left to a caller.
 using System.Collections.Generic;
 using UnityEngine;
 

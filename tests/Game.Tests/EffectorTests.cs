@@ -25,6 +25,11 @@ public class EffectorTests
         return trackGroup;
     }
 
+    static void Frames(int n)
+    {
+        for (int i = 0; i < n; i++) Player.Step();
+    }
+
     static T Add<T>(EffectorTrackGroup group) where T : EffectorAction
     {
         return (T)ItemFactory.CreateAction(null, typeof(T), group);
@@ -76,6 +81,50 @@ public class EffectorTests
 
         var saved = anim.ToXML(new XmlDocument());
         Assert.Equal(xml.Replace("animloop", "entryloop"), saved.OuterXml);
+    }
+
+    [Fact]
+    public void CutscenePlaysItsActionsAtTheirTimesUnderThePlayerLoopPausesAndStops()
+    {
+        var group = Timeline(out var actor);
+        Player.StepSeconds = 1f / 30f;
+        var cutscene = group.Cutscene;
+        cutscene.Duration = 1f;
+        var sfx = Add<PlaySfx>(group);
+        sfx.sfxPrefab = new GameObject("fire");
+        sfx.firetime = sfx.detail.originalFiretime = 0.12f;
+        sfx.Duration = sfx.detail.originalDuration = 0.2f;
+        var missile = Add<PlayMissile>(group);
+        missile.sfxPrefab = new GameObject("arrow");
+        missile.type = MissileType.Line;
+        missile.speed = 3f;
+        missile.acc = 0f;
+        // Originals as an effect's XML gives them (the missile's trigger puts every action back to its originals).
+        missile.firetime = missile.detail.originalFiretime = 0.45f;
+        missile.Duration = missile.detail.originalDuration = 1f;
+
+        cutscene.Play();
+        Frames(3);
+        Assert.Null(sfx.sfxObject);
+        Frames(1); // 0.133: the effect fired
+        Assert.True(sfx.sfxObject.activeSelf);
+        cutscene.Pause();
+        Frames(10);
+        Assert.Equal(CutsceneState.Paused, cutscene.State);
+        Assert.Equal(4f / 30f, cutscene.RunningTime, 4);
+        cutscene.Play();
+        Frames(6); // 0.333: past its end
+        Assert.False(sfx.sfxObject.activeSelf);
+        Frames(8); // 0.6: the missile flies 0.15 s at 3 along the actor's forward
+        var flying = missile.sfxObject;
+        Assert.True(Vector3.Distance(new Vector3(0, 0, 0.45f), flying.transform.position) < 1e-3f);
+
+        cutscene.Stop();
+        Assert.True(flying == null);
+        Assert.Equal(new object[] { CutsceneState.Inactive, 0f }, new object[] { cutscene.State, cutscene.RunningTime });
+        cutscene.Play();
+        Frames(31); // stops by itself at its duration
+        Assert.Equal(CutsceneState.Inactive, cutscene.State);
     }
 
     [Fact]
