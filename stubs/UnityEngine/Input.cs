@@ -10,7 +10,8 @@ namespace UnityEngine
         public static Touch GetTouch(int index) { return default; }
         public static bool GetKey(KeyCode key) { return default; }
         public static bool GetKeyDown(KeyCode key) { return default; }
-        public static Touch[] touches { get; set; }
+        // No finger on the screen unless set: an empty array, as the engine gives.
+        public static Touch[] touches { get; set; } = new Touch[0];
         public static Vector3 mousePosition { get; set; }
         public static int touchCount { get; set; }
         public static float GetAxis(string axisName) { return default; }

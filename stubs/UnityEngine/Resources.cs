@@ -1,5 +1,6 @@
 // Stand-in for the engine: Resources, with the members this project calls.
-// Load reads from the project's Resources/ folder (UnityEngine.StandIn.Player.ResourcesRoot): a path without extension names a file; files come back as TextAsset.
+// Load reads from the project's Resources/ folder (UnityEngine.StandIn.Player.ResourcesRoot): a path without extension names a file; a .prefab file
+// comes back as a GameObject of its name (its content is not read; the object stands in the stand-in's scene), other files as TextAsset.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,6 +31,7 @@ namespace UnityEngine
             var name = Path.GetFileName(full);
             var file = Directory.GetFiles(dir).FirstOrDefault(f => Path.GetFileNameWithoutExtension(f) == name && !f.EndsWith(".meta"));
             if (file == null) return null;
+            if (file.EndsWith(".prefab")) return new GameObject(name);
             return new TextAsset(File.ReadAllBytes(file)) { name = name };
         }
     }
