@@ -1,7 +1,8 @@
 // The host: plays the engine's part. Sets the player's folders and the CDN setting from the arguments,
 // creates the boot scene's objects the code finds by path, and runs the player loop until Application.Quit() or the frame limit.
 //   dotnet run --project host -- [--persistent DIR] [--streaming DIR] [--data DIR] [--cdn URL] [--frames N] [--confirm yes|no]
-//   [--example monster] runs the monster example (MonsterExample.cs) instead of the boot scene.
+//   [--example monster] runs the monster example (MonsterExample.cs) instead of the boot scene; likewise [--example effect FILE]
+//   (EffectExample.cs), [--example map] (MapExample.cs) and [--example dungeon] (DungeonExample.cs).
 // --cdn is Boot's CDN setting (e.g. http://127.0.0.1:8000); --confirm presses that button of the confirm panel when it shows.
 //   dotnet run --project host -- --game-server PORT [--token TOKEN] runs the game server stand-in instead.
 using System;
@@ -16,7 +17,7 @@ static class Program
     {
         if (args.Length > 1 && args[0] == "--game-server")
             return ServerStandIn.GameServer.Run(int.Parse(args[1]), args.Length > 3 && args[2] == "--token" ? args[3] : "");
-        string persistent = Path.Combine(Path.GetTempPath(), "game-persistent"), streaming = Path.Combine("stubs", "StreamingAssets"), data = ".", cdn = null, confirm = null, example = null;
+        string persistent = Path.Combine(Path.GetTempPath(), "game-persistent"), streaming = Path.Combine("stubs", "StreamingAssets"), data = ".", cdn = null, confirm = null, example = null, file = null;
         int frames = 300;
         for (int i = 0; i + 1 < args.Length; i += 2)
         {
@@ -28,7 +29,10 @@ static class Program
                 case "--cdn": cdn = args[i + 1]; break;
                 case "--frames": frames = int.Parse(args[i + 1]); break;
                 case "--confirm": confirm = args[i + 1]; break;
-                case "--example": example = args[i + 1]; break;
+                case "--example":
+                    example = args[i + 1];
+                    if (example == "effect" && i + 2 < args.Length) file = args[++i + 1];
+                    break;
                 default: Console.Error.WriteLine("unknown argument " + args[i]); return 2;
             }
         }
@@ -41,6 +45,7 @@ static class Program
         Console.WriteLine("data:       " + Application.dataPath);
         Console.WriteLine("cdn:        " + (cdn ?? "(none)"));
         if (example == "monster") return MonsterExample.Run(frames);
+        if (example == "effect") return EffectExample.Run(file, frames);
 
         // The boot scene: the objects the code looks up by path.
         // The device, as the engine reports it.
