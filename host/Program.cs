@@ -46,6 +46,7 @@ static class Program
         Console.WriteLine("cdn:        " + (cdn ?? "(none)"));
         if (example == "monster") return MonsterExample.Run(frames);
         if (example == "effect") return EffectExample.Run(file, frames);
+        if (example == "map") return MapExample.Run(frames);
 
         // The boot scene: the objects the code looks up by path.
         // The device, as the engine reports it.
