@@ -47,6 +47,7 @@ static class Program
         if (example == "monster") return MonsterExample.Run(frames);
         if (example == "effect") return EffectExample.Run(file, frames);
         if (example == "map") return MapExample.Run(frames);
+        if (example == "dungeon") return DungeonExample.Run(frames);
 
         // The boot scene: the objects the code looks up by path.
         // The device, as the engine reports it.
