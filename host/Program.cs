@@ -45,6 +45,7 @@ static class Program
         Console.WriteLine("data:       " + Application.dataPath);
         Console.WriteLine("cdn:        " + (cdn ?? "(none)"));
         if (example == "monster") return MonsterExample.Run(frames);
+        if (example == "effect" && file == null) { Console.Error.WriteLine("--example effect needs the effect's XML file"); return 2; }
         if (example == "effect") return EffectExample.Run(file, frames);
         if (example == "map") return MapExample.Run(frames);
         if (example == "dungeon") return DungeonExample.Run(frames);
