@@ -59,6 +59,7 @@ static class EffectExample
             var burst = GameObject.Find("burst(Clone)");
             if (burst != null) now += "; burst(Clone) at " + burst.transform.position;
             now += "; camera at " + camera.transform.position + (cameraController.enabled ? "" : ", its controller off");
+            foreach (var effect in camera.GetComponentsInChildren<MonoBehaviour>()) now += ", " + effect.GetType().Name + " on it";
             if (now != last) Console.WriteLine("frame " + frame + ", t " + t.ToString("0.000") + ": " + now);
             last = now;
         }

@@ -24,6 +24,10 @@ namespace Effector
             mainCamera = getMainCamera();
             if (null == twistCom && null == fuzzyCom)
             {
+                if (effectType == EffectType.Twist)
+                    twistCom = mainCamera.gameObject.AddComponent<WuLin_ScreenAngulation>();
+                else
+                    fuzzyCom = mainCamera.gameObject.AddComponent<RadialBlurEffect>();
             }
         }
 

@@ -293,4 +293,21 @@ public class EffectorTests
         shake.End(actor);
         Assert.True(controller.enabled);
     }
+
+    [Fact]
+    public void CameraTwistPutsItsEffectOnTheMainCameraUntilTheEnd()
+    {
+        var group = Timeline(out var actor);
+        var camera = new GameObject("Main Camera");
+        camera.tag = "MainCamera";
+        camera.AddComponent<Camera>();
+        var twist = Add<PlayCameraTwist>(group);
+
+        twist.UpdateTime(actor, 0.1f, 0.1f);
+        twist.UpdateTime(actor, 0.2f, 0.1f);
+        Assert.Single(camera.GetComponentsInChildren<WuLin_ScreenAngulation>());
+        twist.End(actor);
+        Player.Step();
+        Assert.Empty(camera.GetComponentsInChildren<WuLin_ScreenAngulation>());
+    }
 }
