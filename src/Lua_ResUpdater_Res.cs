@@ -20,13 +20,27 @@ public class Lua_ResUpdater_Res : LuaObject {
 	[UnityEngine.Scripting.Preserve]
 	static public int GetResPath_s(IntPtr l) {
 		try {
-			System.Boolean a1;
-			checkType(l,1,out a1);
-			System.String a2;
-			checkType(l,2,out a2);
-			var ret=ResUpdater.Res.GetResPath(a1,a2);
-			pushValue(l,true);
-			pushValue(l,ret);
+			int argc = LuaDLL.lua_gettop(l);
+			if(argc==1){
+				System.String a1;
+				checkType(l,1,out a1);
+				var ret=ResUpdater.Res.GetResPath(a1);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			if(argc==2){
+				System.Boolean a1;
+				checkType(l,1,out a1);
+				System.String a2;
+				checkType(l,2,out a2);
+				var ret=ResUpdater.Res.GetResPath(a1,a2);
+				pushValue(l,true);
+				pushValue(l,ret);
+				return 2;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"No matched override function GetResPath to call");
 			return 2;
 		}
 		catch(Exception e) {

@@ -36,15 +36,49 @@ public class Lua_Utils_DrawCurveUtils : LuaObject {
 	[UnityEngine.Scripting.Preserve]
 	static public int Add_s(IntPtr l) {
 		try {
-			Utils.DrawCurveUtils.EDrawPointType a1;
-			checkEnum(l,1,out a1);
-			System.String a2;
-			checkType(l,2,out a2);
-			UnityEngine.Vector3 a3;
-			checkType(l,3,out a3);
-			Utils.DrawCurveUtils.Add(a1,a2,a3);
-			pushValue(l,true);
-			return 1;
+			int argc = LuaDLL.lua_gettop(l);
+			if(argc==3){
+				Utils.DrawCurveUtils.EDrawPointType a1;
+				checkEnum(l,1,out a1);
+				System.String a2;
+				checkType(l,2,out a2);
+				UnityEngine.Vector3 a3;
+				checkType(l,3,out a3);
+				Utils.DrawCurveUtils.Add(a1,a2,a3);
+				pushValue(l,true);
+				return 1;
+			}
+			if(argc==4){
+				Utils.DrawCurveUtils.EDrawPointType a1;
+				checkEnum(l,1,out a1);
+				System.String a2;
+				checkType(l,2,out a2);
+				UnityEngine.Vector3 a3;
+				checkType(l,3,out a3);
+				UnityEngine.Color a4;
+				checkType(l,4,out a4);
+				Utils.DrawCurveUtils.Add(a1,a2,a3,a4);
+				pushValue(l,true);
+				return 1;
+			}
+			if(argc==5){
+				Utils.DrawCurveUtils.EDrawPointType a1;
+				checkEnum(l,1,out a1);
+				System.String a2;
+				checkType(l,2,out a2);
+				UnityEngine.Vector3 a3;
+				checkType(l,3,out a3);
+				UnityEngine.Color a4;
+				checkType(l,4,out a4);
+				UnityEngine.Vector3 a5;
+				checkType(l,5,out a5);
+				Utils.DrawCurveUtils.Add(a1,a2,a3,a4,a5);
+				pushValue(l,true);
+				return 1;
+			}
+			pushValue(l,false);
+			LuaDLL.lua_pushstring(l,"No matched override function Add to call");
+			return 2;
 		}
 		catch(Exception e) {
 			return error(l,e);

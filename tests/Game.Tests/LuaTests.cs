@@ -81,6 +81,16 @@ public class LuaTests : IDisposable
     }
 
     [Fact]
+    public void ResBinderCallsTheOverloadItsArgumentsName()
+    {
+        Lua_ResUpdater_Res.reg(svr.luaState.L);
+        object[] r = (object[])svr.luaState.doString(
+            "return ResUpdater.Res.GetResPath('lua/none.lua'), ResUpdater.Res.GetResPath(false, 'lua/none.lua')");
+        Assert.Equal(new object[] { UnityEngine.Application.streamingAssetsPath + "/lua/none.lua",
+            "file://" + UnityEngine.Application.persistentDataPath + "/lua/none.lua" }, r);
+    }
+
+    [Fact]
     public void InitRunsEveryBindList()
     {
         int progress = 0;
