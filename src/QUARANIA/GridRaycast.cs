@@ -518,14 +518,18 @@ namespace QUARANIA
 					// direction (0.8, -0.6, 0) gives -0.75 per unit of x.
 					float num2 = (!flag8) ? (direction.y / direction.z) : (direction.y / direction.x);
 					bool flag9 = false;
+					bool flag16 = true;
 					Line2DIterator line2DIterator = new Line2DIterator(step, start.x, start.z, vector.x, vector.z);
 					BorderPoint current = line2DIterator.Current;
-					while (!flag9 && line2DIterator.MoveNext())
+					while (!flag9 && flag16)
 					{
-						BorderPoint current2 = line2DIterator.Current;
-						// Stops once the walk leaves the grid in the direction of travel. Cells
-						// that are merely out of range on the far side never stop it.
-						bool flag10 = (direction.x < 0f && current2.GridX < 0) || (direction.x > 0f && current2.GridX >= collider.GridCountX) || (direction.z < 0f && current2.GridZ < 0) || (direction.z > 0f && current2.GridZ >= collider.GridCountZ);
+						flag16 = line2DIterator.MoveNext();
+						// In the end's cell, the last stretch runs on to the ray's end.
+						BorderPoint current2 = flag16 ? line2DIterator.Current : new BorderPoint(current.GridX, current.GridZ, vector.x, vector.z);
+						// Stops once the walk has left the grid in the direction of travel (the
+						// stretch in its last cell is tested first). Cells that are merely out of
+						// range on the far side never stop it.
+						bool flag10 = (direction.x < 0f && current.GridX < 0) || (direction.x > 0f && current.GridX >= collider.GridCountX) || (direction.z < 0f && current.GridZ < 0) || (direction.z > 0f && current.GridZ >= collider.GridCountZ);
 						if (flag10)
 						{
 							break;
@@ -545,21 +549,22 @@ namespace QUARANIA
 								current2.GridZ
 							}), new UnityEngine.Vector3(current2.LocalX, num4, current2.LocalZ));
 						}
-						// Stops when the ray drops below -1 or climbs to 655, the same height
+						// Stops when the ray has dropped below -1 or climbed to 655, the same height
 						// bounds used by the early rejection.
-						bool flag12 = (direction.y < 0f && num4 < -1f) || (direction.y > 0f && num4 >= 655f);
+						bool flag12 = (direction.y < 0f && num < -1f) || (direction.y > 0f && num >= 655f);
 						if (flag12)
 						{
 							break;
 						}
-						GridCube[] cubeArray2 = collider.GetCubeArray(current2.GridX, current2.GridZ);
+						// The stretch from the last border to this one lies in the cell it leaves.
+						GridCube[] cubeArray2 = collider.GetCubeArray(current.GridX, current.GridZ);
 						bool flag13 = cubeArray2 != null && cubeArray2.Length > 0;
 						if (flag13)
 						{
 							for (int j = cubeArray2.Length - 1; j >= 0 && !flag9; j--)
 							{
 								UnityEngine.Vector3 vector3;
-								GridRaycast.EHitResult eHitResult = checkHit(ref start, ref direction, num, num4, current2.LocalX, current2.LocalZ, cubeArray2[j], onlyMainland, out vector3);
+								GridRaycast.EHitResult eHitResult = checkHit(ref start, ref direction, num, num4, current.LocalX, current.LocalZ, cubeArray2[j], onlyMainland, out vector3);
 								switch (eHitResult)
 								{
 								case GridRaycast.EHitResult.None:

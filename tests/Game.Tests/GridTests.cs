@@ -145,6 +145,16 @@ public class GridTests : IDisposable
         Near(new Vector3(5.5f, 1, 7.5f), hit);
         Assert.True(api.GetRaycastPointByCamera(new Vector3(9.5f, 6, 7.5f), new Vector3(-1, -1, 0), 20, false, true, out hit));
         Near(new Vector3(4.5f, 1, 7.5f), hit);
+        // Each stretch of the ray meets the cubes of the cell it lies in: the wall's face, the raised cell's top, the
+        // ground where a short ray ends, the plateau in the last column, the ground a steep ray passes on its way below -1.
+        Func<Vector3, Vector3, float, Vector3> camera = (s, d, length) => { Vector3 h; Assert.True(api.GetRaycastPointByCamera(s, d, length, false, true, out h)); return h; };
+        Near(new Vector3(5, 1.5f, 2.5f), camera(new Vector3(0.5f, 6, 2.5f), new Vector3(1, -1, 0), 20));
+        Near(new Vector3(3.1f, 1.4f, 8.5f), camera(new Vector3(0.5f, 4, 8.5f), new Vector3(1, -1, 0), 20));
+        Near(new Vector3(2.5f, 1, 2.5f), camera(new Vector3(0.5f, 3, 2.5f), new Vector3(1, -1, 0), 3.2f));
+        Near(new Vector3(11.5f, 5, 3.5f), camera(new Vector3(9.5f, 7, 3.5f), new Vector3(1, -1, 0), 20));
+        Near(new Vector3(3.65f, 1, 2.5f), camera(new Vector3(2.9f, 10, 2.5f), new Vector3(0.1f, -1.2f, 0), 20));
+        Near(new Vector3(5, 1.5f, 2.5f), api.GetRaycastPointByClickGround(new Vector3(0.5f, 6, 2.5f), new Vector3(1, -1, 0), new Vector3(2.5f, 1, 2.5f), 20));
+        Near(new Vector3(3.1f, 1.4f, 8.5f), api.GetRaycastPointByClickGround(new Vector3(0.5f, 4, 8.5f), new Vector3(1, -1, 0), new Vector3(2.5f, 1, 8.5f), 20));
         Assert.True(api.GetRaycastPointBySkill(new Vector3(2.5f, 1, 3.5f), 1, new Vector3(8.5f, 2, 3.5f), out hit));
         Assert.Equal(5f, hit.x, 3);
         Assert.True(api.GetRaycastPointBySkill(new Vector3(8.5f, 1, 3.5f), 1, new Vector3(2.5f, 2, 3.5f), out hit));
