@@ -691,12 +691,16 @@ namespace QUARANIA
 				bool flag7 = UnityEngine.Mathf.Abs(direction.x) > UnityEngine.Mathf.Abs(direction.z);
 				float num2 = (!flag7) ? (direction.y / direction.z) : (direction.y / direction.x);
 				bool flag8 = false;
+				bool flag14 = true;
 				Line2DIterator line2DIterator = new Line2DIterator(step, start.x, start.z, vector.x, vector.z);
 				BorderPoint current = line2DIterator.Current;
-				while (!flag8 && line2DIterator.MoveNext())
+				while (!flag8 && flag14)
 				{
-					BorderPoint current2 = line2DIterator.Current;
-					bool flag9 = (direction.x < 0f && current2.GridX < 0) || (direction.x > 0f && current2.GridX >= collider.GridCountX) || (direction.z < 0f && current2.GridZ < 0) || (direction.z > 0f && current2.GridZ >= collider.GridCountZ);
+					flag14 = line2DIterator.MoveNext();
+					// In the end's cell, the last stretch runs on to the ray's end.
+					BorderPoint current2 = flag14 ? line2DIterator.Current : new BorderPoint(current.GridX, current.GridZ, vector.x, vector.z);
+					// Stops once the walk has left the grid (the stretch in its last cell is tested first).
+					bool flag9 = (direction.x < 0f && current.GridX < 0) || (direction.x > 0f && current.GridX >= collider.GridCountX) || (direction.z < 0f && current.GridZ < 0) || (direction.z > 0f && current.GridZ >= collider.GridCountZ);
 					if (flag9)
 					{
 						break;
@@ -713,12 +717,13 @@ namespace QUARANIA
 							current2.GridZ
 						}), new UnityEngine.Vector3(current2.LocalX, num4, current2.LocalZ));
 					}
-					bool flag11 = (direction.y < 0f && num4 < -1f) || (direction.y > 0f && num4 >= 655f);
+					bool flag11 = (direction.y < 0f && num < -1f) || (direction.y > 0f && num >= 655f);
 					if (flag11)
 					{
 						break;
 					}
-					CubeArray gridCubeArray2 = this.scene.GetGridCubeArray(current2.GridX, current2.GridZ, 1.5f, uuid);
+					// The stretch from the last border to this one lies in the cell it leaves.
+					CubeArray gridCubeArray2 = this.scene.GetGridCubeArray(current.GridX, current.GridZ, 1.5f, uuid);
 					try
 					{
 						for (int j = gridCubeArray2.Count() - 1; j >= 0 && !flag8; j--)
@@ -726,7 +731,7 @@ namespace QUARANIA
 							UnityEngine.Vector3 vector3;
 							// The marched columns always use CheckHitBySkill, whatever checkHit
 							// was passed in.
-							GridRaycast.EHitResult eHitResult = GridRaycast.CheckHitBySkill(ref start, ref direction, num, num4, current2.LocalX, current2.LocalZ, gridCubeArray2.get(j), j, out vector3);
+							GridRaycast.EHitResult eHitResult = GridRaycast.CheckHitBySkill(ref start, ref direction, num, num4, current.LocalX, current.LocalZ, gridCubeArray2.get(j), j, out vector3);
 							switch (eHitResult)
 							{
 							case GridRaycast.EHitResult.None:

@@ -159,12 +159,17 @@ public class GridTests : IDisposable
         Assert.Equal(5f, hit.x, 3);
         Assert.True(api.GetRaycastPointBySkill(new Vector3(8.5f, 1, 3.5f), 1, new Vector3(2.5f, 2, 3.5f), out hit));
         Assert.Equal(6f, hit.x, 3);
+        // The skill rays meet each cell's cubes as the camera's do: the wall's face, the raised cell's top.
+        Assert.True(api.GetRaycastPointBySkill(new Vector3(0.5f, 6, 2.5f), 0, new Vector3(10.5f, -4, 2.5f), out hit));
+        Near(new Vector3(5, 1.5f, 2.5f), hit);
+        Assert.True(api.GetRaycastPointBySkill(new Vector3(0.5f, 4, 8.5f), 0, new Vector3(10.5f, -6, 8.5f), out hit));
+        Near(new Vector3(3.1f, 1.4f, 8.5f), hit);
         // The arrange ray ignores the placed object's own collider in every column it crosses.
         api.AddDynamicCollider(Me, "box", new Vector3(3, 1, 3), Vector3.forward);
         Assert.True(api.GetRaycastPointByArrange(Me, new Vector3(0.5f, 2, 3.5f), new Vector3(2, -1, 0), 20, out hit));
         Assert.Equal(2.5f, hit.x, 3);
         Assert.True(api.GetRaycastPointByArrange(2, new Vector3(0.5f, 2, 3.5f), new Vector3(2, -1, 0), 20, out hit));
-        Assert.Equal(1f, hit.x, 3);
+        Assert.Equal(2f, hit.x, 3);
     }
 
     [Fact]
