@@ -18,21 +18,6 @@ public class EngineJobTests
         return camera;
     }
 
-    // The engine's canvas rebuild fills a graphic's mesh.
-    static VertexHelper Populate(Graphic graphic)
-    {
-        var vh = new VertexHelper();
-        typeof(Graphic).GetMethod("OnPopulateMesh", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(graphic, new object[] { vh });
-        return vh;
-    }
-
-    static Vector3 Vertex(VertexHelper vh, int i)
-    {
-        var v = new UIVertex();
-        vh.PopulateUIVertex(ref v, i);
-        return v.position;
-    }
-
     [Fact]
     public void HeadUiFollowsTheWorldPointThroughBothCamerasAndHidesBehindTheMainCamera()
     {
@@ -69,28 +54,6 @@ public class EngineJobTests
     }
 
     [Fact]
-    public void RichTextLinkIsHitByAClickOnItsCharactersOnly()
-    {
-        Player.Reset();
-        var canvas = new GameObject("canvas").AddComponent<Canvas>();
-        var go = new GameObject("text");
-        go.AddComponent<RectTransform>();
-        go.transform.SetParent(canvas.transform, false);
-        go.transform.position = new Vector3(100, 200, 0);
-        var rich = go.AddComponent<RichText>();
-        string clicked = null;
-        rich.m_OnHyperLinkClick = id => clicked = id;
-        // 14 px a character from the rect's pivot: "here" spans x 42..98, y -14..0.
-        rich.text = "go <link id=shop>here</link>!";
-        Populate(rich);
-
-        rich.OnPointerClick(new PointerEventData { position = new Vector2(110, 193) });
-        Assert.Null(clicked);
-        rich.OnPointerClick(new PointerEventData { position = new Vector2(150, 193) });
-        Assert.Equal("shop", clicked);
-    }
-
-    [Fact]
     public void VerticalTextSetsItsCharactersInAColumnFromTheTopRight()
     {
         Player.Reset();
@@ -100,12 +63,12 @@ public class EngineJobTests
         vertical.font = new Font();
         vertical.text = "abcd";
 
-        var vh = Populate(vertical);
-
-        // Three 14 px characters fill the 42 px column; "d" starts the next one to the left. The
-        // text's last, empty quad follows.
-        Assert.Equal(20, vh.currentVertCount);
-        var corners = Enumerable.Range(0, 4).Select(i => Vertex(vh, i * 4)).ToArray();
+        // The frame's canvas update lays it out: three 14 px characters fill the 42 px column; "d"
+        // starts the next one to the left. The text's last, empty quad follows.
+        Player.Step();
+        var vertices = vertical.canvasMesh.vertices;
+        Assert.Equal(20, vertices.Length);
+        var corners = Enumerable.Range(0, 4).Select(i => vertices[i * 4]).ToArray();
         Assert.Equal(new[] { -36f, -36f, -36f, -50f }, corners.Select(p => p.x));
         Assert.Equal(new[] { 21f, 7f, -7f, 21f }, corners.Select(p => p.y));
     }

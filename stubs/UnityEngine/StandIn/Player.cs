@@ -69,7 +69,7 @@ namespace UnityEngine.StandIn
             return n;
         }
 
-        /// <summary>One frame: Start, Update, Invoke, coroutines, LateUpdate, end-of-frame coroutines, then what Destroy marked.</summary>
+        /// <summary>One frame: Start, Update, Invoke, coroutines, LateUpdate, the canvas update, rendering, end-of-frame coroutines, then what Destroy marked.</summary>
         public static void Step()
         {
             Time.frameCount++;
@@ -92,6 +92,7 @@ namespace UnityEngine.StandIn
             }
             RunCoroutines(false);
             foreach (var b in Behaviours()) if (Live(b)) Send(b, "LateUpdate");
+            UpdateCanvases();
             Render();
             RunCoroutines(true);
             foreach (var d in doomed.ToArray()) if (d.Value <= Time.time) { doomed.Remove(d); DestroyNow(d.Key); }
@@ -102,6 +103,17 @@ namespace UnityEngine.StandIn
                 foreach (var op in pendingSceneOps) op.done = true;
                 pendingSceneOps.Clear();
             }
+        }
+
+        // The canvas update, before rendering: each active, enabled graphic marked dirty rebuilds its mesh.
+        static void UpdateCanvases()
+        {
+            foreach (var g in FindAll<UI.Graphic>(false))
+                if (g.enabledValue && !g.destroyed)
+                {
+                    try { g.Rebuild(); }
+                    catch (Exception e) { Debug.LogException(e); }
+                }
         }
 
         // Each enabled camera renders: the enabled components on its object that have OnRenderImage are asked for

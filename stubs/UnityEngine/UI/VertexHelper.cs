@@ -38,5 +38,14 @@ namespace UnityEngine.UI
             AddTriangle(start, start + 1, start + 2);
             AddTriangle(start + 2, start + 3, start);
         }
+
+        public void FillMesh(Mesh mesh)
+        {
+            var positions = new Vector3[m_Vertices.Count];
+            for (int i = 0; i < positions.Length; i++)
+                positions[i] = m_Vertices[i].position;
+            mesh.vertices = positions;
+            mesh.triangles = m_Indices.ToArray();
+        }
     }
 }

@@ -1,0 +1,78 @@
+using System;
+using SLua;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.StandIn;
+using UnityEngine.UI;
+using Xunit;
+
+// The project's text components under the frame's canvas update, driven from Lua as the game's scripts
+// drive them (every bind list registered, as at the start).
+public class UiTextTests : IDisposable
+{
+    readonly LuaSvr svr = new LuaSvr();
+
+    public UiTextTests()
+    {
+        Player.Reset();
+        svr.init();
+    }
+
+    public void Dispose()
+    {
+        Player.Reset();
+        svr.luaState.Dispose();
+    }
+
+    object CallLua(string function, params object[] args)
+    {
+        return ((LuaFunction)svr.luaState.doString("return " + function)).call(args);
+    }
+
+    [Fact]
+    public void RichTextLinkClickedAfterTheFrameReachesLua()
+    {
+        var canvas = new GameObject("canvas").AddComponent<Canvas>();
+        var go = new GameObject("text");
+        go.AddComponent<RectTransform>().sizeDelta = new Vector2(200, 0);
+        go.transform.SetParent(canvas.transform, false);
+        go.transform.position = new Vector3(100, 200, 0);
+        // The UI prefab holds the component; Lua hands it its click function and text.
+        var rich = go.AddComponent<RichText>();
+        CallLua(@"function(rich)
+            clicked = {}
+            rich.m_OnHyperLinkClick = function(id) clicked[#clicked + 1] = id end
+            rich.text = 'go <link id=shop>here</link>!'
+        end", rich);
+
+        // 14 px a character from the rect's left edge: "here" spans screen x 42..98. The event system
+        // hands the clicks on.
+        Player.Step();
+        ((IPointerClickHandler)rich).OnPointerClick(new PointerEventData { position = new Vector2(110, 195) });
+        ((IPointerClickHandler)rich).OnPointerClick(new PointerEventData { position = new Vector2(70, 195) });
+        Assert.Equal("shop", svr.luaState.doString("return table.concat(clicked, ',')"));
+    }
+
+    [Fact]
+    public void TextEventTriggerHandsTheRebuiltVerticesToLuaOncePerChange()
+    {
+        CallLua(@"function()
+            local go = UnityEngine.GameObject('label')
+            go:AddComponent(UnityEngine.RectTransform).sizeDelta = UnityEngine.Vector2(100, 20)
+            local label = go:AddComponent(TextEventTrigger)
+            seen = {}
+            label.onPopulateMesh = function(vh)
+                local ok, v = label:PopulateUIVertex(vh, UnityEngine.UIVertex(), 6)
+                local past = label:PopulateUIVertex(vh, UnityEngine.UIVertex(), vh.currentVertCount)
+                seen[#seen + 1] = string.format('%d %s %g,%g %s', vh.currentVertCount, tostring(ok), v.position.x, v.position.y, tostring(past))
+            end
+            label.text = 'ab'
+        end");
+
+        // Two quads from the rect's top left (-50, 10); vertex 6 is the lower right of "b". Nothing
+        // changes in the second frame.
+        Player.Step();
+        Player.Step();
+        Assert.Equal("8 true -22,-4 false", svr.luaState.doString("return table.concat(seen, ' / ')"));
+    }
+}
