@@ -2,7 +2,8 @@
 // per character, fontSize square, left to right from the extents' top-left corner about the pivot
 // (aligned upper left); a newline starts the next line, and with Wrap so does a character that
 // would pass the extents' width (at least one character a line). As the engine does, the last
-// quad is an empty one at the end of the text.
+// quad is an empty one at the end of the text. The preferred width and height are those of the
+// layout's quads (the last, empty one left out), the width unwrapped.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -40,6 +41,33 @@ namespace UnityEngine
             }
             verts = list;
             return true;
+        }
+
+        public float GetPreferredWidth(string str, TextGenerationSettings settings)
+        {
+            settings.horizontalOverflow = HorizontalWrapMode.Overflow;
+            Populate(str, settings);
+            return Extent(true);
+        }
+
+        public float GetPreferredHeight(string str, TextGenerationSettings settings)
+        {
+            Populate(str, settings);
+            return Extent(false);
+        }
+
+        float Extent(bool across)
+        {
+            if (verts.Count <= 4)
+                return 0;
+            float min = float.MaxValue, max = float.MinValue;
+            for (int i = 0; i < verts.Count - 4; i++)
+            {
+                float v = across ? verts[i].position.x : verts[i].position.y;
+                min = Math.Min(min, v);
+                max = Math.Max(max, v);
+            }
+            return max - min;
         }
 
         public IList<UIVertex> verts { get; set; }

@@ -75,4 +75,32 @@ public class UiTextTests : IDisposable
         Player.Step();
         Assert.Equal("8 true -22,-4 false", svr.luaState.doString("return table.concat(seen, ' / ')"));
     }
+
+    [Fact]
+    public void TextBgSizeFitterSizesTheBackgroundToAShortAndAWrappedText()
+    {
+        object sizes = CallLua(@"function()
+            local bg = UnityEngine.GameObject('bg'):AddComponent(UnityEngine.RectTransform)
+            local label = UnityEngine.GameObject('label')
+            label:AddComponent(UnityEngine.RectTransform)
+            local fitter = UnityEngine.GameObject('bubble'):AddComponent(TextBgSizeFitter)
+            fitter.TextBg = bg
+            fitter.TargetText = label:AddComponent(UnityEngine.UI.Text)
+            fitter.DefaultWidth = 140
+            fitter.PaddingLeftAndRight = 20
+            fitter.PaddingTopAndBottom = 10
+            local sizes = {}
+            for _, text in ipairs({'hello', 'a longer line than ten'}) do
+                fitter.TargetText.text = text
+                fitter:SizeFitter()
+                local t = label.transform.sizeDelta
+                sizes[#sizes + 1] = string.format('%gx%g %gx%g', bg.sizeDelta.x, bg.sizeDelta.y, t.x, t.y)
+            end
+            return table.concat(sizes, ' / ')
+        end");
+
+        // 14 px characters: "hello" fits in one 70 px line; the long text (308 px) wraps at 140 px into
+        // three lines.
+        Assert.Equal("90x24 70x14 / 160x52 140x42", sizes);
+    }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the engine: Text; keeps its text and settings, lays out one quad per character through its TextGenerator, draws nothing.
+// Stand-in for the engine: Text; keeps its text and settings, lays out one quad per character through its TextGenerator
+// (wrapped at its rect's width, as the engine's Text by default), draws nothing.
 namespace UnityEngine.UI
 {
     public class Text : MaskableGraphic
@@ -6,6 +7,7 @@ namespace UnityEngine.UI
         protected string m_Text = "";
         protected bool m_DisableFontTextureRebuiltCallback;
         private TextGenerator m_TextCache;
+        private TextGenerator m_TextCacheForLayout;
 
         public virtual string text
         {
@@ -31,8 +33,20 @@ namespace UnityEngine.UI
         public Font font { get; set; }
         public int fontSize { get; set; } = 14;
         public TextAnchor alignment { get; set; }
-        public float preferredWidth { get; set; }
-        public float preferredHeight { get; set; }
+        // As the engine's layout asks for them, from a generator of its own: the text's layout unwrapped for the
+        // width, wrapped at the rect's width for the height.
+        public float preferredWidth
+        {
+            get { return cachedTextGeneratorForLayout.GetPreferredWidth(m_Text, GetGenerationSettings(Vector2.zero)) / pixelsPerUnit; }
+        }
+        public float preferredHeight
+        {
+            get
+            {
+                var extents = new Vector2(rectTransform != null ? rectTransform.rect.width : 0f, 0f);
+                return cachedTextGeneratorForLayout.GetPreferredHeight(m_Text, GetGenerationSettings(extents)) / pixelsPerUnit;
+            }
+        }
         // No canvas scaling.
         public float pixelsPerUnit { get { return 1f; } }
 
@@ -41,13 +55,18 @@ namespace UnityEngine.UI
             get { return m_TextCache ?? (m_TextCache = new TextGenerator()); }
         }
 
+        TextGenerator cachedTextGeneratorForLayout
+        {
+            get { return m_TextCacheForLayout ?? (m_TextCacheForLayout = new TextGenerator()); }
+        }
+
         public static Vector2 GetTextAnchorPivot(TextAnchor anchor)
         {
             int i = (int)anchor;
             return new Vector2((i % 3) * 0.5f, 1f - (i / 3) * 0.5f);
         }
 
-        // The stand-in's Text does not wrap.
+        // The engine's Text wraps by default; the stand-in's has no other setting.
         public TextGenerationSettings GetGenerationSettings(Vector2 extents)
         {
             var settings = new TextGenerationSettings();
@@ -55,7 +74,7 @@ namespace UnityEngine.UI
             settings.fontSize = fontSize;
             settings.generationExtents = extents;
             if (rectTransform != null) settings.pivot = rectTransform.pivot;
-            settings.horizontalOverflow = HorizontalWrapMode.Overflow;
+            settings.horizontalOverflow = HorizontalWrapMode.Wrap;
             return settings;
         }
 
