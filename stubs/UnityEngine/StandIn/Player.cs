@@ -42,7 +42,7 @@ namespace UnityEngine.StandIn
             return null;
         }
 
-        /// <summary>Clears the scene, coroutines, invokes, time and the quit flag (for tests run one after another).</summary>
+        /// <summary>Clears the scene, coroutines, invokes, time, the device's input and the quit flag (for tests run one after another).</summary>
         public static void Reset()
         {
             foreach (var go in objects) { go.destroyed = true; foreach (var c in go.components) c.destroyed = true; }
@@ -50,6 +50,7 @@ namespace UnityEngine.StandIn
             sceneName = "Boot"; pendingScene = null; QuitRequested = false;
             Time.time = 0; Time.deltaTime = 0; Time.frameCount = 0; Time.realtimeSinceStartup = 0;
             clock = Stopwatch.StartNew();
+            Input.Reset();
         }
 
         internal static void Quit() { QuitRequested = true; }
@@ -69,13 +70,14 @@ namespace UnityEngine.StandIn
             return n;
         }
 
-        /// <summary>One frame: Start, Update, Invoke, coroutines, LateUpdate, end-of-frame coroutines, then what Destroy marked.</summary>
+        /// <summary>One frame: Input reads the device, then Start, Update, Invoke, coroutines, LateUpdate, end-of-frame coroutines, then what Destroy marked.</summary>
         public static void Step()
         {
             Time.frameCount++;
             Time.deltaTime = StepSeconds;
             Time.time += StepSeconds;
             Time.realtimeSinceStartup = (float)clock.Elapsed.TotalSeconds;
+            Input.NextFrame();
             foreach (var b in Behaviours())
                 if (!b.started && b.awoken && b.gameObject.activeInHierarchy && b.enabledValue)
                 {
