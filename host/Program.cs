@@ -71,6 +71,8 @@ static class Program
             else
                 Child(go.transform.Find("BackImage").gameObject, "TextTitle").AddComponent<Text>();
         }
+        // Its canvas takes the player's taps: the scene has the event system that sends them.
+        new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
         var boot = new GameObject("Boot").AddComponent<Boot>();
         if (cdn != null) boot.cdnHost = cdn;
 
