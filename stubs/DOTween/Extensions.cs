@@ -119,7 +119,7 @@ namespace DG.Tweening
 
         public static int DOPlay(this Component target) { return TweenManager.SetPlaying(target, true); }
 
-        // A tween of a Vector3 value; a constraint other than None changes only its axes.
+        // A tween of a Vector3 value; a constraint other than None changes only its axes, the others keep the target's current values.
         internal static Tweener VectorTween(object target, Func<Vector3> getter, Action<Vector3> setter, Vector3 endValue, float duration, AxisConstraint axis, bool snapping)
         {
             var t = new TweenerCore<Vector3, Vector3, VectorOptions>();
@@ -135,7 +135,7 @@ namespace DG.Tweening
             {
                 Vector3 v = c.startValue + (c.endValue - c.startValue) * e;
                 AxisConstraint only = c.plugOptions.axisConstraint;
-                if (only != AxisConstraint.None) v = Lock(v, c.startValue, ~only & (AxisConstraint.X | AxisConstraint.Y | AxisConstraint.Z));
+                if (only != AxisConstraint.None) v = Lock(v, c.getter(), ~only & (AxisConstraint.X | AxisConstraint.Y | AxisConstraint.Z));
                 return c.plugOptions.snapping ? Snap(v) : v;
             };
             TweenManager.Add(t);

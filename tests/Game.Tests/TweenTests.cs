@@ -133,6 +133,28 @@ public class TweenTests : IDisposable
     }
 
     [Fact]
+    public void AxisScalesInASequenceEachMoveOnlyTheirOwnAxis()
+    {
+        Lua_SequenceWrapper.reg(svr.luaState.L);
+        Lua_TweenerWrapper.reg(svr.luaState.L);
+        Transform t = new GameObject("bar").transform;
+        Lua(@"function(t)
+                local seq = SequenceWrapper.Sequence()
+                SequenceWrapper.Append(seq, TweenerWrapper.DOScaleX(t, 3, 0.5))
+                SequenceWrapper.Append(seq, TweenerWrapper.DOScaleY(t, 5, 0.5))
+                SequenceWrapper.Insert(seq, 0.25, TweenerWrapper.DOScaleZ(t, 7, 0.5))
+              end", t);
+
+        Frames(15); // the x scale done, z half way, y not begun
+        Assert.Equal(3f, t.localScale.x, 3);
+        Assert.Equal(1f, t.localScale.y, 3);
+        Assert.InRange(t.localScale.z, 2f, 6.9f);
+
+        Frames(20);
+        Near(new Vector3(3, 5, 7), t.localScale);
+    }
+
+    [Fact]
     public void AnimationTweensFoundByIdString()
     {
         var go = new GameObject("panel");
