@@ -45,6 +45,7 @@ static class Program
         // The boot scene: the objects the code looks up by path.
         // The device, as the engine reports it.
         SystemInfo.graphicsDeviceName = SystemInfo.deviceModel = "stand-in";
+        SystemInfo.systemMemorySize = (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
         new GameObject("Platform").AddComponent<Platform.AndroidHelper>();
         var canvas = new GameObject("CanvasLayers");
         canvas.AddComponent<RectTransform>();
