@@ -69,7 +69,7 @@ namespace UnityEngine.StandIn
             return n;
         }
 
-        /// <summary>One frame: Start, Update, Invoke, coroutines, LateUpdate, end-of-frame coroutines, then what Destroy marked.</summary>
+        /// <summary>One frame: Start, Update, the video players, Invoke, coroutines, LateUpdate, end-of-frame coroutines, then what Destroy marked.</summary>
         public static void Step()
         {
             Time.frameCount++;
@@ -84,6 +84,7 @@ namespace UnityEngine.StandIn
                     if (routine != null) StartCoroutine(b, routine);
                 }
             foreach (var b in Behaviours()) if (Live(b)) Send(b, "Update");
+            foreach (var v in FindAll<Video.VideoPlayer>(false)) if (v.enabledValue && !v.destroyed) v.Frame();
             foreach (var call in invocations.ToArray())
             {
                 if (call.at > Time.time || !invocations.Contains(call)) continue;
