@@ -1,8 +1,14 @@
 // Stand-in for the GCloud Voice SDK (gcloud_voice): the engine interface, its completion codes and
-// event handlers, the engine and GCloudVoice.GetEngine. A plain stand-in: it holds what is set,
-// answers with success codes and queues the completion events a join or record/upload flow waits
-// for, which Poll() raises on the caller's thread; it records, sends and plays nothing.
+// event handlers, the engine and GCloudVoice.GetEngine. A plain stand-in: it holds what is set and
+// queues the completion events each call leads to, which Poll() raises on the caller's thread. It has
+// no microphone or speaker and no server: a recording writes silence of its length (16 kHz 16-bit mono
+// PCM) to its file, an upload keeps the file's bytes under the id it answers, a download of that id
+// writes them to the path given (an unknown id answers GV_ON_DOWNLOAD_RECORD_ERROR), playing a file
+// completes at the next Poll, speech to text finds no words in a kept file; in a joined room an open
+// mic reports its member talking and a closed one stopped, and a role change answers OnStatusUpdate.
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 
 namespace gcloud_voice
 {
@@ -68,6 +74,12 @@ namespace gcloud_voice
         public abstract int StartRecording(string filePath);
         public abstract int StopRecording();
         public abstract int UploadRecordedFile(string filePath, int msTimeout);
+        public abstract int DownloadRecordedFile(string fileID, string downloadFilePath, int msTimeout);
+        public abstract int PlayRecordedFile(string downloadFilePath);
+        public abstract int SpeechToText(string fileID, int msTimeout, int language);
+        public abstract int OpenMic();
+        public abstract int CloseMic();
+        public abstract int ChangeRole(GCloudVoiceRole role, string roomName);
         public abstract int Poll();
     }
 
@@ -107,7 +119,12 @@ namespace gcloud_voice
         string appID, appKey, openID;
         bool keyApplied;
         string recording;
+        readonly Stopwatch recordingTime = new Stopwatch();
         int nextFileID;
+        readonly Dictionary<string, byte[]> uploaded = new Dictionary<string, byte[]>();
+        string room;
+        GCloudVoiceRole role = GCloudVoiceRole.ANCHOR;
+        const int MemberID = 1;
         readonly Queue<System.Action> pending = new Queue<System.Action>();
 
         const int Succ = (int)GCloudVoiceErr.GCLOUD_VOICE_SUCC;
@@ -123,13 +140,13 @@ namespace gcloud_voice
         public override int JoinTeamRoom(string roomName, int msTimeout)
         {
             if (openID == null) return (int)GCloudVoiceErr.GCLOUD_VOICE_NEED_SETAPPINFO;
-            pending.Enqueue(() => OnJoinRoomComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_JOINROOM_SUCC, roomName, 1));
+            pending.Enqueue(() => { room = roomName; OnJoinRoomComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_JOINROOM_SUCC, roomName, MemberID); });
             return Succ;
         }
 
         public override int QuitRoom(string roomName, int msTimeout)
         {
-            pending.Enqueue(() => OnQuitRoomComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_QUITROOM_SUCC, roomName, 1));
+            pending.Enqueue(() => { room = null; OnQuitRoomComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_QUITROOM_SUCC, roomName, MemberID); });
             return Succ;
         }
 
@@ -145,11 +162,13 @@ namespace gcloud_voice
         {
             if (!keyApplied) return (int)GCloudVoiceErr.GCLOUD_VOICE_NEED_AUTHKEY;
             recording = filePath;
+            recordingTime.Restart();
             return Succ;
         }
 
         public override int StopRecording()
         {
+            if (recording != null) File.WriteAllBytes(recording, new byte[(int)(recordingTime.Elapsed.TotalSeconds * 16000) * 2]);
             recording = null;
             return Succ;
         }
@@ -157,8 +176,67 @@ namespace gcloud_voice
         public override int UploadRecordedFile(string filePath, int msTimeout)
         {
             if (!keyApplied) return (int)GCloudVoiceErr.GCLOUD_VOICE_NEED_AUTHKEY;
+            if (!File.Exists(filePath))
+            {
+                pending.Enqueue(() => OnUploadReccordFileComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_UPLOAD_RECORD_ERROR, filePath, null));
+                return Succ;
+            }
             string fileID = appID + "/" + openID + "/" + (++nextFileID);
+            uploaded[fileID] = File.ReadAllBytes(filePath);
             pending.Enqueue(() => OnUploadReccordFileComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_UPLOAD_RECORD_DONE, filePath, fileID));
+            return Succ;
+        }
+
+        public override int DownloadRecordedFile(string fileID, string downloadFilePath, int msTimeout)
+        {
+            if (!keyApplied) return (int)GCloudVoiceErr.GCLOUD_VOICE_NEED_AUTHKEY;
+            pending.Enqueue(() =>
+            {
+                byte[] bytes;
+                if (fileID == null || !uploaded.TryGetValue(fileID, out bytes))
+                {
+                    OnDownloadRecordFileComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_DOWNLOAD_RECORD_ERROR, downloadFilePath, fileID);
+                    return;
+                }
+                File.WriteAllBytes(downloadFilePath, bytes);
+                OnDownloadRecordFileComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_DOWNLOAD_RECORD_DONE, downloadFilePath, fileID);
+            });
+            return Succ;
+        }
+
+        public override int PlayRecordedFile(string downloadFilePath)
+        {
+            if (!File.Exists(downloadFilePath)) return (int)GCloudVoiceErr.GCLOUD_VOICE_OPENFILE_ERR;
+            pending.Enqueue(() => OnPlayRecordFilComplete?.Invoke(GCloudVoiceCompleteCode.GV_ON_PLAYFILE_DONE, downloadFilePath));
+            return Succ;
+        }
+
+        public override int SpeechToText(string fileID, int msTimeout, int language)
+        {
+            if (!keyApplied) return (int)GCloudVoiceErr.GCLOUD_VOICE_NEED_AUTHKEY;
+            bool known = fileID != null && uploaded.ContainsKey(fileID);
+            pending.Enqueue(() => OnSpeechToText?.Invoke(known ? GCloudVoiceCompleteCode.GV_ON_STT_SUCC : GCloudVoiceCompleteCode.GV_ON_STT_APIERR, fileID, known ? "" : null));
+            return Succ;
+        }
+
+        public override int OpenMic() { return Talking(1); }
+
+        public override int CloseMic() { return Talking(0); }
+
+        // The member's talking status (1 talking, 0 stopped) as OnMemberVoice reports it: pairs of member id and status.
+        int Talking(int status)
+        {
+            if (room == null) return (int)GCloudVoiceErr.GCLOUD_VOICE_REALTIME_STATE_ERR;
+            pending.Enqueue(() => OnMemberVoice?.Invoke(new[] { MemberID, status }, 1));
+            return Succ;
+        }
+
+        public override int ChangeRole(GCloudVoiceRole role, string roomName)
+        {
+            if (room == null || roomName != room) return (int)GCloudVoiceErr.GCLOUD_VOICE_NOT_IN_ROOM;
+            var code = role == this.role ? GCloudVoiceCompleteCode.GV_ON_ROLE_NO_CHANGE : GCloudVoiceCompleteCode.GV_ON_ROLE_SUCC;
+            this.role = role;
+            pending.Enqueue(() => OnStatusUpdate?.Invoke(code, roomName, MemberID));
             return Succ;
         }
 

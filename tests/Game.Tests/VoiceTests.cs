@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Threading;
 using SLua;
 using Xunit;
 
@@ -11,31 +13,83 @@ public class VoiceTests : IDisposable
         svr.luaState.Dispose();
     }
 
-    [Fact]
-    public void MessageVoiceEventsReachTheLuaCallback()
+    // Binds MessageVoice and its engine; the Lua callback notes each event as its name and arguments (a table's
+    // values joined by commas) in seen.
+    void MessageVoice()
     {
         Lua_Platform_MessageVoice.reg(svr.luaState.L);
         Lua_gcloud_voice_IGCloudVoice.reg(svr.luaState.L);
         Lua_gcloud_voice_GCloudVoiceEngine.reg(svr.luaState.L);
-        object r = svr.luaState.doString(@"
-            local mv = Platform.MessageVoice.getMessageVoiceEngine()
-            local seen = {}
+        Lua_gcloud_voice_GCloudVoiceRole.reg(svr.luaState.L);
+        svr.luaState.doString(@"
+            mv = Platform.MessageVoice.getMessageVoiceEngine()
+            engine = mv.mGcvEngine
+            seen = {}
             mv.callback = function(name, args)
                 local parts = { name }
-                for _, v in ipairs(args) do parts[#parts + 1] = tostring(v) end
+                for _, v in ipairs(args) do parts[#parts + 1] = type(v) == 'table' and table.concat(v, ',') or tostring(v) end
                 seen[#seen + 1] = table.concat(parts, ' ')
             end
-            assert(mv:SetAppInfo('player1') == 0)
-            local engine = mv.mGcvEngine
+            assert(mv:SetAppInfo('player1') == 0)");
+    }
+
+    [Fact]
+    public void MessageVoiceRoomEventsReachTheLuaCallback()
+    {
+        MessageVoice();
+        object r = svr.luaState.doString(@"
+            local before = engine:OpenMic()
             engine:JoinTeamRoom('team7', 5000)
             engine:ApplyMessageKey(5000)
             engine:Poll()
-            engine:StartRecording('voice.dat')
-            engine:StopRecording()
-            engine:UploadRecordedFile('voice.dat', 5000)
+            engine:OpenMic()
+            engine:ChangeRole(gcloud_voice.GCloudVoiceRole.AUDIENCE, 'team7')
+            engine:CloseMic()
             engine:Poll()
-            return table.concat(seen, ';')");
-        Assert.Equal("OnJoinRoomComplete 1 team7 1;OnApplyMessageKeyComplete 7;OnUploadReccordFileComplete 11 voice.dat YOUR_GCLOUD_VOICE_APPID/player1/1", r);
+            return before .. ';' .. table.concat(seen, ';')");
+        Assert.Equal("8193;OnJoinRoomComplete 1 team7 1;OnApplyMessageKeyComplete 7;OnMemberVoice 1,1 1;OnStatusUpdate 24 team7 1;OnMemberVoice 1,0 1", r);
+    }
+
+    [Fact]
+    public void VoiceMessageIsRecordedUploadedDownloadedByItsIdAndPlayed()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "voice_" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        try
+        {
+            MessageVoice();
+            ((LuaFunction)svr.luaState.doString(@"return function(dir)
+                engine:ApplyMessageKey(5000)
+                engine:Poll()
+                engine:StartRecording(dir .. '/said.dat')
+            end")).call(dir);
+            Thread.Sleep(100);
+            object r = ((LuaFunction)svr.luaState.doString(@"return function(dir)
+                engine:StopRecording()
+                seen = {}
+                local id
+                mv.callback = function(name, args)
+                    if name == 'OnUploadReccordFileComplete' then id = args[3] end
+                    seen[#seen + 1] = name .. ' ' .. args[1]
+                end
+                engine:UploadRecordedFile(dir .. '/said.dat', 5000)
+                engine:Poll()
+                engine:DownloadRecordedFile(id, dir .. '/heard.dat', 5000)
+                engine:DownloadRecordedFile(id .. '0', dir .. '/other.dat', 5000)
+                engine:Poll()
+                engine:PlayRecordedFile(dir .. '/heard.dat')
+                engine:SpeechToText(id, 5000, 0)
+                engine:Poll()
+                return table.concat(seen, ';')
+            end")).call(dir);
+            Assert.Equal("OnUploadReccordFileComplete 11;OnDownloadRecordFileComplete 13;OnDownloadRecordFileComplete 14;" +
+                "OnPlayRecordFilComplete 21;OnSpeechToText 15", r);
+            byte[] said = File.ReadAllBytes(Path.Combine(dir, "said.dat"));
+            Assert.InRange(said.Length, 3200, 32000); // 0.1 s or more of 16 kHz 16-bit samples
+            Assert.Equal(said, File.ReadAllBytes(Path.Combine(dir, "heard.dat")));
+            Assert.False(File.Exists(Path.Combine(dir, "other.dat")));
+        }
+        finally { Directory.Delete(dir, true); }
     }
 
     [Fact]
