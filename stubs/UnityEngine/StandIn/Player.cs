@@ -70,7 +70,7 @@ namespace UnityEngine.StandIn
             return n;
         }
 
-        /// <summary>One frame: Input reads the device, then Start, Update, Invoke, coroutines, LateUpdate, the canvas update, rendering, end-of-frame coroutines, then what Destroy marked.</summary>
+        /// <summary>One frame: Input reads the device, then Start, Update, the video players, Invoke, coroutines, LateUpdate, the canvas update, rendering, end-of-frame coroutines, then what Destroy marked.</summary>
         public static void Step()
         {
             Time.frameCount++;
@@ -86,6 +86,7 @@ namespace UnityEngine.StandIn
                     if (routine != null) StartCoroutine(b, routine);
                 }
             foreach (var b in Behaviours()) if (Live(b)) Send(b, "Update");
+            foreach (var v in FindAll<Video.VideoPlayer>(false)) if (v.enabledValue && !v.destroyed) v.Frame();
             foreach (var call in invocations.ToArray())
             {
                 if (call.at > Time.time || !invocations.Contains(call)) continue;
