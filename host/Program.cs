@@ -54,6 +54,7 @@ static class Program
         // The device, as the engine reports it.
         SystemInfo.graphicsDeviceName = SystemInfo.deviceModel = "stand-in";
         SystemInfo.systemMemorySize = (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
+        SystemInfo.processorCount = Environment.ProcessorCount;
         new GameObject("Platform").AddComponent<Platform.AndroidHelper>();
         var canvas = new GameObject("CanvasLayers");
         canvas.AddComponent<RectTransform>();
