@@ -317,7 +317,8 @@ namespace SLua
                     break;
                 case LuaType.Table:
                     if (t == typeof(LuaTable)) return new LuaTable(L, p);
-                    if (t == typeof(Type) && boundType(L, p) != null) return boundType(L, p);
+                    Type bound = t == typeof(Type) ? boundType(L, p) : null;
+                    if (bound != null) return bound;
                     if (t.IsArray) return toList(L, p, t.GetElementType(), true);
                     if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>))
                         return toList(L, p, t.GetGenericArguments()[0], false);

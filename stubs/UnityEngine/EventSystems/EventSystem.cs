@@ -129,13 +129,11 @@ namespace UnityEngine.EventSystems
         }
 
         // A handler that throws is logged and the others go on, as in the engine.
-        static bool Execute<T>(GameObject go, Action<T> send)
+        static void Execute<T>(GameObject go, Action<T> send)
         {
-            var handlers = Handlers<T>(go);
-            foreach (var h in handlers)
+            foreach (var h in Handlers<T>(go))
                 try { send(h); }
                 catch (Exception ex) { Debug.LogException(ex); }
-            return handlers.Count > 0;
         }
 
         // The first object from go up its parents that handles T.

@@ -15,6 +15,12 @@ namespace UnityEngine.StandIn
         public long responseCode;
         public bool networkError;
 
+        // The file a file:// address or plain path names; a file:// address's query string (e.g. ?version=) is not part of its path.
+        internal static string LocalPath(string url)
+        {
+            return url != null && url.StartsWith("file://", StringComparison.OrdinalIgnoreCase) ? Uri.UnescapeDataString(url.Substring(7).Split('?')[0]) : url;
+        }
+
         public static Task<Fetch> Start(string url)
         {
             return Task.Run(async () =>
@@ -33,9 +39,7 @@ namespace UnityEngine.StandIn
                     }
                     else
                     {
-                        // A file:// address's query string (e.g. ?version=) is not part of the file's path.
-                        string path = url.StartsWith("file://", StringComparison.OrdinalIgnoreCase) ? Uri.UnescapeDataString(url.Substring(7).Split('?')[0]) : url;
-                        r.bytes = File.ReadAllBytes(path);
+                        r.bytes = File.ReadAllBytes(LocalPath(url));
                         r.responseCode = 200;
                     }
                 }

@@ -32,7 +32,7 @@ namespace UnityEngine.Video
         {
             if (prepareFrame < 0 || prepareFrame >= Time.frameCount) return;
             prepareFrame = -1;
-            string path = url != null && url.StartsWith("file://", StringComparison.OrdinalIgnoreCase) ? Uri.UnescapeDataString(url.Substring(7)) : url;
+            string path = StandIn.Fetch.LocalPath(url);
             if (!string.IsNullOrEmpty(path) && File.Exists(path))
             {
                 isPrepared = true;
