@@ -21,7 +21,7 @@ public class AnimateImageRender : MonoBehaviour
         m_AnimatesSize.Insert(m_AnimatesSize.Count, new Vector2(size * width, size));
         
         string new_path = RichTextProcess.GetAnimateFilePath(new_name);
-        GameObject prefabs = null;
+        GameObject prefabs = Resources.Load<GameObject>(new_path);
 		
         GameObject tempAnimationImageRender = (GameObject)GameObject.Instantiate(prefabs);
         m_AnimatesObj.Insert(m_AnimatesObj.Count, tempAnimationImageRender);

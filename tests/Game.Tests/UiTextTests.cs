@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using SLua;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -51,6 +52,33 @@ public class UiTextTests : IDisposable
         ((IPointerClickHandler)rich).OnPointerClick(new PointerEventData { position = new Vector2(110, 195) });
         ((IPointerClickHandler)rich).OnPointerClick(new PointerEventData { position = new Vector2(70, 195) });
         Assert.Equal("shop", svr.luaState.doString("return table.concat(clicked, ',')"));
+    }
+
+    [Fact]
+    public void RichTextShortcodesPlaceTheirPrefabsUnderTheAnimatesRootUntilTheTextChanges()
+    {
+        // Prefabs without a RectTransform are placed through the main camera.
+        var camera = new GameObject("camera") { tag = "MainCamera" };
+        camera.AddComponent<Camera>();
+        var rich = (RichText)CallLua(@"function()
+            RichTextProcess.AddAnimateData('{sl}', '<quad name={sl} size=24 width=1>', 'effect/slash')
+            RichTextProcess.AddAnimateData('{bu}', '<quad name={bu} size=24 width=1>', 'effect/burst')
+            local go = UnityEngine.GameObject('chat')
+            go:AddComponent(UnityEngine.RectTransform)
+            local rich = go:AddComponent(UnityEngine.UI.RichText)
+            rich.text = 'a ' .. RichTextProcess.ProcessText('{sl} b {bu}')
+            return rich
+        end");
+        var root = rich.transform.Find("AnimatesRoot");
+
+        Player.Step();
+        Assert.Equal(new[] { "slash(Clone) True", "burst(Clone) True" },
+            new[] { root.GetChild(0), root.GetChild(1) }.Select(c => c.name + " " + c.gameObject.activeSelf));
+        Assert.Equal(2, root.childCount);
+
+        rich.text = "plain";
+        Player.Step();
+        Assert.Equal(0, root.childCount);
     }
 
     [Fact]
