@@ -130,6 +130,7 @@ namespace AStarPathfinding
 		{
 			itemArrays.Clear();
 			currItemArray = null;
+			ExtendItemArray();
 		}
 
 		/// <summary>
