@@ -45,7 +45,17 @@ namespace Config
                 WWW fWww = new WWW(path);
                 yield return fWww;
 
-                using (ZipFile z = new ZipFile(new MemoryStream(fWww.bytes)))
+                ZipFile z;
+                try
+                {
+                    z = new ZipFile(new MemoryStream(fWww.bytes));
+                }
+                catch (Exception ex)
+                {
+                    Debug.Log(tmpfilename + ",length=" + fWww.bytes.Length + ", exception=" + ex);
+                    continue;
+                }
+                using (z)
                 {
                     ZipEntry ze = null;
                     try

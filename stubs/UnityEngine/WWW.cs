@@ -14,9 +14,10 @@ namespace UnityEngine
 
         public WWW(string url) { task = Fetch.Start(url); }
         public bool isDone { get { return task.IsCompleted; } }
-        public byte[] bytes { get { return isDone ? task.Result.bytes : null; } }
+        // Empty, as the engine's, while loading or when the download failed.
+        public byte[] bytes { get { return (isDone ? task.Result.bytes : null) ?? new byte[0]; } }
         public string error { get { return isDone ? task.Result.error : null; } }
-        public string text { get { var b = bytes; return b == null ? "" : System.Text.Encoding.UTF8.GetString(b); } }
+        public string text { get { return System.Text.Encoding.UTF8.GetString(bytes); } }
         public void Dispose() { }
     }
 }
