@@ -20,8 +20,12 @@ namespace Effector
         {
             // The RPG camera controller is switched off while the tween shakes the camera so it
             // does not override the position. End and Stop switch it back on.
-            EnableRpgCameraController(false);
             Camera camera = GetMainCamera();
+            if (camera == null)
+            {
+                return;
+            }
+            EnableRpgCameraController(false);
             camera.transform.DOShakePosition(duration, strengthVector, vibrato, randomness);
         }
 
