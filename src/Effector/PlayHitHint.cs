@@ -160,12 +160,6 @@ namespace Effector
                 hitZoneObject = null;
 
                 //且第一次开始新创建（完成资源复用）
-                if (hitZoneType != lastInstantiatedHitZoneType)
-                {
-                    // Changing the shape clears hintPrefab, so no zone is created, and updates
-                    // fail, until a prefab is assigned again.
-                    hintPrefab = null;
-                }
 
                 // Cube passes its own lengths. Every other shape passes cylinderRadius for both
                 // axes.
