@@ -143,6 +143,7 @@ namespace Effector
             // is written, so edited data never holds a value outside it.
             curveAngle = Mathf.Clamp(curveAngle, -45, 60);
             attr.SetFloat("curveAngle", this.curveAngle);
+            attr.SetFloat("distance", this.distance);
 
             // A prefab with no asset path is written as an empty string, and Unmarshal treats
             // empty as meaning no death effect.
@@ -199,6 +200,7 @@ namespace Effector
             // the same as a new action.
             this.hitCount = attr.GetIntDef("hitCount", 1);
             this.curveAngle = attr.GetFloatDef("curveAngle", 30);
+            this.distance = attr.GetFloatDef("distance", 15f);
             string path = attr.GetStr("dieSfxPath");
             if (string.IsNullOrEmpty(path))
                 this.dieSfx = null;
@@ -224,7 +226,7 @@ namespace Effector
                 // Straight path: distance = v*t + a*t²/2. For example speed 1 and acc 0.2 at t = 2
                 // gives 2 + 0.4 = 2.4 along the actor's forward.
                 float dis = speed * passTime + 0.5f * acc * passTime * passTime;
-                missileGO.transform.position = actor.transform.forward * dis + offset;
+                missileGO.transform.position = actor.transform.position + actor.transform.forward * dis + offset;
             }
             else if (type == MissileType.Chase_Curve)
             {
@@ -274,12 +276,14 @@ namespace Effector
 
                 // Each update leaves one small cube at the current position to draw the trail, and
                 // the cubes are kept in tempList so End can remove them.
-                var cube = getInstiateGO();
-                tempList.Add(cube);
-
                 Vector3 pos = initPos + offset + actor.transform.forward * dis + Vector3.up * height;
-                cube.transform.position = pos;
-                cube.name = "cube_" + tmpindex++;
+                if (bDragTrail)
+                {
+                    var cube = getInstiateGO();
+                    tempList.Add(cube);
+                    cube.transform.position = pos;
+                    cube.name = "cube_" + tmpindex++;
+                }
 
                 missileGO.transform.position = pos;
             }
