@@ -80,11 +80,9 @@ namespace Effector
             base.Marshal(attr);
 
             attr.SetBool("followDir", followDir);
-            // The default "foot" is written as an empty string, which also changes the field
-            // itself. On load a missing key goes back to "foot".
-            if (this.bind.Equals("foot"))
-                this.bind = string.Empty;
-            attr.SetStr("bind", bind);
+            // The default "foot" is written as an empty string; the field itself is kept.
+            // On load a missing key or an empty string goes back to "foot".
+            attr.SetStr("bind", this.bind.Equals("foot") ? string.Empty : bind);
         }
 
         public override void Unmarshal(Attrs attr)
@@ -95,6 +93,8 @@ namespace Effector
 
             followDir = attr.GetBoolDef("followDir", true);
             this.bind = attr.GetStrDef("bind", "foot");
+            if (string.IsNullOrEmpty(this.bind))
+                this.bind = "foot";
         }
     }
 }
