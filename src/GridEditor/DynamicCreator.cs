@@ -134,12 +134,12 @@ namespace GridEditor
                 {
                     var offset = gameObject.transform.position;
                     // This reverses the negated origin indices, so array index 0 is drawn at the
-                    // object's min cell. It uses the world position, whereas Create sampled
-                    // relative to the local position.
+                    // object's min cell. It uses the world position, which Create also sampled
+                    // relative to.
                     float xOffset = offset.x - value.OriginOffsetIndexX * step;
                     float zOffset = offset.z - value.OriginOffsetIndexZ * step;
                     // Subtracts the stored offset because the span heights are world-space Y
-                    // values sampled while the local Y was OriginOffsetY.
+                    // values sampled while the world Y was OriginOffsetY.
                     var yOffset = offset.y - value.OriginOffsetY;
 
                     var arrayMap = value.CubeArrayMap;
@@ -279,20 +279,25 @@ namespace GridEditor
                 gameObject.SetActive(false);
             }
 
-            foreach (var item in map.Keys)
+            try
             {
-                var step = map[item];
-                item.SetActive(true);
-                var tuple = Create(item, step);
-                // Names must be unique among the sampled objects, or Add throws. The name also
-                // keys the zip entry and the GameObject.Find lookup when drawing.
-                newColliderMap.Add(tuple.Name, tuple);
-                item.SetActive(false);
+                foreach (var item in map.Keys)
+                {
+                    var step = map[item];
+                    item.SetActive(true);
+                    var tuple = Create(item, step);
+                    // Names must be unique among the sampled objects, or Add throws. The name also
+                    // keys the zip entry and the GameObject.Find lookup when drawing.
+                    newColliderMap.Add(tuple.Name, tuple);
+                    item.SetActive(false);
+                }
             }
-
-            foreach (var item in map.Keys)
+            finally
             {
-                item.SetActive(true);
+                foreach (var item in map.Keys)
+                {
+                    item.SetActive(true);
+                }
             }
 
             ColliderMap = newColliderMap;
@@ -313,12 +318,11 @@ namespace GridEditor
                 bounds.Encapsulate(colliders[i].bounds);
             }
 
-            // Local position is mixed with world-space collider bounds below. The two only agree
-            // when the parent sits at the world origin with no rotation or scale.
-            var offset = gameObject.transform.localPosition;
+            // World position is used with the world-space collider bounds below.
+            var offset = gameObject.transform.position;
             float xOffset = offset.x;
             float zOffset = offset.z;
-            // These are cell indices relative to the object's local position. The cast truncates
+            // These are cell indices relative to the object's world position. The cast truncates
             // toward zero, so a negative min such as -1.3 / 0.5 = -2.6 gives -2, and cell centres
             // may not reach the exact edge of the bounds.
             var originIndexX = (int)((bounds.min.x - offset.x) / step);
