@@ -91,7 +91,7 @@ namespace MapEditor
 
             string id = (string)elem.GetProperty("id");
             var children = elem.GetChildren();
-            if (children.Count == 0)
+            if (children.Count == 0 && (string)elem.GetProperty("type") != "list")
             {
                 // instantiate point
 
@@ -124,7 +124,7 @@ namespace MapEditor
 
             string id = (string)elem.GetProperty("id");
             var children = elem.GetChildren();
-            if (children.Count == 0)
+            if (children.Count == 0 && (string)elem.GetProperty("type") != "list")
             {
                 // instantiate region
                 string type = (string)elem.GetProperty("type");
