@@ -49,10 +49,15 @@ namespace NodeCanvas.Framework
         /// <summary>Called when the action starts; the action runs until EndAction.</summary>
         protected virtual void OnExecute() { }
 
-        /// <summary>Ends a running action; ignored when it is not running.</summary>
+        /// <summary>Called when the action stops: here, when it ends.</summary>
+        protected virtual void OnStop() { }
+
+        /// <summary>Ends a running action and calls OnStop; ignored when it is not running.</summary>
         protected void EndAction(bool success)
         {
-            if (status == Status.Running) status = success ? Status.Success : Status.Failure;
+            if (status != Status.Running) return;
+            status = success ? Status.Success : Status.Failure;
+            OnStop();
         }
 
         /// <summary>Starts the action when it is not started; answers Running until it ends, then its result, once.</summary>

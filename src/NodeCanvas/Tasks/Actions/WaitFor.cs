@@ -12,7 +12,17 @@ namespace NodeCanvas.Tasks.Actions
 		protected override void OnExecute(){
 			// Runs as a MonoManager coroutine; EndAction fires only after waittime seconds have
 			// passed.
-			MonoManager.Instance.StartCoroutine (WaitForTo ());
+			if (coroutine != null) MonoManager.Instance.StopCoroutine (coroutine);
+			coroutine = MonoManager.Instance.StartCoroutine (WaitForTo ());
+		}
+
+		private Coroutine coroutine;
+
+		protected override void OnStop(){
+			if (coroutine != null) {
+				MonoManager.Instance.StopCoroutine (coroutine);
+				coroutine = null;
+			}
 		}
 
 
