@@ -233,7 +233,18 @@ public class PlayerController : MonoBehaviour
             if (Input.GetTouch(0).phase == TouchPhase.Moved || Input.GetTouch(1).phase == TouchPhase.Moved)
             {
                 //通过摄像机的拉进拉远实现人物放大和缩小
-                Camera.main.gameObject.transform.Translate(0, 0, 1f, Space.Self);
+                Touch t0 = Input.GetTouch(0);
+                Touch t1 = Input.GetTouch(1);
+                float curDist = Vector2.Distance(t0.position, t1.position);
+                float prevDist = Vector2.Distance(t0.position - t0.deltaPosition, t1.position - t1.deltaPosition);
+                if (curDist > prevDist)
+                {
+                    Camera.main.gameObject.transform.Translate(0, 0, 1f, Space.Self);
+                }
+                else if (curDist < prevDist)
+                {
+                    Camera.main.gameObject.transform.Translate(0, 0, -1f, Space.Self);
+                }
             }
         }
     }

@@ -24,6 +24,8 @@ namespace UnityEngine
             }
         }
 
+        public static float Distance(Vector2 a, Vector2 b) { return (a - b).magnitude; }
+
         public static Vector2 operator -(Vector2 a, Vector2 b) { return new Vector2(a.x - b.x, a.y - b.y); }
         public static Vector2 operator *(Vector2 a, float d) { return new Vector2(a.x * d, a.y * d); }
 
