@@ -44,15 +44,16 @@ namespace QUARANIA
         }
 
         /// <summary>
-        /// Heights enter the shape relative to position.y and come back shifted by it. Away from
+        /// Heights enter the shape relative to position.y less the anchor height and come back
+        /// shifted by it. Away from
         /// any cube, y is returned unchanged.
         /// </summary>
         public float GetLerpY(float x, float y, float z, float lerpableHeight)
         {
             Vector3 localPosition = CoordinateUtils.toLocalSpace(x, z, position.x, position.z, radiansAngle);
             localPosition -= collider.anchor;
-            float localY = y - this.position.y;
-            return this.position.y + collider.collider.GetLerpY(localPosition.x, localY, localPosition.z, lerpableHeight);
+            float localY = y - this.position.y + collider.anchor.y;
+            return this.position.y - collider.anchor.y + collider.collider.GetLerpY(localPosition.x, localY, localPosition.z, lerpableHeight);
         }
 
         /// <summary>
