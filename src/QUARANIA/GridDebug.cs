@@ -33,7 +33,7 @@ namespace QUARANIA {
 
         void DrawStatic() {
             GridApi api = GridLoader.GridApi;
-            if (api == null) return;
+            if (api == null || api.scene == null) return;
 
             StaticMap map = api.scene.staticMap;
             Vector3 point = gameObject.transform.TransformPoint(Offset);
