@@ -23,7 +23,9 @@ namespace ResUpdater
 		/// </summary>
 		public static void Error(string err, UnityAction callback)
 		{
-			var panelError = GameObject.Find("/CanvasLayers/loading/PanelError");
+			var loading = GameObject.Find("/CanvasLayers/loading");
+			var panelTransform = loading != null ? loading.transform.Find("PanelError") : null;
+			var panelError = panelTransform != null ? panelTransform.gameObject : null;
 			if (panelError != null)
 			{
 				panelError.SetActive(true);
@@ -59,7 +61,8 @@ namespace ResUpdater
 		/// </summary>
 		public static void SetErrorCaptionAndButtonText(string caption, string button)
 		{
-			var textCaption = GameObject.Find("/CanvasLayers/loading/PanelError/BackImage/TextTitle");
+			var loading = GameObject.Find("/CanvasLayers/loading");
+			var textCaption = loading != null ? loading.transform.Find("PanelError/BackImage/TextTitle") : null;
 			if (textCaption != null)
 			{
 				var text = textCaption.GetComponent<Text>();
@@ -69,7 +72,7 @@ namespace ResUpdater
 				}
 			}
 
-			var buttonConfirm = GameObject.Find("/CanvasLayers/loading/PanelError/ButtonYes/textConfirm");
+			var buttonConfirm = loading != null ? loading.transform.Find("PanelError/ButtonYes/textConfirm") : null;
 			if (buttonConfirm != null)
 			{
 				var text = buttonConfirm.GetComponent<Text>();
