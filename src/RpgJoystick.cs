@@ -53,9 +53,8 @@ public class RpgJoystick : MonoBehaviour, IPointerDownHandler, IDragHandler, IPo
         // rotate the view.
         PointerId = eventData.pointerId;
 
-        // The pointer's screen position is measured from the anchored position saved in Awake, so
-        // this only works when that anchored position matches the stick's screen location.
-        var dir = eventData.position - center;
+        // The pointer's screen position is measured from the stick's current screen position.
+        var dir = eventData.position - RectTransformUtility.WorldToScreenPoint(eventData.pressEventCamera, transform.position);
         // The handle travel is capped at MovementRange, but Drag always receives a unit vector, so
         // the stick gives direction only and no speed.
         var magnitude = Mathf.Clamp(dir.magnitude, 0, MovementRange);

@@ -20,5 +20,11 @@ namespace UnityEngine
             localPoint = new Vector2(local.x, local.y);
             return true;
         }
+
+        // Through the camera; without one (a screen-space overlay canvas) the point's x and y are its screen position.
+        public static Vector2 WorldToScreenPoint(Camera cam, Vector3 worldPoint)
+        {
+            return cam != null ? cam.WorldToScreenPoint(worldPoint) : new Vector2(worldPoint.x, worldPoint.y);
+        }
     }
 }
