@@ -21,8 +21,8 @@ public class ScrollLayout : UIBehaviour, IDragHandler, IEndDragHandler
     /// topindex is the data index the next top item takes and bottomindex the one the next bottom
     /// item takes; both move as items are added or removed.
     /// </summary>
-    int topindex = 0;
-    int bottomindex = -1;
+    int topindex = -1;
+    int bottomindex = 0;
     public delegate void ItemRenderer(GameObject item, int idx);
     public void InitData(int count, ItemRenderer renderItem)
     {
@@ -349,10 +349,10 @@ public class ScrollLayout : UIBehaviour, IDragHandler, IEndDragHandler
 
     public void Clear()
     {
-        // Both indices go back to -1. Children are destroyed at frame end, so childCount still
-        // includes them until then.
+        // The indices go back to those of a new layout. Children are destroyed at frame end, so
+        // childCount still includes them until then.
         topindex = -1;
-        bottomindex = -1;
+        bottomindex = 0;
         for (int i = 0; i < content.childCount; i++)
         {
             GameObject.Destroy(content.GetChild(i).gameObject);
