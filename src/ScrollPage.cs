@@ -134,9 +134,10 @@ public class ScrollPage : MonoBehaviour, IBeginDragHandler, IEndDragHandler, IDr
                 nowindex++;
                 targetPos = listPageValue[nowindex];
                 // Only forward swipes invoke the handler, and it receives the 1-based page number.
-                OnDragBeginHandler(nowindex + 1);
+                if (OnDragBeginHandler != null)
+                    OnDragBeginHandler(nowindex + 1);
             }
-            else
+            else if (nowindex > 0)
             {
                 nowindex--;
                 targetPos = listPageValue[nowindex];
