@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 using UnityEngine.EventSystems;
@@ -168,8 +169,8 @@ namespace UnityEngine.UI
 				animateIndexs2.Add((index + match.Length) * 4 - 1);
 
 				var name = match.Groups[1].Value;
-				var width = float.Parse(match.Groups[2].Value);
-				var height = float.Parse(match.Groups[3].Value);
+				var width = float.Parse(match.Groups[2].Value.TrimEnd('%'), CultureInfo.InvariantCulture);
+				var height = float.Parse(match.Groups[3].Value.TrimEnd('%'), CultureInfo.InvariantCulture);
 				m_AnimateRender.AddAnimate(name, width, height);
 			}
 		}
@@ -197,14 +198,14 @@ namespace UnityEngine.UI
 					hd.bounds.Clear();
 					// Text cut off by the rect yields fewer vertices, so links beyond the
 					// generated vertex count get no bounds.
-					if (hd.start > count)
+					if (hd.start >= count)
 						continue;
 					vh.PopulateUIVertex(ref uiVertex, hd.start);
 					var pos = uiVertex.position;
 					var bounds = new Bounds(pos, Vector3.zero);
 					for (int m_i = hd.start; m_i < hd.end; m_i++)
 					{
-						if (m_i > count)
+						if (m_i >= count)
 							break;
 						vh.PopulateUIVertex(ref uiVertex, m_i);
 						pos = uiVertex.position;
