@@ -67,6 +67,7 @@ public class VerticalText : Text
             {
                 int tempVertsIndex = i & 3;
                 _tempVerts[tempVertsIndex] = _verts[i];
+                _tempVerts[tempVertsIndex].position.x += textAnchorPivot.x == 1 ? 0 : fontSize * m_Width * (line - 1) * (1f - textAnchorPivot.x) / unitsPerPixel;
                 _tempVerts[tempVertsIndex].position *= unitsPerPixel;
                 _tempVerts[tempVertsIndex].position.x += roundingOffset.x;
                 _tempVerts[tempVertsIndex].position.y += roundingOffset.y;
