@@ -41,9 +41,20 @@ namespace Config
 				WWW fWww			= new WWW(path);
 				yield return fWww;
 
-				ZipFile z			= new ZipFile(new MemoryStream(fWww.bytes));
+				ZipFile z;
+				BinaryReader byter;
+				try
+				{
+					z = new ZipFile(new MemoryStream(fWww.bytes));
+					byter = new BinaryReader(z.GetInputStream(z.GetEntry(f)));
+				}
+				catch (Exception ex)
+				{
+					// A listed zip that is missing or broken is logged and skipped, so Done is still called.
+					Debug.Log(path + ",length=" + fWww.bytes.Length + ", exception=" + ex);
+					continue;
+				}
                 zipFiles.Add(z);
-				BinaryReader byter	= new BinaryReader(z.GetInputStream(z.GetEntry(f)));
 				byterList.Add(byter);
 			}
 
