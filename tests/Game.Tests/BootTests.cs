@@ -208,6 +208,30 @@ public class BootTests : IDisposable
         Assert.True(Player.QuitRequested);
     }
 
+    // With no network the updater reports it after six checks; Retry closes the panel and the next six report it again.
+    [Fact]
+    public void LostNetworkIsReportedAgainAfterARetry()
+    {
+        Application.internetReachability = NetworkReachability.NotReachable;
+        try
+        {
+            Start(cdnHost);
+            var panel = Find("PanelError");
+            RunUntil(() => ErrorShown() != "");
+            Assert.Equal(ResTipsString.GetTips(999), ErrorShown());
+            Click("PanelError/ButtonYes");
+            Assert.False(panel.activeSelf);
+            panel.transform.Find("BackImage/TextTitle").GetComponent<Text>().text = "";
+            RunUntil(() => panel.activeSelf);
+            Assert.True(panel.activeSelf);
+            Assert.Equal(ResTipsString.GetTips(997), panel.transform.Find("BackImage/TextTitle").GetComponent<Text>().text);
+        }
+        finally
+        {
+            Application.internetReachability = NetworkReachability.ReachableViaCarrierDataNetwork;
+        }
+    }
+
     [Fact]
     public void FileWhoseMd5DoesNotMatchIsNotAccepted()
     {

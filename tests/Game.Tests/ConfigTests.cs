@@ -169,7 +169,10 @@ namespace Game.Tests
         [Fact]
         public void TableMissingFromStreamGivesConfigNull()
         {
-            var errors = Load(WritePack(("rest", Rest("buff.triggeractiontype"))));
+            string pack = WritePack(("rest", Rest("buff.triggeractiontype")));
+            // A listed zip that is not there is skipped, and the load still ends.
+            File.AppendAllText(Path.Combine(pack, "entry.txt"), ",gone");
+            var errors = Load(pack);
 
             var missing = Assert.Single(errors, e => e.Type == LoadErrorType.ConfigNull);
             Assert.Equal("buff.triggeractiontype", missing.Config);
@@ -209,7 +212,9 @@ namespace Game.Tests
                     byte[] bytes = System.Text.Encoding.UTF8.GetBytes(xml);
                     zs.Write(bytes, 0, bytes.Length);
                 }
-            File.WriteAllText(Path.Combine(pack, "entry.txt"), "guide\\step1.xml.zip,intro.xml.zip");
+            // A listed zip that is not a zip (a failed download's page) is skipped, and done is still called.
+            File.WriteAllText(Path.Combine(pack, "broken.xml.zip"), "Not Found");
+            File.WriteAllText(Path.Combine(pack, "entry.txt"), "guide\\step1.xml.zip,broken.xml.zip,intro.xml.zip");
             Player.Reset();
             Application.streamingAssetsPath = Path.GetDirectoryName(pack);
             ResUpdater.Res.persistenceResList.Clear();

@@ -207,6 +207,12 @@ public class EffectorTests
         Assert.True(flying == null);
         var burst = Object.FindObjectsOfType<GameObject>().Single(g => g.name.StartsWith("burst") && g != missile.dieSfx);
         Assert.True(Vector3.Distance(new Vector3(2.4f, 0, 0), burst.transform.position) < 1e-4f);
+
+        // Fired again by the actor standing away from the origin, it flies from the actor.
+        actor.transform.position = new Vector3(0, 0, 3);
+        missile.Trigger(actor);
+        missile.UpdateTime(actor, 2f, 0.1f);
+        Assert.True(Vector3.Distance(new Vector3(2.4f, 0, 3), missile.sfxObject.transform.position) < 1e-4f);
     }
 
     [Fact]
@@ -243,6 +249,14 @@ public class EffectorTests
         Assert.True(Vector3.Distance(new Vector3(0, 0, 2), zone.transform.position) < 1e-4f);
         hint.End(actor);
         Assert.False(zone.gameObject.activeSelf);
+
+        // A circle's first run makes its zone from the same prefab.
+        var circle = Add<PlayHitHint>(group);
+        circle.hitZoneType = HitHintZoneType.Circle;
+        circle.hintPrefab = prefab;
+        circle.circleRadius = 2.5f;
+        circle.Trigger(actor);
+        Assert.Contains(Object.FindObjectsOfType<AttackRange>(), r => r.gameObject != prefab && r.m_ChildRadius == 2.5f);
     }
 
     [Fact]

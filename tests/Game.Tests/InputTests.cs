@@ -109,7 +109,8 @@ public class InputTests : IDisposable
     }
 
     // PlayerController, as the Android player runs it: keys turn the hero from the camera rig's yaw, the wheel
-    // moves the rig's child, and a finger on the left half walks the hero.
+    // moves the rig's child, a finger on the left half walks the hero, and two fingers pinched together move the
+    // main camera back.
     [Fact]
     public void PlayerControllerTurnsByKeysZoomsByTheWheelAndWalksByATouch()
     {
@@ -137,6 +138,12 @@ public class InputTests : IDisposable
         Input.LiftTouch(0); Frames(2);
         Assert.Equal(30f, hero.transform.eulerAngles.y, 3);
         Assert.True(Vector3.Distance(Quaternion.Euler(0, 30, 0) * new Vector3(0, 0, 20f / 30f), hero.transform.position) < 1e-4f);
+
+        // Two fingers pinched together move the main camera back a step.
+        var eye = new GameObject("eye") { tag = "MainCamera" }.AddComponent<Camera>();
+        Touch(0, 1200, 500); Touch(1, 1400, 500); Frames(1);
+        Touch(0, 1250, 500); Touch(1, 1350, 500); Frames(1);
+        Assert.Equal(-1f, eye.transform.position.z, 3);
     }
 
     // Lua feeds the device through Input's binder: a mouse drag on a Joystick, then a tap on a UsualEmoticon.

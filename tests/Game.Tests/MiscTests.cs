@@ -27,8 +27,11 @@ public class MiscTests
         var group = Elem("Point", "id", "spawns");
         group.GetChildren().Add(Elem("Point", "id", "s1", "pos", new Vector3(3, 0, 4), "dir", 0f));
         map.points.Add(group);
+        // Empty groups, as saved, load as groups.
+        group.GetChildren().Add(Elem("Point", "id", "later", "type", "list"));
         map.regions.Add(Elem("Region", "id", "box", "type", "cube", "center", new Vector3(5, 1, 5), "height", 2f, "xlen", 4f, "zlen", 6f, "dir", 45f));
         map.regions.Add(Elem("Region", "id", "ring", "type", "cylinder", "center", new Vector3(0, 0, 9), "height", 3f, "radius", 1.5f));
+        map.regions.Add(Elem("Region", "id", "none", "type", "list"));
 
         var parsed = MapEditor.MapEditor.ParseMap(MapEditor.MapEditor.InstantiateMap(map));
 
@@ -48,6 +51,8 @@ public class MiscTests
         Assert.Equal("cylinder", ring.GetProperty("type"));
         Assert.Equal(1.5f, (float)ring.GetProperty("radius"), 3);
         Assert.Equal(3f, (float)ring.GetProperty("height"), 3);
+        Assert.Equal("list", parsed.points[1].GetChildren()[1].GetProperty("type"));
+        Assert.Equal(new object[] { "none", "list", 0 }, new[] { parsed.regions[2].GetProperty("id"), parsed.regions[2].GetProperty("type"), parsed.regions[2].GetChildren().Count });
     }
 
     [Fact]
@@ -96,6 +101,11 @@ public class MiscTests
         page.OnDragBeginHandler = reported.Add;
         page.ListPageValueInit();
 
+        // A quick swipe back on the first page, while it still eases back from 0.2, stays on it.
+        rect.horizontalNormalizedPosition = 0.2f;
+        page.OnBeginDrag(null);
+        rect.horizontalNormalizedPosition = 0f;
+        page.OnEndDrag(null);
         page.OnBeginDrag(null);
         rect.horizontalNormalizedPosition = 0.8f;
         page.OnDrag(null);
@@ -106,6 +116,24 @@ public class MiscTests
         Assert.Equal(new[] { 2 }, reported);
         Assert.Equal(0.5f, rect.horizontalNormalizedPosition, 2);
         Assert.Equal(new[] { off, on, off }, Array.ConvertAll(tabs, t => t.GetComponent<Image>().sprite));
+    }
+
+    [Fact]
+    public void ScrollLayoutShowsItsItemsFromTheFirstIndex()
+    {
+        Player.Reset();
+        var layout = new GameObject("list").AddComponent<ScrollLayout>();
+        layout.scrollviewrt = new GameObject("view").AddComponent<RectTransform>();
+        layout.scrollviewrt.sizeDelta = new Vector2(100, 250);
+        layout.itemrt = new GameObject("item").AddComponent<RectTransform>();
+        layout.itemrt.sizeDelta = new Vector2(100, 100);
+        layout.contentrt = new GameObject("content").AddComponent<RectTransform>();
+        var shown = new List<int>();
+
+        // A view 250 high shows three items 100 high: the first three, with none above the first.
+        layout.InitData(5, (item, idx) => shown.Add(idx));
+        Assert.Null(layout.addtop());
+        Assert.Equal(new[] { 0, 1, 2 }, shown);
     }
 
     [Fact]
