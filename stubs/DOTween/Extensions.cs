@@ -100,9 +100,9 @@ namespace DG.Tweening
                 if (reached != waypoint) { waypoint = reached; c.FireWaypoint(reached); }
                 if (c.plugOptions.hasLookAt)
                 {
-                    float la = c.plugOptions.lookAhead;
-                    Vector3 dir = p.GetPoint(Math.Min(1f, e + la)) - pos;
-                    if (dir.sqrMagnitude < 1e-10f) dir = pos - p.GetPoint(Math.Max(0f, e - la));
+                    float lookAhead = c.plugOptions.lookAhead;
+                    Vector3 dir = p.GetPoint(Math.Min(1f, e + lookAhead)) - pos;
+                    if (dir.sqrMagnitude < 1e-10f) dir = pos - p.GetPoint(Math.Max(0f, e - lookAhead));
                     if (dir.sqrMagnitude >= 1e-10f)
                     {
                         Vector3 euler = Quaternion.LookRotation(dir, c.plugOptions.up ?? Vector3.up).eulerAngles;

@@ -118,7 +118,7 @@ namespace gcloud_voice
 
         string appID, appKey, openID;
         bool keyApplied;
-        string recording;
+        string recordingPath;
         readonly Stopwatch recordingTime = new Stopwatch();
         int nextFileID;
         readonly Dictionary<string, byte[]> uploaded = new Dictionary<string, byte[]>();
@@ -161,15 +161,15 @@ namespace gcloud_voice
         public override int StartRecording(string filePath)
         {
             if (!keyApplied) return (int)GCloudVoiceErr.GCLOUD_VOICE_NEED_AUTHKEY;
-            recording = filePath;
+            recordingPath = filePath;
             recordingTime.Restart();
             return Succ;
         }
 
         public override int StopRecording()
         {
-            if (recording != null) File.WriteAllBytes(recording, new byte[(int)(recordingTime.Elapsed.TotalSeconds * 16000) * 2]);
-            recording = null;
+            if (recordingPath != null) File.WriteAllBytes(recordingPath, new byte[(int)(recordingTime.Elapsed.TotalSeconds * 16000) * 2]);
+            recordingPath = null;
             return Succ;
         }
 

@@ -86,7 +86,7 @@ namespace Slate
         {
             GameObject prefab = Resources.Load<GameObject>(name);
             if (prefab == null) return null;
-            return ((GameObject)Instantiate(prefab)).GetComponent<Cutscene>();
+            return Instantiate(prefab).GetComponent<Cutscene>();
         }
 
         public static Cutscene Play(string name) { return Play(name, null); }

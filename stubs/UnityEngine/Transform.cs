@@ -13,8 +13,8 @@ namespace UnityEngine
         internal List<Transform> children = new List<Transform>();
 
         public Vector3 localPosition { get; set; }
-        public Quaternion localRotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
-        public Vector3 localScale { get; set; } = new Vector3(1f, 1f, 1f);
+        public Quaternion localRotation { get; set; } = Quaternion.identity;
+        public Vector3 localScale { get; set; } = Vector3.one;
 
         public Transform parent { get { return parentValue; } set { SetParent(value, true); } }
         public Transform root { get { return parentValue == null ? this : parentValue.root; } }
@@ -37,7 +37,7 @@ namespace UnityEngine
         public Vector3 lossyScale { get { return parentValue == null ? localScale : Vector3.Scale(parentValue.lossyScale, localScale); } }
         public Vector3 forward
         {
-            get { return rotation * new Vector3(0f, 0f, 1f); }
+            get { return rotation * Vector3.forward; }
             set { rotation = Quaternion.LookRotation(value); }
         }
 
@@ -98,7 +98,7 @@ namespace UnityEngine
             if (worldPositionStays)
             {
                 position = pos; rotation = rot;
-                var ps = p == null ? new Vector3(1f, 1f, 1f) : p.lossyScale;
+                var ps = p == null ? Vector3.one : p.lossyScale;
                 localScale = new Vector3(ps.x == 0 ? 0 : scale.x / ps.x, ps.y == 0 ? 0 : scale.y / ps.y, ps.z == 0 ? 0 : scale.z / ps.z);
             }
             if (wasActive && !gameObject.activeInHierarchy) Player.Deactivate(gameObject);

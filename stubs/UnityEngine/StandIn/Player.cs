@@ -297,7 +297,7 @@ namespace UnityEngine.StandIn
             catch (Exception e) { Debug.LogException(e); more = false; }
             if (!more) { co.done = true; coroutines.Remove(co); return; }
             var y = co.routine.Current;
-            if (y is IEnumerator) y = StartCoroutine(co.owner, (IEnumerator)y) ?? (object)new Coroutine { done = true };
+            if (y is IEnumerator) y = StartCoroutine(co.owner, (IEnumerator)y) ?? new Coroutine { done = true };
             if (y is WaitForSeconds) co.resumeAt = Time.time + ((WaitForSeconds)y).seconds;
             co.wait = y;
             co.yieldFrame = Time.frameCount;
