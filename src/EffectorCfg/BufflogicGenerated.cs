@@ -35,7 +35,7 @@ public class DataMptohp : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataMptohp;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         // Period is a float compared with float.Equals, which is exact bitwise-value equality: NaN
@@ -91,7 +91,7 @@ public class DataNumericalbalance : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataNumericalbalance;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Combatpower.Equals(rhs.Combatpower) && ParamA.Equals(rhs.ParamA) && ParamB.Equals(rhs.ParamB);
@@ -145,7 +145,7 @@ public class DataPeriod : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataPeriod;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Period.Equals(rhs.Period) && Buffids.Equals(rhs.Buffids);
@@ -216,7 +216,7 @@ public class DataPull : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataPull;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Distance.Equals(rhs.Distance) && Stopdistance.Equals(rhs.Stopdistance);
@@ -266,7 +266,7 @@ public class DataRandombuff : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataRandombuff;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return BuffMap.Equals(rhs.BuffMap);
@@ -318,7 +318,7 @@ public class DataReduceskillcds : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataReduceskillcds;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return SkillList.Equals(rhs.SkillList) && Delta.Equals(rhs.Delta);
@@ -373,7 +373,7 @@ public class DataRelive : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataRelive;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return HpPercent.Equals(rhs.HpPercent) && MpPercent.Equals(rhs.MpPercent) && XpPercent.Equals(rhs.XpPercent);
@@ -423,7 +423,7 @@ public class DataRest : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataRest;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return _dummy.Equals(rhs._dummy);
@@ -467,7 +467,7 @@ public class DataRoot : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataRoot;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Hit.Equals(rhs.Hit);
@@ -519,7 +519,7 @@ public class DataRush : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataRush;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Mindistance.Equals(rhs.Mindistance) && Maxdistance.Equals(rhs.Maxdistance) && Stopdistance.Equals(rhs.Stopdistance);
@@ -574,7 +574,7 @@ public class DataSceneeffect : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataSceneeffect;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Effectid.Equals(rhs.Effectid);
@@ -627,7 +627,7 @@ public class DataSetattr : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataSetattr;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return AttrMap.Equals(rhs.AttrMap);
@@ -689,7 +689,7 @@ public class DataSethpmp : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataSethpmp;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Hptype.Equals(rhs.Hptype) && Hp.Equals(rhs.Hp) && Hppercent.Equals(rhs.Hppercent) && Mptype.Equals(rhs.Mptype) && Mp.Equals(rhs.Mp) && Mppercent.Equals(rhs.Mppercent);
@@ -741,7 +741,7 @@ public class DataSharedamage : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataSharedamage;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return _dummy.Equals(rhs._dummy);
@@ -785,7 +785,7 @@ public class DataSilent : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataSilent;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Hit.Equals(rhs.Hit);
@@ -829,7 +829,7 @@ public class DataSleep : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataSleep;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Hit.Equals(rhs.Hit);
@@ -873,7 +873,7 @@ public class DataStun : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataStun;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Hit.Equals(rhs.Hit);
@@ -917,7 +917,7 @@ public class DataTaunt : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataTaunt;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return _dummy.Equals(rhs._dummy);
@@ -963,7 +963,7 @@ public class DataTempprofessionattack : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataTempprofessionattack;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return ProfessionID.Equals(rhs.ProfessionID) && Skilllevel.Equals(rhs.Skilllevel);
@@ -1011,7 +1011,7 @@ public class DataTempskills : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataTempskills;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return SkillList.Equals(rhs.SkillList);
@@ -1059,7 +1059,7 @@ public class DataTransferbuff : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataTransferbuff;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Count.Equals(rhs.Count);
@@ -1103,7 +1103,7 @@ public class DataTransfiguration : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataTransfiguration;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Modelid.Equals(rhs.Modelid);
@@ -1153,7 +1153,7 @@ public class DataTriggerbuff : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataTriggerbuff;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return Times.Equals(rhs.Times) && Cooldowntime.Equals(rhs.Cooldowntime) && Evt2actions.Equals(rhs.Evt2actions);
@@ -1183,9 +1183,9 @@ public class DataTriggerbuff : DataBufflogic
     internal override void _resolve(LoadErrors errors)
     {
         {
-            foreach (var n in Evt2actions)
+            foreach (var evt2action in Evt2actions)
             {
-                n._resolve(errors);
+                evt2action._resolve(errors);
             }
         }
     }
@@ -1218,7 +1218,7 @@ public class DataWeak : DataBufflogic
     public override bool Equals(object obj)
     {
         if (obj == null) { return false; }
-        if ((object)this == obj) { return true; }
+        if (obj == this) { return true; }
         var rhs = obj as DataWeak;
         if (object.ReferenceEquals(rhs, null)) { return false; }
         return DieToWeakBuffId.Equals(rhs.DieToWeakBuffId);

@@ -120,7 +120,7 @@ public class DataMonster
 		{
 			return false;
 		}
-		if (obj == (object)this)
+		if (obj == this)
 		{
 			return true;
 		}

@@ -32,7 +32,7 @@ public class DataNpcinitialcombatattr
 		{
 			return false;
 		}
-		if (obj == (object)this)
+		if (obj == this)
 		{
 			return true;
 		}

@@ -35,7 +35,7 @@ public class DataNpctype
 		{
 			return false;
 		}
-		if (obj == (object)this)
+		if (obj == this)
 		{
 			return true;
 		}

@@ -62,7 +62,7 @@ public class DataParttype
 		{
 			return false;
 		}
-		if (obj == (object)this)
+		if (obj == this)
 		{
 			return true;
 		}

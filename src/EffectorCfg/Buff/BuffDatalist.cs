@@ -58,11 +58,11 @@ public static List<DataTriggerevt> All() { return all.OrderedValues; }
   /// empty list.
   /// </summary>
   public static List<DataTriggerevt> Filter(Predicate<DataTriggerevt> predicate) {
-    var z = new List<DataTriggerevt>();
+    var matches = new List<DataTriggerevt>();
     foreach(var v in all.OrderedValues) {
-      if(predicate(v)) { z.Add(v); }
+      if(predicate(v)) { matches.Add(v); }
     }
-    return z;
+    return matches;
   }  internal static void Initialize(Stream os, LoadErrors errors) {
     // The lookup table is replaced on each call. The static event properties are only assigned,
     // never cleared here.

@@ -493,10 +493,10 @@ if (RefComponent == null) errors.RefNull("equip.equipattr", ToString(), "Compone
 // Each unresolved sfxList id is reported and still added as null, so RefSfxList always has the
 // same length and order as SfxList. Two ids such as [5, 99] with 99 unknown give [part5, null].
 RefSfxList = new System.Collections.Generic.List< EffectorCfg.Model.DataPart >();
-foreach (var vv in SfxList) {
-    var v = EffectorCfg.Model.DataPart.Get(vv);
-    if (v == null) errors.RefNull("equip.equipattr", ToString(), "sfxList", vv);
-    RefSfxList.Add(v);
+foreach (var sfxId in SfxList) {
+    var part = EffectorCfg.Model.DataPart.Get(sfxId);
+    if (part == null) errors.RefNull("equip.equipattr", ToString(), "sfxList", sfxId);
+    RefSfxList.Add(part);
 }
 
         }

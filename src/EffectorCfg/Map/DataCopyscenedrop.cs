@@ -116,7 +116,7 @@ namespace EffectorCfg.Map
 			EffectorCfg.Map.DataCopyscenedrop.all = new Config.KeyedList<int, EffectorCfg.Map.DataCopyscenedrop>();
 			// The stream holds a row count followed by that many rows; a count of zero or below
 			// leaves the table empty.
-			for (int num = os.ReadInt32(); num > 0; num--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				EffectorCfg.Map.DataCopyscenedrop dataCopyscenedrop = EffectorCfg.Map.DataCopyscenedrop._create(os);
 				EffectorCfg.Map.DataCopyscenedrop.all.Add(dataCopyscenedrop.Id, dataCopyscenedrop);
@@ -133,12 +133,12 @@ namespace EffectorCfg.Map
 			dataCopyscenedrop.Id = os.ReadInt32();
 			dataCopyscenedrop.Desc = os.ReadString();
 			dataCopyscenedrop.DropList = new System.Collections.Generic.List<int>();
-			for (int num = os.ReadInt32(); num > 0; num--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataCopyscenedrop.DropList.Add(os.ReadInt32());
 			}
 			dataCopyscenedrop.FirstDropList = new System.Collections.Generic.List<int>();
-			for (int num2 = os.ReadInt32(); num2 > 0; num2--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataCopyscenedrop.FirstDropList.Add(os.ReadInt32());
 			}

@@ -300,7 +300,7 @@ namespace EffectorCfg.Map
 		internal static void Initialize(Config.Stream os, Config.LoadErrors errors)
 		{
 			EffectorCfg.Map.DataWorldmap.all = new Config.KeyedList<int, EffectorCfg.Map.DataWorldmap>();
-			for (int num = os.ReadInt32(); num > 0; num--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				EffectorCfg.Map.DataWorldmap dataWorldmap = EffectorCfg.Map.DataWorldmap._create(os);
 				EffectorCfg.Map.DataWorldmap.all.Add(dataWorldmap.MapID, dataWorldmap);
@@ -500,34 +500,34 @@ namespace EffectorCfg.Map
 			dataWorldmap.LookPoint = os.ReadString();
 			dataWorldmap.MapPath = os.ReadString();
 			dataWorldmap.Monsterlist = new System.Collections.Generic.List<int>();
-			for (int num = os.ReadInt32(); num > 0; num--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataWorldmap.Monsterlist.Add(os.ReadInt32());
 			}
 			dataWorldmap.Npclist = new System.Collections.Generic.List<int>();
-			for (int num2 = os.ReadInt32(); num2 > 0; num2--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataWorldmap.Npclist.Add(os.ReadInt32());
 			}
 			dataWorldmap.WorldMapIndex = os.ReadInt32();
 			dataWorldmap.MiniMap = os.ReadString();
 			dataWorldmap.MiniMapCenter = new System.Collections.Generic.List<float>();
-			for (int num3 = os.ReadInt32(); num3 > 0; num3--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataWorldmap.MiniMapCenter.Add(os.ReadSingle());
 			}
 			dataWorldmap.MapCenter = new System.Collections.Generic.List<float>();
-			for (int num4 = os.ReadInt32(); num4 > 0; num4--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataWorldmap.MapCenter.Add(os.ReadSingle());
 			}
 			dataWorldmap.MiniMapSamplePoint = new System.Collections.Generic.List<float>();
-			for (int num5 = os.ReadInt32(); num5 > 0; num5--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataWorldmap.MiniMapSamplePoint.Add(os.ReadSingle());
 			}
 			dataWorldmap.MapSamplePoint = new System.Collections.Generic.List<float>();
-			for (int num6 = os.ReadInt32(); num6 > 0; num6--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataWorldmap.MapSamplePoint.Add(os.ReadSingle());
 			}

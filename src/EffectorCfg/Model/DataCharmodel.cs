@@ -363,7 +363,7 @@ namespace EffectorCfg.Model
 		{
 			EffectorCfg.Model.DataCharmodel.all = new Config.KeyedList<int, EffectorCfg.Model.DataCharmodel>();
 			// A row count followed by the rows; a count of zero or below gives an empty table.
-			for (int num = os.ReadInt32(); num > 0; num--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				EffectorCfg.Model.DataCharmodel dataCharmodel = EffectorCfg.Model.DataCharmodel._create(os);
 				EffectorCfg.Model.DataCharmodel.all.Add(dataCharmodel.Id, dataCharmodel);
@@ -391,7 +391,7 @@ namespace EffectorCfg.Model
 			EffectorCfg.Model.DataCharmodel dataCharmodel = new EffectorCfg.Model.DataCharmodel();
 			dataCharmodel.Id = os.ReadInt32();
 			dataCharmodel.PartList = new System.Collections.Generic.List<int>();
-			for (int num = os.ReadInt32(); num > 0; num--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataCharmodel.PartList.Add(os.ReadInt32());
 			}
@@ -409,7 +409,7 @@ namespace EffectorCfg.Model
 			dataCharmodel.DamageBoardHeight = os.ReadInt32();
 			dataCharmodel.Scale = os.ReadSingle();
 			dataCharmodel.DeadSoundList = new System.Collections.Generic.List<string>();
-			for (int num2 = os.ReadInt32(); num2 > 0; num2--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataCharmodel.DeadSoundList.Add(os.ReadString());
 			}
@@ -419,12 +419,12 @@ namespace EffectorCfg.Model
 			dataCharmodel.SpecialDeadAnimId = os.ReadInt32();
 			dataCharmodel.HitSoundRate = os.ReadInt32();
 			dataCharmodel.HitSoundList = new System.Collections.Generic.List<string>();
-			for (int num3 = os.ReadInt32(); num3 > 0; num3--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataCharmodel.HitSoundList.Add(os.ReadString());
 			}
 			dataCharmodel.HitAnimList = new System.Collections.Generic.List<string>();
-			for (int num4 = os.ReadInt32(); num4 > 0; num4--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				dataCharmodel.HitAnimList.Add(os.ReadString());
 			}

@@ -107,7 +107,7 @@ namespace EffectorCfg.Model
 		internal static void Initialize(Config.Stream os, Config.LoadErrors errors)
 		{
 			EffectorCfg.Model.DataPart.all = new Config.KeyedList<int, EffectorCfg.Model.DataPart>();
-			for (int num = os.ReadInt32(); num > 0; num--)
+			for (int n = os.ReadInt32(); n > 0; n--)
 			{
 				EffectorCfg.Model.DataPart dataPart = EffectorCfg.Model.DataPart._create(os);
 				EffectorCfg.Model.DataPart.all.Add(dataPart.Id, dataPart);

@@ -62,11 +62,11 @@ namespace EffectorCfg.Buff.Bufflogic
 			// A missing id is reported and still added as null, so RefBufflist keeps the same
 			// length and order as Bufflist.
 			RefBufflist = new List<DataBuff>();
-			foreach (var id1 in Bufflist)
+			foreach (var buffId in Bufflist)
 			{
-				var v0 = DataBuff.Get(id1);
-				if (v0 == null) errors.RefNull("DeathRattle", ToString(), "bufflist", id1);
-				RefBufflist.Add(v0);
+				var buff = DataBuff.Get(buffId);
+				if (buff == null) errors.RefNull("DeathRattle", ToString(), "bufflist", buffId);
+				RefBufflist.Add(buff);
 			}
 		}
 	}

@@ -59,13 +59,13 @@ namespace EffectorCfg.Buff.Bufflogic
 		internal override void _resolve(Config.LoadErrors errors)
 		{
 			RefBuffList = new List<DataBuff>();
-			foreach (var id1 in BuffList)
+			foreach (var buffId in BuffList)
 			{
-				var v0 = DataBuff.Get(id1);
+				var buff = DataBuff.Get(buffId);
 				// A null is still appended after reporting, so RefBuffList indexes line up with
 				// BuffList.
-				if (v0 == null) errors.RefNull("DelayBuff", ToString(), "buffList", id1);
-				RefBuffList.Add(v0);
+				if (buff == null) errors.RefNull("DelayBuff", ToString(), "buffList", buffId);
+				RefBuffList.Add(buff);
 			}
 		}
 	}

@@ -66,13 +66,13 @@ namespace EffectorCfg.Buff.Bufflogic
 		internal override void _resolve(Config.LoadErrors errors)
 		{
 			RefBuffidlist = new List<DataBuff>();
-			foreach (var id1 in Buffidlist)
+			foreach (var buffId in Buffidlist)
 			{
-				var v0 = DataBuff.Get(id1);
+				var buff = DataBuff.Get(buffId);
 				// A missing id is reported and a null is still added, keeping RefBuffidlist
 				// aligned with Buffidlist.
-				if (v0 == null) errors.RefNull("Dispel", ToString(), "buffidlist", id1);
-				RefBuffidlist.Add(v0);
+				if (buff == null) errors.RefNull("Dispel", ToString(), "buffidlist", buffId);
+				RefBuffidlist.Add(buff);
 			}
 		}
 	}

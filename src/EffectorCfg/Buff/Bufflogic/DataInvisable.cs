@@ -65,13 +65,13 @@ namespace EffectorCfg.Buff.Bufflogic
 		internal override void _resolve(Config.LoadErrors errors)
 		{
 			RefBuffList = new List<DataBuff>();
-			foreach (var id1 in BuffList)
+			foreach (var buffId in BuffList)
 			{
-				var v0 = DataBuff.Get(id1);
+				var buff = DataBuff.Get(buffId);
 				// Each missing id is reported. A null is still added so RefBuffList keeps the same
 				// length as BuffList.
-				if (v0 == null) errors.RefNull("Invisable", ToString(), "buffList", id1);
-				RefBuffList.Add(v0);
+				if (buff == null) errors.RefNull("Invisable", ToString(), "buffList", buffId);
+				RefBuffList.Add(buff);
 			}
 		}
 	}
