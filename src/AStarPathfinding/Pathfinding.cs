@@ -301,7 +301,7 @@ namespace AStarPathfinding
             var smoothPath = new List<AStarNode>();
 
             var directionOld = UnityEngine.Vector2.zero;
-            int oldTerrainType = -1;
+            int oldTerrainType = QUARANIA.GridCube.TERRAIN_TYPE_INVALID;
             for (int i = path.Count - 1; i >= 1; i--)
             {
                 AStarNode node = path[i];

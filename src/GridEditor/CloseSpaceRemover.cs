@@ -43,22 +43,22 @@ namespace GridEditor
                 for (ushort z = 0; z < mapLength; z++)
                 {
                     Cube[] cubeList = CubeArrayMap[x, z];
-                    bool[] openList1 = openArrayMap[x, z] = new bool[cubeList.Length];
+                    bool[] openFlags = openArrayMap[x, z] = new bool[cubeList.Length];
 
-                    if (openList1.Length > 0)
+                    if (openFlags.Length > 0)
                     {
                         if (x == 0 || x == mapWidth - 1 || z == 0 || z == mapLength - 1)//外边界上的格子
                         {
                             for (int i = 0; i < cubeList.Length - 1; i++)
                             {
-                                openList1[i] = true;
+                                openFlags[i] = true;
                                 // The space above cube i ends at the bottom of cube i+1.
                                 openList.Add(new CoordAndCubeAndUp<Cube>(x, z, i, cubeList[i], cubeList[i + 1].BottomY));
                             }
                         }
 
-                        int topCubeIndex = openList1.Length - 1;
-                        openList1[topCubeIndex] = true;
+                        int topCubeIndex = openFlags.Length - 1;
+                        openFlags[topCubeIndex] = true;
                         // A top cube has nothing above it, so its headroom is unlimited.
                         openList.Add(new CoordAndCubeAndUp<Cube>(x, z, topCubeIndex, cubeList[topCubeIndex], float.MaxValue));
                     }
@@ -84,11 +84,11 @@ namespace GridEditor
             bool[,][] openArrayMap = FindClosedSpace();
             int mapWidth = CubeArrayMap.GetLength(0);
             int mapLength = CubeArrayMap.GetLength(1);
-            List<int> closedTotalScore = new List<int>();
+            List<int> closedIndices = new List<int>();
             for (ushort x = 0; x < mapWidth; x++)
                 for (ushort z = 0; z < mapLength; z++)
                 {
-                    bool[] openList = openArrayMap[x, z];
+                    bool[] openFlags = openArrayMap[x, z];
                     Cube[] cubeList = CubeArrayMap[x, z];
                     // A single-cube cell is always a seed, so it is never removed.
                     if(cubeList.Length > 1)
@@ -96,9 +96,9 @@ namespace GridEditor
                         Cube topCube = cubeList[cubeList.Length - 1];
                         for (int i = cubeList.Length - 2; i >= 0; i--)
                         {
-                            if(openList[i] == false)
+                            if(openFlags[i] == false)
                             {
-                                closedTotalScore.Add(i);
+                                closedIndices.Add(i);
 
                                 // A closed cube is merged into the nearest open cube above it by
                                 // lowering that cube's bottom.
@@ -109,21 +109,21 @@ namespace GridEditor
                                 topCube = cubeList[i];
                             }
                         }
-                        if(closedTotalScore.Count > 0)
+                        if(closedIndices.Count > 0)
                         {
                             // Keeps only the open cubes, in their original order.
-                            Cube[] removedClosedSpaceList = new Cube[cubeList.Length - closedTotalScore.Count]; 
+                            Cube[] removedClosedSpaceList = new Cube[cubeList.Length - closedIndices.Count]; 
 
                             int removedClosedSpaceListIndex = 0;
                             for (int i = 0; i < cubeList.Length; i++)
                             {
-                                if(openList[i])
+                                if(openFlags[i])
                                     removedClosedSpaceList[removedClosedSpaceListIndex++] = cubeList[i];
                             }
 
                             CubeArrayMap[x, z] = removedClosedSpaceList;
 
-                            closedTotalScore.Clear();
+                            closedIndices.Clear();
                         }
                     }
                 }

@@ -151,8 +151,8 @@ namespace GridEditor
                         for (int j = 0; j < arrayMap.GetLength(1); j++)
                         {
                             var z = j * step + zOffset;
-                            var proto = arrayMap[i, j];
-                            foreach (var cube in proto)
+                            var cubeArray = arrayMap[i, j];
+                            foreach (var cube in cubeArray)
                             {
                                 // Cells are drawn narrower than the step by GridSizeRate, which
                                 // leaves gaps between neighbouring columns.
@@ -285,10 +285,10 @@ namespace GridEditor
                 {
                     var step = map[item];
                     item.SetActive(true);
-                    var tuple = Create(item, step);
+                    var collider = Create(item, step);
                     // Names must be unique among the sampled objects, or Add throws. The name also
                     // keys the zip entry and the GameObject.Find lookup when drawing.
-                    newColliderMap.Add(tuple.Name, tuple);
+                    newColliderMap.Add(collider.Name, collider);
                     item.SetActive(false);
                 }
             }
@@ -342,9 +342,9 @@ namespace GridEditor
 
             // Counts cells inclusively. With originIndexX = -2 and widthIndexMax = 5 there are 8
             // columns, matching the loop bounds below.
-            var length1 = widthIndexMax - originIndexX + 1;
-            var length2 = heightIndexMax - originIndexZ + 1;
-            dynamicCollider.CubeArrayMap = new DynamicCube[length1, length2][];
+            var countX = widthIndexMax - originIndexX + 1;
+            var countZ = heightIndexMax - originIndexZ + 1;
+            dynamicCollider.CubeArrayMap = new DynamicCube[countX, countZ][];
             var arrayMap = dynamicCollider.CubeArrayMap;
             const float cubeStep = .1f;
             for (int xIndex = originIndexX; xIndex <= widthIndexMax; xIndex++)

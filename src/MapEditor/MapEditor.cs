@@ -290,27 +290,27 @@ namespace MapEditor
 
         private static string GetMapElemName(Transform t)
         {
-            var isP = false;
-            var isR = false;
+            var isPoint = false;
+            var isRegion = false;
 
             while (t)
             {
                 if (IsPointRoot(t))
                 {
-                    isP = true;
+                    isPoint = true;
                     break;
                 }
                 else if (IsRegionRoot(t))
                 {
-                    isR = true;
+                    isRegion = true;
                     break;
                 }
 
                 t = t.parent;
             }
 
-            if (isP) { return "Point"; }
-            if (isR) { return "Region"; }
+            if (isPoint) { return "Point"; }
+            if (isRegion) { return "Region"; }
 
 
             // bad

@@ -46,7 +46,7 @@ namespace QUARANIA
         public override int TerrainType
         {
             // Every dynamic cube reports this same fixed terrain type.
-            get { return -2; }
+            get { return GridCube.TERRAIN_TYPE_DYNAMIC; }
         }
     }
 

@@ -88,9 +88,9 @@ namespace QUARANIA {
         private static byte[] unZipBytes(byte[] zipData, string fileName) {
             using (ICSharpCode.SharpZipLib.Zip.ZipFile zipFile = new ICSharpCode.SharpZipLib.Zip.ZipFile(new MemoryStream(zipData))) {
                 // The zip entry is looked up by the bare file name of the block file path.
-                ZipEntry tarEntry = zipFile.GetEntry(Path.GetFileName(fileName));
-                using (Stream inputStream = zipFile.GetInputStream(tarEntry)) {
-                    byte[] buffer = new byte[tarEntry.Size];
+                ZipEntry zipEntry = zipFile.GetEntry(Path.GetFileName(fileName));
+                using (Stream inputStream = zipFile.GetInputStream(zipEntry)) {
+                    byte[] buffer = new byte[zipEntry.Size];
                     int i = 0;
                     // Read may return fewer bytes than asked for, so the loop repeats until the
                     // whole entry is filled.
@@ -102,7 +102,7 @@ namespace QUARANIA {
             }
         }
 
-        private static float ReadShortFromFloat(BinaryReader br) {
+        private static float ReadFloatFromShort(BinaryReader br) {
             // Heights are stored as signed hundredths. Example: -150 reads as -1.5.
             return br.ReadInt16() / 100.0f;
         }
@@ -162,8 +162,8 @@ namespace QUARANIA {
                     byte length = br.ReadByte();
                     DynamicCube[] cubeArray = new DynamicCube[length];
                     for (int l = 0; l < length; l++) {
-                        float BottomY = ReadShortFromFloat(br);
-                        float TopY = ReadShortFromFloat(br);
+                        float BottomY = ReadFloatFromShort(br);
+                        float TopY = ReadFloatFromShort(br);
                         cubeArray[l] = new DynamicCube(BottomY, TopY);
                     }
                     CubeArrayMap[j, k] = cubeArray;
@@ -220,7 +220,7 @@ namespace QUARANIA {
                     for (ushort z = 0; z < GridZCount; z++) {
                         // cube count
                         byte count = br.ReadByte();
-                        totalCubeCount += (int)count;
+                        totalCubeCount += count;
                         if (count <= 0) {
                             CubeArrayMap[x, z] = emptyCubeArray;
                             continue;
@@ -236,19 +236,19 @@ namespace QUARANIA {
                             // 1 makes the cube always hit by clicks, 2 makes it ignore hits, and
                             // any other value leaves the mask unchanged.
                             switch (hitType) {
-                                case 1:
+                                case StaticMap.HIT_TYPE_ALWAYS_HIT_BY_CLICK:
                                     Mask = GridCube.AddMask(Mask, GridCube.MASK_ALWAYS_HIT_BY_CLICK);
                                     break;
-                                case 2:
+                                case StaticMap.HIT_TYPE_IGNORE_HIT:
                                     Mask = GridCube.AddMask(Mask, GridCube.MASK_IGNORE_HIT);
                                     break;
                             }
 
-                            float TopY = ReadUShortFromFloat(br);
+                            float TopY = ReadFloatFromUShort(br);
                             // The file stores the top height and a thickness, both as unsigned
                             // hundredths; bottom is top minus thickness. Example: 500 and 200 give
                             // top 5, bottom 3.
-                            float BottomY = TopY - ReadUShortFromFloat(br);
+                            float BottomY = TopY - ReadFloatFromUShort(br);
                             ushort RegionID = br.ReadUInt16();
                             // maxRegionCubeCount counts only cubes of region 1.
                             if (RegionID == 1) {
@@ -267,7 +267,7 @@ namespace QUARANIA {
                 staticMap = new StaticMap(shape, MaxHeightThatCanWalk, maxRegionCubeCount, totalCubeCount);
             }
 
-            private static float ReadUShortFromFloat(BinaryReader br) {
+            private static float ReadFloatFromUShort(BinaryReader br) {
                 return br.ReadUInt16() / 100.0f;
             }
         }

@@ -38,10 +38,10 @@ namespace QUARANIA {
                 float l = displacementCurve.Evaluate(timer);
                 Vector3 target = startPos + dir * l + new Vector3(0, h, 0);
                 result = Jump(uuid, agentHeight, current, target, out current);
-                Vector3 pass = target - current;
+                Vector3 blockedPart = target - current;
                 // Moves the curve origin by the part of the step that was blocked, so later
                 // samples continue from where the agent actually stopped.
-                startPos -= pass;
+                startPos -= blockedPart;
             }
             return current;
         }

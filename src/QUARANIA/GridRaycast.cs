@@ -35,24 +35,24 @@ namespace QUARANIA
 			UnityEngine.Vector3 result;
 			try
 			{
-				bool flag = Utils.DrawCurveUtils.IsEnabled(this.drawPointType);
-				if (flag)
+				bool drawDebug = Utils.DrawCurveUtils.IsEnabled(this.drawPointType);
+				if (drawDebug)
 				{
 					Utils.DrawCurveUtils.Clear(this.drawPointType);
 					Utils.DrawCurveUtils.Add(this.drawPointType, "start", start);
 				}
 				UnityEngine.Vector3 vector;
-				bool raycastPoint = this.GetRaycastPoint(start, direction, lengthOfRay, onlyMainland, GridRaycast.CheckHitByClickGround, flag, out vector);
-				if (flag)
+				bool isHit = this.GetRaycastPoint(start, direction, lengthOfRay, onlyMainland, GridRaycast.CheckHitByClickGround, drawDebug, out vector);
+				if (drawDebug)
 				{
-					if (raycastPoint)
+					if (isHit)
 					{
 						Utils.DrawCurveUtils.Add(this.drawPointType, "result", vector, UnityEngine.Color.red);
 					}
 				}
 				// A miss falls back to the player's position, so a click never returns a zero
 				// point.
-				result = ((!raycastPoint) ? playerPos : vector);
+				result = ((!isHit) ? playerPos : vector);
 			}
 			finally
 			{
@@ -69,8 +69,8 @@ namespace QUARANIA
 			bool result;
 			try
 			{
-				bool flag = Utils.DrawCurveUtils.IsEnabled(this.drawPointType);
-				if (flag)
+				bool drawDebug = Utils.DrawCurveUtils.IsEnabled(this.drawPointType);
+				if (drawDebug)
 				{
 					// When clearDebugCurve is false, points from several camera casts build up
 					// together.
@@ -80,10 +80,10 @@ namespace QUARANIA
 					}
 					Utils.DrawCurveUtils.Add(this.drawPointType, "start", start);
 				}
-				bool raycastPoint = this.GetRaycastPoint(start, direction, lengthOfRay, onlyMainland, GridRaycast.CheckHitByCamera, flag, out hitPoint);
-				if (flag)
+				bool isHit = this.GetRaycastPoint(start, direction, lengthOfRay, onlyMainland, GridRaycast.CheckHitByCamera, drawDebug, out hitPoint);
+				if (drawDebug)
 				{
-					if (raycastPoint)
+					if (isHit)
 					{
 						Utils.DrawCurveUtils.Add(this.drawPointType, "result", hitPoint, UnityEngine.Color.red);
 						GridCube[] cubeArrayByPosition = this.scene.staticMap.collider.GetCubeArrayByPosition(hitPoint.x, hitPoint.z);
@@ -101,7 +101,7 @@ namespace QUARANIA
 						}
 					}
 				}
-				result = raycastPoint;
+				result = isHit;
 			}
 			finally
 			{
@@ -117,8 +117,8 @@ namespace QUARANIA
 		public bool GetRaycastPointBySkill(UnityEngine.Vector3 start, float maxAddY, UnityEngine.Vector3 end, out UnityEngine.Vector3 hitPoint)
 		{
 			// 0 is passed as the excluded uuid, so no dynamic object is left out.
-			long num = 0L;
-			CubeArray cubeArray = this.scene.GetCubeArray(start.x, start.z, 1.5f, num);
+			long noExcludedUuid = 0L;
+			CubeArray cubeArray = this.scene.GetCubeArray(start.x, start.z, 1.5f, noExcludedUuid);
 			UnityEngine.Vector3 normalized;
 			float magnitude;
 			try
@@ -127,8 +127,7 @@ namespace QUARANIA
 				for (int i = 0; i < cubeArray.Count(); i++)
 				{
 					CompositedCube compositedCube = cubeArray.get(i);
-					bool flag = compositedCube.BottomY > start.y;
-					if (flag)
+					if (compositedCube.BottomY > start.y)
 					{
 						num2 = UnityEngine.Mathf.Min(num2, compositedCube.BottomY - 0.1f);
 						break;
@@ -148,21 +147,21 @@ namespace QUARANIA
 			bool result;
 			try
 			{
-				bool flag2 = Utils.DrawCurveUtils.IsEnabled(this.drawPointType);
-				if (flag2)
+				bool drawDebug = Utils.DrawCurveUtils.IsEnabled(this.drawPointType);
+				if (drawDebug)
 				{
 					Utils.DrawCurveUtils.Clear(this.drawPointType);
 					Utils.DrawCurveUtils.Add(this.drawPointType, "start", start);
 				}
-				bool raycastPointWithDynamicObj = this.GetRaycastPointWithDynamicObj(num, start, normalized, magnitude, GridRaycast.CheckHitBySkill, flag2, out hitPoint);
-				if (flag2)
+				bool isHit = this.GetRaycastPointWithDynamicObj(noExcludedUuid, start, normalized, magnitude, GridRaycast.CheckHitBySkill, drawDebug, out hitPoint);
+				if (drawDebug)
 				{
-					if (raycastPointWithDynamicObj)
+					if (isHit)
 					{
 						Utils.DrawCurveUtils.Add(this.drawPointType, "result", hitPoint, UnityEngine.Color.red);
 					}
 				}
-				result = raycastPointWithDynamicObj;
+				result = isHit;
 			}
 			finally
 			{
@@ -177,21 +176,21 @@ namespace QUARANIA
 			bool result;
 			try
 			{
-				bool flag = Utils.DrawCurveUtils.IsEnabled(this.drawPointType);
-				if (flag)
+				bool drawDebug = Utils.DrawCurveUtils.IsEnabled(this.drawPointType);
+				if (drawDebug)
 				{
 					Utils.DrawCurveUtils.Clear(this.drawPointType);
 					Utils.DrawCurveUtils.Add(this.drawPointType, "start", start);
 				}
-				bool raycastPointWithDynamicObj = this.GetRaycastPointWithDynamicObj(uuid, start, direction, lengthOfRay, GridRaycast.CheckHitByArrange, flag, out hitPoint);
-				if (flag)
+				bool isHit = this.GetRaycastPointWithDynamicObj(uuid, start, direction, lengthOfRay, GridRaycast.CheckHitByArrange, drawDebug, out hitPoint);
+				if (drawDebug)
 				{
-					if (raycastPointWithDynamicObj)
+					if (isHit)
 					{
 						Utils.DrawCurveUtils.Add(this.drawPointType, "result", hitPoint, UnityEngine.Color.red);
 					}
 				}
-				result = raycastPointWithDynamicObj;
+				result = isHit;
 			}
 			finally
 			{
@@ -202,7 +201,7 @@ namespace QUARANIA
 
 		/// <summary>
 		/// With onlyMainland, decides whether the ray segment from height current to next hits this
-		/// cube. The cube is treated as solid from bottom (num2) to top (num), and mainland cubes
+		/// cube. The cube is treated as solid from bottom (bottomY) to top (topY), and mainland cubes
 		/// are flattened to their top. Without onlyMainland the normal test is used.
 		/// </summary>
 		private static GridRaycast.EHitResult CheckHitByClickGround(ref UnityEngine.Vector3 start, ref UnityEngine.Vector3 direction, float current, float next, float borderX, float borderZ, GridCube cube, bool onlyMainland, out UnityEngine.Vector3 hit)
@@ -210,61 +209,48 @@ namespace QUARANIA
 			GridRaycast.EHitResult result;
 			if (onlyMainland)
 			{
-				bool flag = cube.IsMainland();
-				float num = cube.TopY;
-				float num2 = (!flag) ? cube.BottomY : num;
+				bool isMainland = cube.IsMainland();
+				float topY = cube.TopY;
+				float bottomY = (!isMainland) ? cube.BottomY : topY;
 				// With mask 8 the cube's top is lowered to its bottom, so it has no height.
-				bool flag2 = cube.HaveMask(8);
-				if (flag2)
+				if (cube.HaveMask(GridCube.MASK_IGNORE_HIT))
 				{
-					num = num2;
+					topY = bottomY;
 				}
 				GridRaycast.EHitResult eHitResult = GridRaycast.EHitResult.None;
 				hit = UnityEngine.Vector3.zero;
 				// Passes when the segment's height range overlaps the cube's vertical span.
-				bool flag3 = num2 <= UnityEngine.Mathf.Max(current, next) && num >= UnityEngine.Mathf.Min(current, next);
-				if (flag3)
+				if (bottomY <= UnityEngine.Mathf.Max(current, next) && topY >= UnityEngine.Mathf.Min(current, next))
 				{
-					bool flag4 = flag;
-					if (flag4)
+					if (isMainland)
 					{
-						float hitY = num;
-						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY, borderX, borderZ);
-						result = GridRaycast.EHitResult.Hit;
-						return result;
+						hit = GridRaycast.GetHitPoint(start, direction, current, next, topY, borderX, borderZ);
+						return GridRaycast.EHitResult.Hit;
 					}
-					bool flag5 = cube.HaveMask(4);
-					if (flag5)
+					if (cube.HaveMask(GridCube.MASK_ALWAYS_HIT_BY_CLICK))
 					{
-						float hitY2 = UnityEngine.Mathf.Min(current, num);
+						float hitY2 = UnityEngine.Mathf.Min(current, topY);
 						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY2, borderX, borderZ);
-						result = GridRaycast.EHitResult.Hit;
-						return result;
+						return GridRaycast.EHitResult.Hit;
 					}
-					bool flag6 = current >= next;
-					if (flag6)
+					if (current >= next)
 					{
-						bool flag7 = current >= num;
-						if (flag7)
+						if (current >= topY)
 						{
-							float hitY3 = num;
-							hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY3, borderX, borderZ);
-							result = GridRaycast.EHitResult.Hit;
-							return result;
+							hit = GridRaycast.GetHitPoint(start, direction, current, next, topY, borderX, borderZ);
+							return GridRaycast.EHitResult.Hit;
 						}
 						// The point at the current height. It counts as a hit only when the top is
 						// less than 0.3 above it.
 						hit = start + direction * ((current - start.y) / direction.y);
-						bool flag8 = num - current < 0.3;
-						if (flag8)
+						if (topY - current < 0.3)
 						{
-							result = GridRaycast.EHitResult.Hit;
-							return result;
+							return GridRaycast.EHitResult.Hit;
 						}
 					}
 					else
 					{
-						float hitY4 = (!(current < num2)) ? current : num2;
+						float hitY4 = (!(current < bottomY)) ? current : bottomY;
 						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY4, borderX, borderZ);
 					}
 					// A crossing that is not a definite hit is kept as a fallback point.
@@ -272,11 +258,9 @@ namespace QUARANIA
 				}
 				// Reaching the bottom cube's base ends the search. Its point is used only if no
 				// fallback was kept first.
-				bool flag9 = cube.IndexOfCubeArray == 0 && System.Math.Min(current, next) <= num2;
-				if (flag9)
+				if (cube.IndexOfCubeArray == 0 && System.Math.Min(current, next) <= bottomY)
 				{
-					float hitY5 = num2;
-					hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY5, borderX, borderZ);
+					hit = GridRaycast.GetHitPoint(start, direction, current, next, bottomY, borderX, borderZ);
 					result = GridRaycast.EHitResult.Backtrace;
 				}
 				else
@@ -298,59 +282,47 @@ namespace QUARANIA
 		/// </summary>
 		private static GridRaycast.EHitResult CheckHitByNormal(ref UnityEngine.Vector3 start, ref UnityEngine.Vector3 direction, float current, float next, float borderX, float borderZ, GridCube cube, out UnityEngine.Vector3 hit)
 		{
-			bool flag = cube.IsMainland();
-			float num = cube.TopY;
-			float num2 = (!flag) ? cube.BottomY : num;
-			bool flag2 = cube.HaveMask(8);
-			if (flag2)
+			bool isMainland = cube.IsMainland();
+			float topY = cube.TopY;
+			float bottomY = (!isMainland) ? cube.BottomY : topY;
+			if (cube.HaveMask(GridCube.MASK_IGNORE_HIT))
 			{
-				num = num2;
+				topY = bottomY;
 			}
-			bool flag3 = current >= next;
-			if (flag3)
+			if (current >= next)
 			{
-				bool flag4 = current > num;
-				if (flag4)
+				if (current > topY)
 				{
-					bool flag5 = next <= num;
-					if (flag5)
+					if (next <= topY)
 					{
-						float hitY = num;
-						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY, borderX, borderZ);
+						hit = GridRaycast.GetHitPoint(start, direction, current, next, topY, borderX, borderZ);
 						return GridRaycast.EHitResult.Hit;
 					}
 				}
 				else
 				{
-					bool flag6 = current >= num2 || cube.IndexOfCubeArray == 0;
-					if (flag6)
+					if (current >= bottomY || cube.IndexOfCubeArray == 0)
 					{
-						float hitY2 = current;
-						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY2, borderX, borderZ);
+						hit = GridRaycast.GetHitPoint(start, direction, current, next, current, borderX, borderZ);
 						return GridRaycast.EHitResult.Hit;
 					}
 				}
 			}
 			else
 			{
-				bool flag7 = current < num2;
-				if (flag7)
+				if (current < bottomY)
 				{
-					bool flag8 = next >= num2;
-					if (flag8)
+					if (next >= bottomY)
 					{
-						float hitY3 = num2;
-						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY3, borderX, borderZ);
+						hit = GridRaycast.GetHitPoint(start, direction, current, next, bottomY, borderX, borderZ);
 						return GridRaycast.EHitResult.Hit;
 					}
 				}
 				else
 				{
-					bool flag9 = current <= num;
-					if (flag9)
+					if (current <= topY)
 					{
-						float hitY4 = current;
-						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY4, borderX, borderZ);
+						hit = GridRaycast.GetHitPoint(start, direction, current, next, current, borderX, borderZ);
 						return GridRaycast.EHitResult.Hit;
 					}
 				}
@@ -368,17 +340,13 @@ namespace QUARANIA
 			GridRaycast.EHitResult result;
 			if (onlyMainland)
 			{
-				bool flag = cube.IndexOfCubeArray == 0;
-				if (flag)
+				if (cube.IndexOfCubeArray == 0)
 				{
 					float num = (!cube.IsMainland()) ? cube.BottomY : cube.TopY;
-					bool flag2 = UnityEngine.Mathf.Min(current, next) <= num;
-					if (flag2)
+					if (UnityEngine.Mathf.Min(current, next) <= num)
 					{
-						float hitY = num;
-						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY, borderX, borderZ);
-						result = GridRaycast.EHitResult.Hit;
-						return result;
+						hit = GridRaycast.GetHitPoint(start, direction, current, next, num, borderX, borderZ);
+						return GridRaycast.EHitResult.Hit;
 					}
 				}
 				hit = UnityEngine.Vector3.zero;
@@ -397,16 +365,14 @@ namespace QUARANIA
 		/// </summary>
 		private static UnityEngine.Vector3 GetHitPoint(UnityEngine.Vector3 start, UnityEngine.Vector3 direction, float currentY, float nextY, float hitY, float borderX, float borderZ)
 		{
-			bool flag = System.Math.Abs(direction.y) > 0.01f && GridRaycast.IsBetween(hitY, currentY, nextY);
 			UnityEngine.Vector3 result;
-			if (flag)
+			if (System.Math.Abs(direction.y) > 0.01f && GridRaycast.IsBetween(hitY, currentY, nextY))
 			{
 				result = start + direction * ((hitY - start.y) / direction.y);
 			}
 			else
 			{
-				bool flag2 = System.Math.Abs(direction.x) > System.Math.Abs(direction.z);
-				if (flag2)
+				if (System.Math.Abs(direction.x) > System.Math.Abs(direction.z))
 				{
 					result = start + direction * ((borderX - start.x) / direction.x);
 				}
@@ -436,73 +402,65 @@ namespace QUARANIA
 			hitPoint = UnityEngine.Vector3.zero;
 			// Rays longer than 1000 throw instead of being clipped, so callers must keep
 			// lengthOfRay at or below 1000.
-			bool flag = lengthOfRay > 1000f;
-			if (flag)
+			if (lengthOfRay > 1000f)
 			{
 				throw new Exception("raylength > 1000");
 			}
 			direction = direction.normalized;
-			UnityEngine.Vector3 vector = start + direction * lengthOfRay;
+			UnityEngine.Vector3 end = start + direction * lengthOfRay;
 			ColliderShape<GridCube> collider = this.scene.staticMap.collider;
 			float step = collider.Step;
-			int positionByGrid = GridScene.GetGridByPosition(start.x, step);
-			int positionByGrid2 = GridScene.GetGridByPosition(start.z, step);
-			int positionByGrid3 = GridScene.GetGridByPosition(vector.x, step);
-			int positionByGrid4 = GridScene.GetGridByPosition(vector.z, step);
+			int startGridX = GridScene.GetGridByPosition(start.x, step);
+			int startGridZ = GridScene.GetGridByPosition(start.z, step);
+			int endGridX = GridScene.GetGridByPosition(end.x, step);
+			int endGridZ = GridScene.GetGridByPosition(end.z, step);
+			bool result;
 			// Rejects the ray early when both ends lie on the same outer side of the grid in X or
 			// Z, or both lie below -1 or above 655 in height.
-			bool flag2 = (positionByGrid < 0 && positionByGrid3 < 0) || (positionByGrid >= collider.GridCountX && positionByGrid3 >= collider.GridCountX) || (positionByGrid2 < 0 && positionByGrid4 < 0) || (positionByGrid2 >= collider.GridCountZ && positionByGrid4 >= collider.GridCountZ) || (start.y < -1f && vector.y < -1f) || (start.y > 655f && vector.y > 655f);
-			bool result;
-			if (flag2)
+			if ((startGridX < 0 && endGridX < 0) || (startGridX >= collider.GridCountX && endGridX >= collider.GridCountX) || (startGridZ < 0 && endGridZ < 0) || (startGridZ >= collider.GridCountZ && endGridZ >= collider.GridCountZ) || (start.y < StaticMap.MIN_Y && end.y < StaticMap.MIN_Y) || (start.y > StaticMap.MAX_Y && end.y > StaticMap.MAX_Y))
 			{
 				result = false;
 			}
 			else
 			{
-				bool flag3 = false;
+				bool keptFallback = false;
+				bool result2;
 				// When both ends fall in one column there is nothing to march, so the cubes are
 				// tested once with the ray's own start and end heights.
-				bool flag4 = positionByGrid == positionByGrid3 && positionByGrid2 == positionByGrid4;
-				bool result2;
-				if (flag4)
+				if (startGridX == endGridX && startGridZ == endGridZ)
 				{
-					GridCube[] cubeArray = collider.GetCubeArray(positionByGrid, positionByGrid2);
-					bool flag5 = cubeArray != null && cubeArray.Length > 0;
-					if (flag5)
+					GridCube[] cubeArray = collider.GetCubeArray(startGridX, startGridZ);
+					if (cubeArray != null && cubeArray.Length > 0)
 					{
 						// With onlyMainland only the bottom cube, index 0, is tested. Otherwise
 						// the stack is scanned from its highest index down.
 						for (int i = onlyMainland ? 0 : (cubeArray.Length - 1); i >= 0; i--)
 						{
 							UnityEngine.Vector3 vector2;
-							GridRaycast.EHitResult eHitResult = checkHit(ref start, ref direction, start.y, vector.y, start.x, start.z, cubeArray[i], onlyMainland, out vector2);
+							GridRaycast.EHitResult eHitResult = checkHit(ref start, ref direction, start.y, end.y, start.x, start.z, cubeArray[i], onlyMainland, out vector2);
 							switch (eHitResult)
 							{
 							case GridRaycast.EHitResult.None:
-								flag3 = false;
+								keptFallback = false;
 								break;
 							case GridRaycast.EHitResult.Hit:
 								hitPoint = vector2;
-								result2 = true;
-								return result2;
+								return true;
 							// A Keep4Backtrace result is only a fallback. The first one in a run
 							// is kept, and a later Backtrace keeps it instead of its own point.
 							case GridRaycast.EHitResult.Keep4Backtrace:
-								bool flag6 = !flag3;
-								if (flag6)
+								if (!keptFallback)
 								{
-									flag3 = true;
+									keptFallback = true;
 									hitPoint = vector2;
 								}
 								break;
 							case GridRaycast.EHitResult.Backtrace:
-								bool flag7 = !flag3;
-								if (flag7)
+								if (!keptFallback)
 								{
 									hitPoint = vector2;
 								}
-								result2 = true;
-								return result2;
+								return true;
 							}
 						}
 					}
@@ -512,35 +470,33 @@ namespace QUARANIA
 				else
 				{
 					float num = start.y;
-					bool flag8 = UnityEngine.Mathf.Abs(direction.x) > UnityEngine.Mathf.Abs(direction.z);
+					bool xDominant = UnityEngine.Mathf.Abs(direction.x) > UnityEngine.Mathf.Abs(direction.z);
 					// Slope of height per unit of travel along the dominant horizontal axis.
 					// Dividing by the larger component avoids a near-zero divisor. For example,
 					// direction (0.8, -0.6, 0) gives -0.75 per unit of x.
-					float num2 = (!flag8) ? (direction.y / direction.z) : (direction.y / direction.x);
+					float num2 = (!xDominant) ? (direction.y / direction.z) : (direction.y / direction.x);
 					bool flag9 = false;
-					bool flag16 = true;
-					Line2DIterator line2DIterator = new Line2DIterator(step, start.x, start.z, vector.x, vector.z);
+					bool hasNext = true;
+					Line2DIterator line2DIterator = new Line2DIterator(step, start.x, start.z, end.x, end.z);
 					BorderPoint current = line2DIterator.Current;
-					while (!flag9 && flag16)
+					while (!flag9 && hasNext)
 					{
-						flag16 = line2DIterator.MoveNext();
+						hasNext = line2DIterator.MoveNext();
 						// In the end's cell, the last stretch runs on to the ray's end.
-						BorderPoint current2 = flag16 ? line2DIterator.Current : new BorderPoint(current.GridX, current.GridZ, vector.x, vector.z);
+						BorderPoint current2 = hasNext ? line2DIterator.Current : new BorderPoint(current.GridX, current.GridZ, end.x, end.z);
 						// Stops once the walk has left the grid in the direction of travel (the
 						// stretch in its last cell is tested first). Cells that are merely out of
 						// range on the far side never stop it.
-						bool flag10 = (direction.x < 0f && current.GridX < 0) || (direction.x > 0f && current.GridX >= collider.GridCountX) || (direction.z < 0f && current.GridZ < 0) || (direction.z > 0f && current.GridZ >= collider.GridCountZ);
-						if (flag10)
+						if ((direction.x < 0f && current.GridX < 0) || (direction.x > 0f && current.GridX >= collider.GridCountX) || (direction.z < 0f && current.GridZ < 0) || (direction.z > 0f && current.GridZ >= collider.GridCountZ))
 						{
 							break;
 						}
 						// Horizontal distance from the previous border point, measured on the same
 						// axis as the slope, so num4 is the ray height at this border. For
 						// example, from y 10, moving 2 along x at slope -0.75 gives 8.5.
-						float num3 = (!flag8) ? (current2.LocalZ - current.LocalZ) : (current2.LocalX - current.LocalX);
+						float num3 = (!xDominant) ? (current2.LocalZ - current.LocalZ) : (current2.LocalX - current.LocalX);
 						float num4 = num + num2 * num3;
-						bool flag11 = debugDrawCurve;
-						if (flag11)
+						if (debugDrawCurve)
 						{
 							Utils.DrawCurveUtils.Add(this.drawPointType, string.Concat(new object[]
 							{
@@ -551,15 +507,13 @@ namespace QUARANIA
 						}
 						// Stops when the ray has dropped below -1 or climbed to 655, the same height
 						// bounds used by the early rejection.
-						bool flag12 = (direction.y < 0f && num < -1f) || (direction.y > 0f && num >= 655f);
-						if (flag12)
+						if ((direction.y < 0f && num < StaticMap.MIN_Y) || (direction.y > 0f && num >= StaticMap.MAX_Y))
 						{
 							break;
 						}
 						// The stretch from the last border to this one lies in the cell it leaves.
 						GridCube[] cubeArray2 = collider.GetCubeArray(current.GridX, current.GridZ);
-						bool flag13 = cubeArray2 != null && cubeArray2.Length > 0;
-						if (flag13)
+						if (cubeArray2 != null && cubeArray2.Length > 0)
 						{
 							for (int j = cubeArray2.Length - 1; j >= 0 && !flag9; j--)
 							{
@@ -570,23 +524,21 @@ namespace QUARANIA
 								case GridRaycast.EHitResult.None:
 									// A None result clears the pending flag, so a Keep4Backtrace
 									// point can be replaced by a later one after a gap.
-									flag3 = false;
+									keptFallback = false;
 									break;
 								case GridRaycast.EHitResult.Hit:
 									hitPoint = vector3;
 									flag9 = true;
 									break;
 								case GridRaycast.EHitResult.Keep4Backtrace:
-									bool flag14 = !flag3;
-									if (flag14)
+									if (!keptFallback)
 									{
-										flag3 = true;
+										keptFallback = true;
 										hitPoint = vector3;
 									}
 									break;
 								case GridRaycast.EHitResult.Backtrace:
-									bool flag15 = !flag3;
-									if (flag15)
+									if (!keptFallback)
 									{
 										hitPoint = vector3;
 									}
@@ -614,66 +566,58 @@ namespace QUARANIA
 		private bool GetRaycastPointWithDynamicObj(long uuid, UnityEngine.Vector3 start, UnityEngine.Vector3 direction, float lengthOfRay, GridRaycast.CheckHitWithDynamicObj checkHit, bool debugDrawCurve, out UnityEngine.Vector3 hitPoint)
 		{
 			hitPoint = UnityEngine.Vector3.zero;
-			bool flag = lengthOfRay > 1000f;
-			if (flag)
+			if (lengthOfRay > 1000f)
 			{
 				throw new Exception("raylength > 1000");
 			}
 			direction = direction.normalized;
-			UnityEngine.Vector3 vector = start + direction * lengthOfRay;
+			UnityEngine.Vector3 end = start + direction * lengthOfRay;
 			// Default hit position for the marching branch when nothing is hit.
-			hitPoint = vector;
+			hitPoint = end;
 			ColliderShape<GridCube> collider = this.scene.staticMap.collider;
 			float step = collider.Step;
-			int positionByGrid = GridScene.GetGridByPosition(start.x, step);
-			int positionByGrid2 = GridScene.GetGridByPosition(start.z, step);
-			int positionByGrid3 = GridScene.GetGridByPosition(vector.x, step);
-			int positionByGrid4 = GridScene.GetGridByPosition(vector.z, step);
-			bool flag2 = (positionByGrid < 0 && positionByGrid3 < 0) || (positionByGrid >= collider.GridCountX && positionByGrid3 >= collider.GridCountX) || (positionByGrid2 < 0 && positionByGrid4 < 0) || (positionByGrid2 >= collider.GridCountZ && positionByGrid4 >= collider.GridCountZ) || (start.y < -1f && vector.y < -1f) || (start.y > 655f && vector.y > 655f);
+			int startGridX = GridScene.GetGridByPosition(start.x, step);
+			int startGridZ = GridScene.GetGridByPosition(start.z, step);
+			int endGridX = GridScene.GetGridByPosition(end.x, step);
+			int endGridZ = GridScene.GetGridByPosition(end.z, step);
 			bool result;
-			if (flag2)
+			if ((startGridX < 0 && endGridX < 0) || (startGridX >= collider.GridCountX && endGridX >= collider.GridCountX) || (startGridZ < 0 && endGridZ < 0) || (startGridZ >= collider.GridCountZ && endGridZ >= collider.GridCountZ) || (start.y < StaticMap.MIN_Y && end.y < StaticMap.MIN_Y) || (start.y > StaticMap.MAX_Y && end.y > StaticMap.MAX_Y))
 			{
 				result = false;
 			}
 			else
 			{
-				bool flag3 = false;
-				bool flag4 = positionByGrid == positionByGrid3 && positionByGrid2 == positionByGrid4;
-				bool result2;
-				if (flag4)
+				bool keptFallback = false;
+				if (startGridX == endGridX && startGridZ == endGridZ)
 				{
-					CubeArray gridCubeArray = this.scene.GetGridCubeArray(positionByGrid, positionByGrid2, 1.5f, uuid);
+					CubeArray gridCubeArray = this.scene.GetGridCubeArray(startGridX, startGridZ, 1.5f, uuid);
 					try
 					{
 						for (int i = gridCubeArray.Count() - 1; i >= 0; i--)
 						{
 							UnityEngine.Vector3 vector2;
-							GridRaycast.EHitResult eHitResult = checkHit(ref start, ref direction, start.y, vector.y, start.x, start.z, gridCubeArray.get(i), i, out vector2);
+							GridRaycast.EHitResult eHitResult = checkHit(ref start, ref direction, start.y, end.y, start.x, start.z, gridCubeArray.get(i), i, out vector2);
 							switch (eHitResult)
 							{
 							case GridRaycast.EHitResult.None:
-								flag3 = false;
+								keptFallback = false;
 								break;
 							case GridRaycast.EHitResult.Hit:
 								hitPoint = vector2;
-								result2 = true;
-								return result2;
+								return true;
 							case GridRaycast.EHitResult.Keep4Backtrace:
-								bool flag5 = !flag3;
-								if (flag5)
+								if (!keptFallback)
 								{
-									flag3 = true;
+									keptFallback = true;
 									hitPoint = vector2;
 								}
 								break;
 							case GridRaycast.EHitResult.Backtrace:
-								bool flag6 = !flag3;
-								if (flag6)
+								if (!keptFallback)
 								{
 									hitPoint = vector2;
 								}
-								result2 = true;
-								return result2;
+								return true;
 							}
 						}
 					}
@@ -684,31 +628,28 @@ namespace QUARANIA
 						gridCubeArray._release();
 					}
 					hitPoint = UnityEngine.Vector3.zero;
-					result = false;
-					return result;
+					return false;
 				}
 				float num = start.y;
-				bool flag7 = UnityEngine.Mathf.Abs(direction.x) > UnityEngine.Mathf.Abs(direction.z);
-				float num2 = (!flag7) ? (direction.y / direction.z) : (direction.y / direction.x);
+				bool xDominant = UnityEngine.Mathf.Abs(direction.x) > UnityEngine.Mathf.Abs(direction.z);
+				float num2 = (!xDominant) ? (direction.y / direction.z) : (direction.y / direction.x);
 				bool flag8 = false;
-				bool flag14 = true;
-				Line2DIterator line2DIterator = new Line2DIterator(step, start.x, start.z, vector.x, vector.z);
+				bool hasNext = true;
+				Line2DIterator line2DIterator = new Line2DIterator(step, start.x, start.z, end.x, end.z);
 				BorderPoint current = line2DIterator.Current;
-				while (!flag8 && flag14)
+				while (!flag8 && hasNext)
 				{
-					flag14 = line2DIterator.MoveNext();
+					hasNext = line2DIterator.MoveNext();
 					// In the end's cell, the last stretch runs on to the ray's end.
-					BorderPoint current2 = flag14 ? line2DIterator.Current : new BorderPoint(current.GridX, current.GridZ, vector.x, vector.z);
+					BorderPoint current2 = hasNext ? line2DIterator.Current : new BorderPoint(current.GridX, current.GridZ, end.x, end.z);
 					// Stops once the walk has left the grid (the stretch in its last cell is tested first).
-					bool flag9 = (direction.x < 0f && current.GridX < 0) || (direction.x > 0f && current.GridX >= collider.GridCountX) || (direction.z < 0f && current.GridZ < 0) || (direction.z > 0f && current.GridZ >= collider.GridCountZ);
-					if (flag9)
+					if ((direction.x < 0f && current.GridX < 0) || (direction.x > 0f && current.GridX >= collider.GridCountX) || (direction.z < 0f && current.GridZ < 0) || (direction.z > 0f && current.GridZ >= collider.GridCountZ))
 					{
 						break;
 					}
-					float num3 = (!flag7) ? (current2.LocalZ - current.LocalZ) : (current2.LocalX - current.LocalX);
+					float num3 = (!xDominant) ? (current2.LocalZ - current.LocalZ) : (current2.LocalX - current.LocalX);
 					float num4 = num + num2 * num3;
-					bool flag10 = debugDrawCurve;
-					if (flag10)
+					if (debugDrawCurve)
 					{
 						Utils.DrawCurveUtils.Add(this.drawPointType, string.Concat(new object[]
 						{
@@ -717,8 +658,7 @@ namespace QUARANIA
 							current2.GridZ
 						}), new UnityEngine.Vector3(current2.LocalX, num4, current2.LocalZ));
 					}
-					bool flag11 = (direction.y < 0f && num < -1f) || (direction.y > 0f && num >= 655f);
-					if (flag11)
+					if ((direction.y < 0f && num < StaticMap.MIN_Y) || (direction.y > 0f && num >= StaticMap.MAX_Y))
 					{
 						break;
 					}
@@ -735,23 +675,21 @@ namespace QUARANIA
 							switch (eHitResult)
 							{
 							case GridRaycast.EHitResult.None:
-								flag3 = false;
+								keptFallback = false;
 								break;
 							case GridRaycast.EHitResult.Hit:
 								hitPoint = vector3;
 								flag8 = true;
 								break;
 							case GridRaycast.EHitResult.Keep4Backtrace:
-								bool flag12 = !flag3;
-								if (flag12)
+								if (!keptFallback)
 								{
-									flag3 = true;
+									keptFallback = true;
 									hitPoint = vector3;
 								}
 								break;
 							case GridRaycast.EHitResult.Backtrace:
-								bool flag13 = !flag3;
-								if (flag13)
+								if (!keptFallback)
 								{
 									hitPoint = vector3;
 								}
@@ -780,51 +718,40 @@ namespace QUARANIA
 		{
 			float topY = cube.TopY;
 			float bottomY = cube.BottomY;
-			bool flag = current >= next;
-			if (flag)
+			if (current >= next)
 			{
-				bool flag2 = current > topY;
-				if (flag2)
+				if (current > topY)
 				{
-					bool flag3 = next <= topY;
-					if (flag3)
+					if (next <= topY)
 					{
-						float hitY = topY;
-						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY, borderX, borderZ);
+						hit = GridRaycast.GetHitPoint(start, direction, current, next, topY, borderX, borderZ);
 						return GridRaycast.EHitResult.Hit;
 					}
 				}
 				else
 				{
-					bool flag4 = current >= bottomY || indexOfCubeArray == 0;
-					if (flag4)
+					if (current >= bottomY || indexOfCubeArray == 0)
 					{
-						float hitY2 = current;
-						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY2, borderX, borderZ);
+						hit = GridRaycast.GetHitPoint(start, direction, current, next, current, borderX, borderZ);
 						return GridRaycast.EHitResult.Hit;
 					}
 				}
 			}
 			else
 			{
-				bool flag5 = current < bottomY;
-				if (flag5)
+				if (current < bottomY)
 				{
-					bool flag6 = next >= bottomY;
-					if (flag6)
+					if (next >= bottomY)
 					{
-						float hitY3 = bottomY;
-						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY3, borderX, borderZ);
+						hit = GridRaycast.GetHitPoint(start, direction, current, next, bottomY, borderX, borderZ);
 						return GridRaycast.EHitResult.Hit;
 					}
 				}
 				else
 				{
-					bool flag7 = current <= topY;
-					if (flag7)
+					if (current <= topY)
 					{
-						float hitY4 = current;
-						hit = GridRaycast.GetHitPoint(start, direction, current, next, hitY4, borderX, borderZ);
+						hit = GridRaycast.GetHitPoint(start, direction, current, next, current, borderX, borderZ);
 						return GridRaycast.EHitResult.Hit;
 					}
 				}

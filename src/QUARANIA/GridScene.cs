@@ -32,19 +32,16 @@ namespace QUARANIA
 		{
 			// The static map is disposed and every reference is cleared, so the scene cannot be
 			// used after this.
-			bool flag = this.staticMap != null;
-			if (flag)
+			if (this.staticMap != null)
 			{
 				this.staticMap.Dispose();
 				this.staticMap = null;
 			}
-			bool flag2 = this.jumpPoints != null;
-			if (flag2)
+			if (this.jumpPoints != null)
 			{
 				this.jumpPoints = null;
 			}
-			bool flag3 = this.dynamicObjects != null;
-			if (flag3)
+			if (this.dynamicObjects != null)
 			{
 				this.dynamicObjects.Clear();
 				this.dynamicObjects = null;
@@ -58,15 +55,14 @@ namespace QUARANIA
 		{
 			CubeArray cubeArray = CubeArray.Create();
 			this.staticMap.InsertCubeArrayTo(cubeArray, x, z, minHoleHeight);
-			float num;
-			float num2;
-			this.staticMap.GetCenterXZ(x, z, out num, out num2);
+			float centerX;
+			float centerZ;
+			this.staticMap.GetCenterXZ(x, z, out centerX, out centerZ);
 			foreach (DynamicObject current in this.dynamicObjects.Values)
 			{
-				bool flag = current.uuid != excludedUuid;
-				if (flag)
+				if (current.uuid != excludedUuid)
 				{
-					current.InsertCubeArrayTo(cubeArray, num, num2, minHoleHeight);
+					current.InsertCubeArrayTo(cubeArray, centerX, centerZ, minHoleHeight);
 				}
 			}
 			return cubeArray;
@@ -76,17 +72,15 @@ namespace QUARANIA
 		{
 			CubeArray cubeArray = CubeArray.Create();
 			this.staticMap.InsertCubeArrayTo(cubeArray, gridX, gridZ, minHoleHeight);
-			bool flag = this.dynamicObjects.Count > 0;
-			if (flag)
+			if (this.dynamicObjects.Count > 0)
 			{
-				float positionByGrid = GridScene.GetPositionByGrid(gridX, this.staticMap.collider.Step);
-				float positionByGrid2 = GridScene.GetPositionByGrid(gridZ, this.staticMap.collider.Step);
+				float centerX = GridScene.GetPositionByGrid(gridX, this.staticMap.collider.Step);
+				float centerZ = GridScene.GetPositionByGrid(gridZ, this.staticMap.collider.Step);
 				foreach (DynamicObject current in this.dynamicObjects.Values)
 				{
-					bool flag2 = current.uuid != excludedUuid;
-					if (flag2)
+					if (current.uuid != excludedUuid)
 					{
-						current.InsertCubeArrayTo(cubeArray, positionByGrid, positionByGrid2, minHoleHeight);
+						current.InsertCubeArrayTo(cubeArray, centerX, centerZ, minHoleHeight);
 					}
 				}
 			}
@@ -104,23 +98,20 @@ namespace QUARANIA
 			try
 			{
 				this.staticMap.InsertCubeArrayTo(cubeArray, gridX, gridZ, minHoleHeight);
-				bool flag = this.dynamicObjects.Count > 0;
-				if (flag)
+				if (this.dynamicObjects.Count > 0)
 				{
-					float positionByGrid = GridScene.GetPositionByGrid(gridX, this.staticMap.collider.Step);
-					float positionByGrid2 = GridScene.GetPositionByGrid(gridZ, this.staticMap.collider.Step);
+					float centerX = GridScene.GetPositionByGrid(gridX, this.staticMap.collider.Step);
+					float centerZ = GridScene.GetPositionByGrid(gridZ, this.staticMap.collider.Step);
 					foreach (DynamicObject current in this.dynamicObjects.Values)
 					{
-						bool flag2 = current.uuid != excludedUuid;
-						if (flag2)
+						if (current.uuid != excludedUuid)
 						{
-							current.InsertCubeArrayTo(cubeArray, positionByGrid, positionByGrid2, minHoleHeight);
+							current.InsertCubeArrayTo(cubeArray, centerX, centerZ, minHoleHeight);
 						}
 					}
 				}
 				CompositedCube underfootingCube = cubeArray.GetUnderfootingCube(currentY);
-				bool flag3 = underfootingCube != null;
-				if (flag3)
+				if (underfootingCube != null)
 				{
 					underfootingCube._increaseRefCnt();
 				}
@@ -142,22 +133,20 @@ namespace QUARANIA
 			float step = this.staticMap.collider.Step;
 			int gridByPosition = GridScene.GetGridByPosition(localX, step);
 			int num = gridByPosition - gridX;
-			bool flag = num == 0;
 			float result;
-			if (flag)
+			if (num == 0)
 			{
 				result = localX;
 			}
 			else
 			{
-				bool flag2 = num <= 0;
-				if (flag2)
+				if (num <= 0)
 				{
-					result = (float)gridX * step + 0.001f;
+					result = gridX * step + 0.001f;
 				}
 				else
 				{
-					result = (float)(gridX + 1) * step - 0.001f;
+					result = (gridX + 1) * step - 0.001f;
 				}
 			}
 			return result;
@@ -165,15 +154,14 @@ namespace QUARANIA
 
 		public float GetLerp(float x, float y, float z, long excludedUuid)
 		{
-			int gridByPosition = GridScene.GetGridByPosition(x, this.staticMap.collider.Step);
-			int gridByPosition2 = GridScene.GetGridByPosition(z, this.staticMap.collider.Step);
-			CubeArray gridCubeArray = this.GetGridCubeArray(gridByPosition, gridByPosition2, 1.5f, excludedUuid);
+			int gridX = GridScene.GetGridByPosition(x, this.staticMap.collider.Step);
+			int gridZ = GridScene.GetGridByPosition(z, this.staticMap.collider.Step);
+			CubeArray gridCubeArray = this.GetGridCubeArray(gridX, gridZ, 1.5f, excludedUuid);
 			float result;
 			try
 			{
 				CompositedCube underfootingCube = gridCubeArray.GetUnderfootingCube(y);
-				bool flag = underfootingCube != null;
-				if (flag)
+				if (underfootingCube != null)
 				{
 					y = underfootingCube.colliderObject.GetLerpY(x, y, z, this.staticMap.MaxHeightThatCanWalk);
 				}
@@ -188,19 +176,17 @@ namespace QUARANIA
 
 		public float GetUnderfootingY(float x, float y, float z, bool isLerp, long excludedUuid)
 		{
-			int gridByPosition = GridScene.GetGridByPosition(x, this.staticMap.collider.Step);
-			int gridByPosition2 = GridScene.GetGridByPosition(z, this.staticMap.collider.Step);
-			CubeArray gridCubeArray = this.GetGridCubeArray(gridByPosition, gridByPosition2, 1.5f, excludedUuid);
+			int gridX = GridScene.GetGridByPosition(x, this.staticMap.collider.Step);
+			int gridZ = GridScene.GetGridByPosition(z, this.staticMap.collider.Step);
+			CubeArray gridCubeArray = this.GetGridCubeArray(gridX, gridZ, 1.5f, excludedUuid);
 			float result;
 			try
 			{
 				CompositedCube underfootingCube = gridCubeArray.GetUnderfootingCube(y);
-				bool flag = underfootingCube != null;
-				if (flag)
+				if (underfootingCube != null)
 				{
 					y = underfootingCube.TopY;
-					bool flag2 = isLerp;
-					if (flag2)
+					if (isLerp)
 					{
 						y = underfootingCube.colliderObject.GetLerpY(x, y, z, this.staticMap.MaxHeightThatCanWalk);
 					}
@@ -216,21 +202,20 @@ namespace QUARANIA
 
 		public int GetTerrainType(float x, float y, float z, long excludedUuid)
 		{
-			int gridByPosition = GridScene.GetGridByPosition(x, this.staticMap.collider.Step);
-			int gridByPosition2 = GridScene.GetGridByPosition(z, this.staticMap.collider.Step);
-			CubeArray gridCubeArray = this.GetGridCubeArray(gridByPosition, gridByPosition2, 1.5f, excludedUuid);
+			int gridX = GridScene.GetGridByPosition(x, this.staticMap.collider.Step);
+			int gridZ = GridScene.GetGridByPosition(z, this.staticMap.collider.Step);
+			CubeArray gridCubeArray = this.GetGridCubeArray(gridX, gridZ, 1.5f, excludedUuid);
 			int result;
 			try
 			{
 				CompositedCube underfootingCube = gridCubeArray.GetUnderfootingCube(y);
-				int num = -1;
+				int terrainType = GridCube.TERRAIN_TYPE_INVALID;
 				// Only ground within MaxHeightThatCanWalk of y counts. Otherwise the result is -1.
-				bool flag = underfootingCube != null && System.Math.Abs(y - underfootingCube.TopY) <= this.staticMap.MaxHeightThatCanWalk;
-				if (flag)
+				if (underfootingCube != null && System.Math.Abs(y - underfootingCube.TopY) <= this.staticMap.MaxHeightThatCanWalk)
 				{
-					num = underfootingCube.TerrainType;
+					terrainType = underfootingCube.TerrainType;
 				}
-				result = num;
+				result = terrainType;
 			}
 			finally
 			{
@@ -241,9 +226,9 @@ namespace QUARANIA
 
 		public bool InGridScope(float x, float y, float z)
 		{
-			int gridByPosition = GridScene.GetGridByPosition(x, this.staticMap.collider.Step);
-			int gridByPosition2 = GridScene.GetGridByPosition(z, this.staticMap.collider.Step);
-			return this.staticMap.collider.IsGridValid(gridByPosition, gridByPosition2);
+			int gridX = GridScene.GetGridByPosition(x, this.staticMap.collider.Step);
+			int gridZ = GridScene.GetGridByPosition(z, this.staticMap.collider.Step);
+			return this.staticMap.collider.IsGridValid(gridX, gridZ);
 		}
 
 		public static int GetGridByPosition(float position, float step)
@@ -256,14 +241,14 @@ namespace QUARANIA
 		public static float GetPositionByGrid(int grid, float step)
 		{
 			// Returns the center of the cell. For example, grid 3 with step 2 gives 7.
-			return ((float)grid + 0.5f) * step;
+			return (grid + 0.5f) * step;
 		}
 
 		public bool IsAboveGround(UnityEngine.Vector3 point)
 		{
 			GridCube bottomCube = this.staticMap.GetBottomCube(point);
 			// Only the static map is checked, not dynamic objects.
-			return bottomCube != null && point.y > (float)bottomCube.BottomY;
+			return bottomCube != null && point.y > bottomCube.BottomY;
 		}
 	}
 }

@@ -104,19 +104,19 @@ namespace QUARANIA
 			//向joinRegionMap字典中添加数据，
 			//key为joinpointMap字典key的区域ID
 			//value为joinpointMap字典值的区域ID，作为hashset的元素
-			foreach (KeyValuePair<GridCube, JumpGridCube> key in this.joinpointMap)
+			foreach (KeyValuePair<GridCube, JumpGridCube> pair in this.joinpointMap)
 			{
-				GridCube key0 = key.Key;
-				GridCube cube = key.Value.Cube;
+				GridCube startCube = pair.Key;
+				GridCube endCube = pair.Value.Cube;
 				// Links within one region are left out; CheckReachable answers same-region pairs
 				// before reading this map.
-				if (key0.RegionID != cube.RegionID)
+				if (startCube.RegionID != endCube.RegionID)
 				{
-					if (!joinRegionMap.ContainsKey(key0.RegionID))
+					if (!joinRegionMap.ContainsKey(startCube.RegionID))
 					{
-						joinRegionMap.Add(key0.RegionID, new HashSet<ushort>());
+						joinRegionMap.Add(startCube.RegionID, new HashSet<ushort>());
 					}
-					joinRegionMap[key0.RegionID].Add(cube.RegionID);
+					joinRegionMap[startCube.RegionID].Add(endCube.RegionID);
 				}
 			}
 		}
