@@ -69,8 +69,8 @@ namespace CinemaDirector
                     return true;
 
                 // True when the controller has a Trigger parameter with this name.
-                bool noTrigger = animator.parameters.Any(par => par.name.Equals(trigger) && par.type == AnimatorControllerParameterType.Trigger);
-                if (noTrigger)
+                bool hasTrigger = animator.parameters.Any(par => par.name.Equals(trigger) && par.type == AnimatorControllerParameterType.Trigger);
+                if (hasTrigger)
                 {
                     bake(animator);
                     lastBakedTrigger = trigger;

@@ -21,8 +21,8 @@ namespace Effector
         public EffectorAction parent = null;
         public ActionDetail    detail   = new ActionDetail();
         private int cfgid = 0;
-        List<string> objList = new List<string>(){ "Sfx", "SfxBind", "Missile" };
-        List<string> tagNodeList = new List<string>() { "Target", "Modifier" };
+        List<string> createObjTags = new List<string>(){ "Sfx", "SfxBind", "Missile" };
+        List<string> untimedTags = new List<string>() { "Target", "Modifier" };
         private int lastChildTrackOrdinal=0;
 	    protected EffectorAction()
         {
@@ -156,7 +156,7 @@ namespace Effector
             // Drops the first four characters of the type name, so PlaySfx gives the tag Sfx. Type
             // names must keep that four-letter prefix.
             string tag = GetType().Name.Substring(4);
-            if (objList.Contains(tag))
+            if (createObjTags.Contains(tag))
             {
                 tag = "CreateObj";
             }
@@ -166,7 +166,7 @@ namespace Effector
 
             // Target and Modifier elements carry no time or duration; ParseXML gives them firetime
             // 0 and duration 0.2 instead.
-            if (!tagNodeList.Contains(tag))
+            if (!untimedTags.Contains(tag))
             {
                 float time = detail.originalFiretime;
 
@@ -214,7 +214,7 @@ namespace Effector
         {
             Attrs attrs = new Attrs(ele, string.Empty);
 
-            if (!tagNodeList.Contains(ele.Name))
+            if (!untimedTags.Contains(ele.Name))
             {
                 // Converts the relative time back to absolute by adding the parent's firetime.
                 // This relies on the parent being parsed first, which CreateFromXML ensures.

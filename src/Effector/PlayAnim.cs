@@ -71,11 +71,11 @@ namespace Effector
         private void bakeAnimator(GameObject actor)
         {
             stopAnimator(actor);
-            string ctname = animname;
+            string savedAnimName = animname;
             this.animname = "stand";
             RefreshAnimClip();
             updateTrigger();
-            this.animname = ctname;
+            this.animname = savedAnimName;
             RefreshAnimClip();
             if (updateTrigger())
             {

@@ -80,7 +80,7 @@ namespace Effector
             return path;
         }
 
-        private List<AudioClip> string2vector(string path)
+        private List<AudioClip> pathsToClips(string path)
         {
             List<AudioClip> ret = new List<AudioClip>();
             // Paths are comma separated. Empty entries are skipped, each path is prefixed with
@@ -101,7 +101,7 @@ namespace Effector
             return ret;
         }
 
-        private string vector2string(List<AudioClip> list)
+        private string clipsToPaths(List<AudioClip> list)
         {
             var path = new System.Text.StringBuilder();
             for (int i = 0; i < list.Count; i++)
@@ -136,8 +136,7 @@ namespace Effector
                 if (listClip[i] == null)
                 {
                     _result = false;
-                    string content = string.Format("listClip, size: {0}, but Element{1} is null !!!", listClip.Count, i);
-                    Debug.LogError(content);
+                    Debug.LogError(string.Format("listClip, size: {0}, but Element{1} is null !!!", listClip.Count, i));
                     return _result;
                 }
             }
@@ -146,8 +145,7 @@ namespace Effector
                 if (femaleListClip[i] == null)
                 {
                     _result = false;
-                    string content = string.Format("femaleListClip, size: {0}, but Element{1} is null !!!", femaleListClip.Count, i);
-                    Debug.LogError(content);
+                    Debug.LogError(string.Format("femaleListClip, size: {0}, but Element{1} is null !!!", femaleListClip.Count, i));
                     return _result;
                 }
             }
@@ -158,8 +156,8 @@ namespace Effector
         {
             // checkValid only logs. Saving goes ahead either way.
             checkValid();
-            string path = vector2string(listClip);
-            string femalePath = vector2string(femaleListClip);
+            string path = clipsToPaths(listClip);
+            string femalePath = clipsToPaths(femaleListClip);
 
             attr.SetFloat("rate", this.activeRate);
             attr.SetStr("path", path);
@@ -179,8 +177,8 @@ namespace Effector
             string path = attr.GetStrDef("path", string.Empty);
             string femalePath = attr.GetStrDef("femalepath", string.Empty);
 
-            listClip = string2vector(path);
-            femaleListClip = string2vector(femalePath);
+            listClip = pathsToClips(path);
+            femaleListClip = pathsToClips(femalePath);
 
             // A missing rate loads as 1, meaning always play.
             activeRate = attr.GetFloatDef("rate", 1);

@@ -74,7 +74,7 @@ namespace Effector
         public override void Unmarshal(Attrs attr)
         {
             // A missing effectType loads as the enum value with integer 1.
-            effectType = (EffectType)Enum.ToObject(typeof(EffectType), attr.GetIntDef("effectType", 1));
+            effectType = (EffectType)Enum.ToObject(typeof(EffectType), attr.GetIntDef("effectType", (int)EffectType.Twist));
         }
 
 

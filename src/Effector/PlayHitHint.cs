@@ -69,7 +69,7 @@ namespace Effector
         private float lastCubeZLength = -1f;
         private float lastCylinderRadius = -1f;
         private int lastSegment = -1;
-        private float lastCircleScale = 1f;
+        private float lastCircleRadius = 1f;
         private float lastCircleAngle = 360f;
         private float lastInnerRadius = -1f;
         private float lastExternalRadius = -1f;
@@ -93,8 +93,6 @@ namespace Effector
             //当preview的Thumb替换时，没有重新new 对象，需要判断对象已经不存在的情况
             if (!updateHitHint()) return; //更新失败
 
-            Transform actorTransform = source.transform;
-
             if (hitZoneObject != null)
             {
                 //更新位置
@@ -112,8 +110,6 @@ namespace Effector
             //第一次开始会判断new 对象
             //当preview的Thumb替换时，没有重新new 对象，需要判断对象已经不存在的情况
             if (!updateHitHint()) return; //更新失败
-
-            Transform actorTransform = source.transform;
 
             if (hitZoneObject != null)
             {
@@ -146,7 +142,7 @@ namespace Effector
                  (!Mathf.Approximately(cubeXLength, lastCubeXLength) ||
                  !Mathf.Approximately(cubeZLength, lastCubeZLength))) ||
                 (hitZoneType == HitHintZoneType.Circle &&
-                 (lastCircleScale != circleRadius || lastCircleAngle != circleAngle)) ||
+                 (lastCircleRadius != circleRadius || lastCircleAngle != circleAngle)) ||
                 ((hitZoneType == HitHintZoneType.DynamicSector) &&
                  (cylinderAngle != lastInstantiatedHitCylinderAngle ||
                  !Mathf.Approximately(cylinderRadius, lastCylinderRadius) ||
@@ -182,7 +178,7 @@ namespace Effector
                 lastCubeZLength = cubeZLength;
                 lastCylinderRadius = cylinderRadius;
                 lastSegment = segment;
-                lastCircleScale = circleRadius;
+                lastCircleRadius = circleRadius;
                 lastCircleAngle = circleAngle;
                 lastInnerRadius = innerRadius;
                 lastExternalRadius = externalRadius;
@@ -212,7 +208,7 @@ namespace Effector
 
             // Also stores the instance in the field directly, before the caller assigns the return
             // value.
-            hitZoneObject = GameObject.Instantiate(hintPrefab) as GameObject;
+            hitZoneObject = GameObject.Instantiate(hintPrefab);
 
             //由于临时这个资源在skill中用的很多，暂时通过如下方式获得hitzone提供的方法，用于打击盒注册
             if (hitHintZoneType == HitHintZoneType.Cube)

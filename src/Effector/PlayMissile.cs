@@ -39,16 +39,16 @@ namespace Effector
 
         private bool bPosInit;
         private Vector3 initPos;
-        private float hv;   //missileType == Drag_Curve 时，水平方向的速度
-        private float vv;   //missileType == Drag_Curve 时，垂直方向的速度
+        private float launchSpeedHori;   //missileType == Drag_Curve 时，水平方向的速度
+        private float launchSpeedVert;   //missileType == Drag_Curve 时，垂直方向的速度
 
         private float speedHori = 8f;
         private float speedVert = 11f;
         public int dragAngleTest = 45;
         public int triggerEffectBuffSlot = -1;
-        private GameObject insGO;
-        private int tmpindex = 1;
-        private List<GameObject> tempList = new List<GameObject>();
+        private GameObject trailCubeTemplate;
+        private int trailCubeIndex = 1;
+        private List<GameObject> trailCubes = new List<GameObject>();
 
         public void Start()
         {
@@ -97,16 +97,14 @@ namespace Effector
                         // computed when the arc was started this run.
                         Vector3 v = this.sfxObject.transform.position - (initPos + offset);
                         float vertical = v.y;
-                        float planar;
-                        planar = new Vector2(v.x, v.z).magnitude;
-                        string s = string.Format("---水平面位移：{0}, 垂直位移：{1}", planar, vertical);
-                        Debug.Log(s);
+                        float planar = new Vector2(v.x, v.z).magnitude;
+                        Debug.Log(string.Format("---水平面位移：{0}, 垂直位移：{1}", planar, vertical));
 
                         // Each trail cube is destroyed after a 10 second delay so the arc stays
                         // visible briefly after the action ends.
-                        for (int i = 0; i < tempList.Count; i++)
-                            GameObject.Destroy(tempList[i], 10f);
-                        tempList.Clear();
+                        for (int i = 0; i < trailCubes.Count; i++)
+                            GameObject.Destroy(trailCubes[i], 10f);
+                        trailCubes.Clear();
                     }
                 }
 
@@ -253,51 +251,51 @@ namespace Effector
                 {
                     bPosInit = true;
 
-                    tmpindex = 1;
+                    trailCubeIndex = 1;
 
                     if (dragAngleTest >= 0)
                     {
-                        // speedMax 12 at 45° gives hv = vv ≈ 8.49. A negative angle mirrors the
-                        // result so that vv points down.
-                        hv = speedMax * Mathf.Cos(3.1415925f * dragAngleTest / 180);
-                        vv = speedMax * Mathf.Sin(3.1415925f * dragAngleTest / 180);
+                        // speedMax 12 at 45° gives launchSpeedHori = launchSpeedVert ≈ 8.49. A negative angle mirrors the
+                        // result so that launchSpeedVert points down.
+                        launchSpeedHori = speedMax * Mathf.Cos(3.1415925f * dragAngleTest / 180);
+                        launchSpeedVert = speedMax * Mathf.Sin(3.1415925f * dragAngleTest / 180);
                     }
                     else
                     {
-                        hv = speedMax * Mathf.Cos(-3.1415925f * dragAngleTest / 180);
-                        vv = -1 * speedMax * Mathf.Sin(-3.1415925f * dragAngleTest / 180);
+                        launchSpeedHori = speedMax * Mathf.Cos(-3.1415925f * dragAngleTest / 180);
+                        launchSpeedVert = -1 * speedMax * Mathf.Sin(-3.1415925f * dragAngleTest / 180);
                     }
                 }
 
-                float dis = hv * passTime + 0.5f * accHori * passTime * passTime;
-                // height = vv*t + accVert*t²/2. With vv 8.49 and accVert -9.8, the arc peaks near
+                float dis = launchSpeedHori * passTime + 0.5f * accHori * passTime * passTime;
+                // height = launchSpeedVert*t + accVert*t²/2. With launchSpeedVert 8.49 and accVert -9.8, the arc peaks near
                 // t ≈ 0.87.
-                float height = vv * passTime + 0.5f * accVert * passTime * passTime;
+                float height = launchSpeedVert * passTime + 0.5f * accVert * passTime * passTime;
 
                 // Each update leaves one small cube at the current position to draw the trail, and
-                // the cubes are kept in tempList so End can remove them.
+                // the cubes are kept in trailCubes so End can remove them.
                 Vector3 pos = initPos + offset + actor.transform.forward * dis + Vector3.up * height;
                 if (bDragTrail)
                 {
-                    var cube = getInstiateGO();
-                    tempList.Add(cube);
+                    var cube = createTrailCube();
+                    trailCubes.Add(cube);
                     cube.transform.position = pos;
-                    cube.name = "cube_" + tmpindex++;
+                    cube.name = "cube_" + trailCubeIndex++;
                 }
 
                 missileGO.transform.position = pos;
             }
         }
 
-        private GameObject getInstiateGO()
+        private GameObject createTrailCube()
         {
             // The template cube is made once and then cloned for every trail point.
-            if (insGO == null)
+            if (trailCubeTemplate == null)
             {
-                insGO = GameObject.CreatePrimitive(PrimitiveType.Cube);
-                insGO.transform.localScale = new Vector3(0.1f, 0.1f, 0.1f);
+                trailCubeTemplate = GameObject.CreatePrimitive(PrimitiveType.Cube);
+                trailCubeTemplate.transform.localScale = new Vector3(0.1f, 0.1f, 0.1f);
             }
-            return GameObject.Instantiate(insGO);
+            return GameObject.Instantiate(trailCubeTemplate);
         }
     }
 }

@@ -113,7 +113,7 @@ namespace Effector
             {
                 // The default of 2 only matters if the key exists but does not parse, because the
                 // key's presence was already checked.
-                targetType = (TargetType)System.Enum.ToObject(typeof(TargetType), attr.GetIntDef("targetType", 2));
+                targetType = (TargetType)System.Enum.ToObject(typeof(TargetType), attr.GetIntDef("targetType", (int)TargetType.Hostile));
             }
 
             modifyMaxTarget = attr.HasAttr("maxTarget");

@@ -118,8 +118,6 @@ namespace Effector
         {
             if (sfxGo != null)
             {
-                EffectNameForUI eim = sfxGo.GetComponentInChildren<EffectNameForUI>(true);
-
                 hasEffectNameForUI = null != sfxGo.GetComponentInChildren<EffectNameForUI>(true);
                 hasMultiJoin = null != sfxGo.GetComponentInChildren<MultiJoin>(true);
             }

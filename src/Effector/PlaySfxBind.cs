@@ -20,7 +20,7 @@ namespace Effector
             if (go == null)
                 return;
 
-            var transform = findbind(go.transform);
+            var bindPoint = findbind(go.transform);
 
             // update sfx position relatively to the actor.
             if (this.sfxObject != null)
@@ -29,8 +29,8 @@ namespace Effector
                 // The offset is divided by the actor's lossy scale so that, after TransformPoint
                 // scales it, it stays close to world units. A zero scale axis would divide by
                 // zero.
-                sfxObject.transform.position = transform.transform.TransformPoint(new Vector3(offset.x / actorScale.x, offset.y / actorScale.y, offset.z / actorScale.z));
-                this.sfxObject.transform.rotation = transform.rotation;
+                sfxObject.transform.position = bindPoint.TransformPoint(new Vector3(offset.x / actorScale.x, offset.y / actorScale.y, offset.z / actorScale.z));
+                this.sfxObject.transform.rotation = bindPoint.rotation;
                 this.sfxObject.transform.localEulerAngles += Vector3.up * yAngle;
             }
 
@@ -44,15 +44,15 @@ namespace Effector
             GameObject go = GetContextSource();
             if (go == null)
                 return;
-            var transform = findbind(go.transform);
+            var bindPoint = findbind(go.transform);
             // update sfx position relatively to the actor.
             if (this.sfxObject != null)
             {
                 Vector3 actorScale = go.transform.lossyScale;
-                sfxObject.transform.position = transform.transform.TransformPoint(new Vector3(offset.x / actorScale.x, offset.y / actorScale.y, offset.z / actorScale.z));
+                sfxObject.transform.position = bindPoint.TransformPoint(new Vector3(offset.x / actorScale.x, offset.y / actorScale.y, offset.z / actorScale.z));
                 if (followDir)
                 {
-                    this.sfxObject.transform.rotation = transform.rotation;
+                    this.sfxObject.transform.rotation = bindPoint.rotation;
                     this.sfxObject.transform.localEulerAngles += Vector3.up * yAngle;
                 }
             }
@@ -63,11 +63,10 @@ namespace Effector
 
         private Transform findbind(Transform root)
         {
-            string bind1 = bind;
             var transform = default(Transform);
-            if (bind1 != null)
+            if (bind != null)
             {
-                transform = TransformUtils.RecursiveFind(root, bind1);
+                transform = TransformUtils.RecursiveFind(root, bind);
             }
             transform = transform == null ? root : transform;
             return transform;

@@ -66,10 +66,10 @@ namespace Effector
 
             // A cylinder or ring is scaled by diameter, so a radius of 1 gives a scale of 2 on
             // both X and Z.
-            float radius = hitZoneType == HitZoneType.Cube ? cubeZLength : 2 * cylinderRadius;
-            float radiusX = hitZoneType == HitZoneType.Cube ? cubeXLength : 2 * cylinderRadius;
+            float zLength = hitZoneType == HitZoneType.Cube ? cubeZLength : 2 * cylinderRadius;
+            float xLength = hitZoneType == HitZoneType.Cube ? cubeXLength : 2 * cylinderRadius;
 
-            hitZoneObject.transform.localScale = new Vector3(radiusX, height, radius);
+            hitZoneObject.transform.localScale = new Vector3(xLength, height, zLength);
 
             Vector3 parentScale = contextSource.transform.lossyScale;
 
@@ -131,13 +131,13 @@ namespace Effector
                     lastInstantiatedHitZoneType = HitZoneType.Self;
                 }
 
-                float radius = hitZoneType == HitZoneType.Cube ? cubeZLength : 2 * cylinderRadius;
-                float radiusX = hitZoneType == HitZoneType.Cube ? cubeXLength : 2 * cylinderRadius;
+                float zLength = hitZoneType == HitZoneType.Cube ? cubeZLength : 2 * cylinderRadius;
+                float xLength = hitZoneType == HitZoneType.Cube ? cubeXLength : 2 * cylinderRadius;
 
                 HitZoneParam hitZoneParam = new HitZoneParam();
                 hitZoneParam.offset = offset;
-                hitZoneParam.xLength = radiusX;
-                hitZoneParam.zLength = radius;
+                hitZoneParam.xLength = xLength;
+                hitZoneParam.zLength = zLength;
                 hitZoneParam.yAngle = cylinderAngle;
                 hitZoneParam.bottomHeight = bottomHeight;
                 hitZoneParam.topHeight = topHeight;

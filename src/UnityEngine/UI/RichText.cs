@@ -21,7 +21,7 @@ namespace UnityEngine.UI
 		/// Matches quad markup produced by the shortcode replacement; group 1 is the animation name
 		/// and groups 2 and 3 are the numbers passed to AddAnimate.
 		/// </summary>
-		private static readonly Regex s_Regex = new Regex(@"<quad name=(.+?) size=(\d*\.?\d+%?) width=(\d*\.?\d+%?)");
+		private static readonly Regex s_QuadRegex = new Regex(@"<quad name=(.+?) size=(\d*\.?\d+%?) width=(\d*\.?\d+%?)");
 		/// <summary>
 		/// Shared by every RichText instance, so ProcessHyperLink is not reentrant and must run on
 		/// one thread.
@@ -30,7 +30,7 @@ namespace UnityEngine.UI
 		private AnimateImageRender m_AnimateRender;
 		private GameObject m_AnimatesRoot;
 		private List<int> animateIndexs = new List<int>();
-		private List<int> animateIndexs2 = new List<int>();
+		private List<int> animateEndIndexs = new List<int>();
 		public bool AutoFixHeight;
 
 		public Action<string> m_OnHyperLinkClick;
@@ -142,7 +142,7 @@ namespace UnityEngine.UI
 			InitAnimateRender();
 			m_AnimateRender.clear();
 			animateIndexs.Clear();
-			animateIndexs2.Clear();
+			animateEndIndexs.Clear();
 			//先要解析hyperlinks tag 避免后续文本处理带来的影响
 			ProcessHyperLink();
 			//解析quad tag
@@ -157,7 +157,7 @@ namespace UnityEngine.UI
 				rectTrans.sizeDelta = new Vector2(rectTrans.sizeDelta.x, preferredHeight);
 			}
 
-			var matches = s_Regex.Matches(text);
+			var matches = s_QuadRegex.Matches(text);
 
 			for (int i = 0; i < matches.Count; i++)
 			{
@@ -166,12 +166,12 @@ namespace UnityEngine.UI
 				// Records the last vertex of the quad's first character and the last vertex of the
 				// match. Example: a match at index 10 with length 30 gives 43 and 159.
 				animateIndexs.Add(index * 4 + 3);
-				animateIndexs2.Add((index + match.Length) * 4 - 1);
+				animateEndIndexs.Add((index + match.Length) * 4 - 1);
 
 				var name = match.Groups[1].Value;
-				var width = float.Parse(match.Groups[2].Value.TrimEnd('%'), CultureInfo.InvariantCulture);
-				var height = float.Parse(match.Groups[3].Value.TrimEnd('%'), CultureInfo.InvariantCulture);
-				m_AnimateRender.AddAnimate(name, width, height);
+				var size = float.Parse(match.Groups[2].Value.TrimEnd('%'), CultureInfo.InvariantCulture);
+				var width = float.Parse(match.Groups[3].Value.TrimEnd('%'), CultureInfo.InvariantCulture);
+				m_AnimateRender.AddAnimate(name, size, width);
 			}
 		}
 
@@ -226,15 +226,15 @@ namespace UnityEngine.UI
 
 			if (size > 0)
 			{
-				int count2 = 0;
+				int visibleIconCount = 0;
 				for (int i = 0; i < animateIndexs.Count; i++)
 				{
 					var index = animateIndexs[i];
 					// Indices are increasing, so the first quad past the generated vertices ends
-					// the loop; count2 tells the renderer how many icons are visible.
+					// the loop; visibleIconCount tells the renderer how many icons are visible.
 					if (index >= count)
 						break;
-					count2++;
+					visibleIconCount++;
 					vh.PopulateUIVertex(ref uiVertex, index);
 					var pos = uiVertex.position;
 					if (null != m_AnimateRender)
@@ -249,7 +249,7 @@ namespace UnityEngine.UI
 					}
 				}
 				if (null != m_AnimateRender)
-					m_AnimateRender.showAni(count2);
+					m_AnimateRender.showAni(visibleIconCount);
 			}
 		}
 

@@ -16,17 +16,17 @@ namespace NodeCanvas.Tasks.Actions
             EctypeScene ectScene = GFS.MainCity.IndexCurrentEctypeScene();
 			// Without an ektScript no event is sent, yet the action still succeeds.
 			if (ectScene.ektScript != null) {
-				Dictionary<int, object> parsms = new Dictionary<int, object>();
-                parsms.Add((int)ConditionParams.Name, name);
-                parsms.Add((int)ConditionParams.FragName, ectScene.ektScript.ScriptFrag.FragId);
-                parsms.Add((int)ConditionParams.Value, value.value);
+				Dictionary<int, object> eventParams = new Dictionary<int, object>();
+                eventParams.Add((int)ConditionParams.Name, name);
+                eventParams.Add((int)ConditionParams.FragName, ectScene.ektScript.ScriptFrag.FragId);
+                eventParams.Add((int)ConditionParams.Value, value.value);
                 //烽火台子模式
                 if (isLocal == true) {
-                    parsms.Add((int)ActionParams.IsLocal, value.value);
+                    eventParams.Add((int)ActionParams.IsLocal, value.value);
                 }
 				// Fired as a CheckEvent condition carrying the event name, the fragment id and the
 				// value.
-				ectScene.ektScript.Trigger ((int)Conditions.CheckEvent, parsms);
+				ectScene.ektScript.Trigger ((int)Conditions.CheckEvent, eventParams);
             } 
 			EndAction (true);
 		}

@@ -17,24 +17,24 @@ namespace NodeCanvas.Tasks.Conditions
 	        // Consumes the hit flag so each hit is handled only once.
 	        if (beHitState != null && beHitState.value) {
 		        beHitState.value = false;
-		        var hero = (FightHero)DataWorld.Instance.GetHero(beHitCasterId.value);
+		        var hero = DataWorld.Instance.GetHero(beHitCasterId.value);
 		        if (hero != null) {
-			        Framework.Character target = hero.actor.GetUnit() as Framework.Character;
+			        Framework.Character target = hero.actor.GetUnit();
 			        // Each handled hit adds 100 hate toward the caster.
 			        AgentOwner.AgentUpdate.AddToHateList(target, 100);
 			        long atkerid = hero.actor.AgentMediator.Dataid;
-			        var r = AgentOwner.AgentUpdate.QueryInHateList(atkerid) as HateEntry;
+			        var hateEntry = AgentOwner.AgentUpdate.QueryInHateList(atkerid);
 			        //获取伤害来源得到该个体的仇恨数据 
 			        //如果该个体是采集物
 			        var monster = AgentOwner.actor as FightMonster;
 			        if (monster != null) {
 				        // Marks a monster's Collect subgraph as damaged when it has one.
-				        var collectNavmesh = monster.SubGraph.GetSubGraphByName("Collect");
-				        if (collectNavmesh != null) collectNavmesh.Set((int) MonsterSubGraphDataKeys.IsDamaged, true);
+				        var collectSubGraph = monster.SubGraph.GetSubGraphByName("Collect");
+				        if (collectSubGraph != null) collectSubGraph.Set((int) MonsterSubGraphDataKeys.IsDamaged, true);
 			        }
 			        EctypeScene scene = GFS.MainCity.IndexCurrentEctypeScene();
 			        //如果是玩家攻击 标为AOI 
-			        if (scene is ENpcLevelScene) r.IsAOI = true;
+			        if (scene is ENpcLevelScene) hateEntry.IsAOI = true;
 		        }
 	        }
 

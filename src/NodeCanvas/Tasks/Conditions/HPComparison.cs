@@ -30,23 +30,21 @@ namespace NodeCanvas.Tasks.Conditions
 		/// passes at 80 HP.
 		/// </summary>
 		protected override bool OnCheck(){
-			int hp1 = 0;
-			int hp2 = 0;
-			hp2 = value;
-			hp1 = AgentOwner.Attribute.GetAttr (HeroAttrIndex.HP);
+			int currentHp = AgentOwner.Attribute.GetAttr (HeroAttrIndex.HP);
+			int threshold = value;
 			switch (operation) {
 			case Operation.LessThan:
-				return hp1 < hp2;
+				return currentHp < threshold;
 			case Operation.LessThanOrEqualTo:
-				return hp1 <= hp2;
+				return currentHp <= threshold;
 			case Operation.EqualTo:
-				return hp1 == hp2;
+				return currentHp == threshold;
 			case Operation.NotEqualTo:
-				return hp1 != hp2;
+				return currentHp != threshold;
 			case Operation.GreaterThanOrEqualTo:
-				return hp1 >= hp2;
+				return currentHp >= threshold;
 			case Operation.GreaterThan:
-				return hp1 > hp2;
+				return currentHp > threshold;
 
 			}
 			// An operation outside the enum falls through to false.
