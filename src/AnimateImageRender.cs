@@ -21,13 +21,13 @@ public class AnimateImageRender : MonoBehaviour
         m_AnimatesSize.Insert(m_AnimatesSize.Count, new Vector2(size * width, size));
         
         string new_path = RichTextProcess.GetAnimateFilePath(new_name);
-        GameObject prefabs = Resources.Load<GameObject>(new_path);
+        GameObject prefab = Resources.Load<GameObject>(new_path);
 		
-        GameObject tempAnimationImageRender = (GameObject)GameObject.Instantiate(prefabs);
-        m_AnimatesObj.Insert(m_AnimatesObj.Count, tempAnimationImageRender);
+        GameObject emoticon = GameObject.Instantiate(prefab);
+        m_AnimatesObj.Insert(m_AnimatesObj.Count, emoticon);
 
-        tempAnimationImageRender.layer = this.gameObject.layer;
-        RectTransform rect = tempAnimationImageRender.transform as RectTransform;
+        emoticon.layer = this.gameObject.layer;
+        RectTransform rect = emoticon.transform as RectTransform;
         if (rect)
         {
             rect.sizeDelta = new Vector2(size * width, size);
@@ -38,7 +38,7 @@ public class AnimateImageRender : MonoBehaviour
         }
         else
         {
-            Transform trans = tempAnimationImageRender.transform;
+            Transform trans = emoticon.transform;
             trans.SetParent(this.gameObject.transform);
             trans.localPosition = Vector3.zero;
             trans.localRotation = Quaternion.identity;
@@ -74,19 +74,19 @@ public class AnimateImageRender : MonoBehaviour
     {
         yield return new WaitForEndOfFrame();
         GameObject go = m_AnimatesObj[index];
-        RectTransform nar = go.transform as RectTransform;
-        if (nar)
+        RectTransform rect = go.transform as RectTransform;
+        if (rect)
         {
             // pos is treated as the lower-left corner; half the size is added because the object
             // is positioned by its center.
-            nar.anchoredPosition = new Vector2(pos.x + nar.sizeDelta.x * 0.5f, pos.y + nar.sizeDelta.y * 0.5f);
+            rect.anchoredPosition = new Vector2(pos.x + rect.sizeDelta.x * 0.5f, pos.y + rect.sizeDelta.y * 0.5f);
         }
         else
         {
             // Objects without a RectTransform are placed in world space through the main camera
             // using the stored size.
-            Vector2 TemSize = m_AnimatesSize[index];			
-            Vector3 p = go.transform.parent.TransformPoint(new Vector3(pos.x + TemSize.x * 0.5f, pos.y+TemSize.y * 0.5f, 0));
+            Vector2 size = m_AnimatesSize[index];			
+            Vector3 p = go.transform.parent.TransformPoint(new Vector3(pos.x + size.x * 0.5f, pos.y+size.y * 0.5f, 0));
             
             Vector3 nextPos = Camera.main.ScreenToWorldPoint(p);
             nextPos.z = 0;
@@ -102,8 +102,7 @@ public class AnimateImageRender : MonoBehaviour
         int tlength = m_AnimatesObj.Count;
         for (int i = 0; i < tlength; i++)
         {
-            GameObject tgo = m_AnimatesObj[i];
-            GameObject.Destroy(tgo);
+            GameObject.Destroy(m_AnimatesObj[i]);
         }
         m_AnimatesObj.Clear();
         m_AnimatesSize.Clear();

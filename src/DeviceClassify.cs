@@ -92,7 +92,7 @@ public class DeviceClassify
         if (IsSimulator()) { return QUALITY_HIGH; }
         int systemMemory = SystemInfo.systemMemorySize;
         int level = CalcAndroidQualityLevel();
-        if (level >= 1)
+        if (level >= QUALITY_LOW)
         {
             if (level == QUALITY_MEDIUM && systemMemory < 3000)
             {
@@ -101,10 +101,10 @@ public class DeviceClassify
             return level;
         }
         int deviceFrequency = SystemInfo.processorFrequency;
-        int deviceNum = SystemInfo.processorCount;
-        int memoryMB = SystemInfo.graphicsMemorySize;
+        int processorCount = SystemInfo.processorCount;
+        int graphicsMemoryMB = SystemInfo.graphicsMemorySize;
         //手机内存大小小于2.5G都属于低配机器
-        if (systemMemory <= 2500 || deviceNum < 4)
+        if (systemMemory <= 2500 || processorCount < 4)
         {
             return QUALITY_LOW;
         }
@@ -118,7 +118,7 @@ public class DeviceClassify
         }
         else
         {
-            if (deviceFrequency > 2200 && memoryMB >= 512 && deviceNum >= 6)
+            if (deviceFrequency > 2200 && graphicsMemoryMB >= 512 && processorCount >= 6)
             {
                 return QUALITY_HIGH;
             }

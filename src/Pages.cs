@@ -158,8 +158,7 @@ public class Pages: MonoBehaviour
         if (dragDir < 0)
         {
             //向左边滚动刷新右边
-            Transform tmp = prevPage;
-            ReclaimPage(page-1, tmp);
+            ReclaimPage(page-1, prevPage);
 
             page = page + 1;
             prevPage = curPage;
@@ -184,8 +183,7 @@ public class Pages: MonoBehaviour
         {
             //向右边滚动刷新左边
 
-            Transform tmp = nextPage;
-            ReclaimPage(page + 1, tmp);
+            ReclaimPage(page + 1, nextPage);
 
             page = page - 1;
 

@@ -119,14 +119,14 @@ public class RpgCameraController : MonoBehaviour
         lookAtTargetPoint.y += this.LookAtTargetPointHeight;
 
         // translate and rotate the camera
-        var quad = Quaternion.Euler(0, CurrentRotationY, 0);
+        var yawRotation = Quaternion.Euler(0, CurrentRotationY, 0);
 
 
         // b is distance on xz panel, c is height on y axis
         var b = Mathf.Sqrt(Mathf.Max(distance * distance - height * height, 0));
         var cameraPosition = lookAtTargetPoint;
 
-        cameraPosition -= quad * Vector3.forward * b;
+        cameraPosition -= yawRotation * Vector3.forward * b;
         cameraPosition.y = lookAtTargetPoint.y + height;
 
         camera.transform.position = cameraPosition;

@@ -329,8 +329,8 @@ public class ScrollLayout : UIBehaviour, IDragHandler, IEndDragHandler
     {
         topindex++;
         GameObject go = golist[0];
-        var height = go.GetComponent<RectTransform>();
-        contentrt.Translate(new Vector2(0, (-height.rect.height - layoutgroup.spacing) * contentrt.lossyScale.x));
+        var itemRect = go.GetComponent<RectTransform>();
+        contentrt.Translate(new Vector2(0, (-itemRect.rect.height - layoutgroup.spacing) * contentrt.lossyScale.x));
         golist.Remove(go);
         GameObject.Destroy(go);
         return true;
@@ -340,8 +340,8 @@ public class ScrollLayout : UIBehaviour, IDragHandler, IEndDragHandler
     {
         bottomindex--;
         GameObject go = golist[golist.Count - 1];
-        var height = go.GetComponent<RectTransform>();
-        contentrt.Translate(new Vector2(0, (height.rect.height + layoutgroup.spacing) * contentrt.lossyScale.x));
+        var itemRect = go.GetComponent<RectTransform>();
+        contentrt.Translate(new Vector2(0, (itemRect.rect.height + layoutgroup.spacing) * contentrt.lossyScale.x));
         golist.Remove(go);
         GameObject.Destroy(go);
         return true;

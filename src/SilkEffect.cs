@@ -39,20 +39,20 @@ public class SilkEffect : MonoBehaviour
             lines = new LineRenderer[silkCount];
             for (int i = 0; i < silkCount; i++)
             {
-                // Offsets span half the zone's scale each way: a scale z of 4 gives a in -2..2. X
+                // Offsets span half the zone's scale each way: a scale z of 4 gives spawnZ in -2..2. X
                 // stays at the zone's position.
-                float a = Random.Range(-m_transform.localScale.z / 2, m_transform.localScale.z / 2);
-                float c = Random.Range(-m_transform.localScale.y / 2, m_transform.localScale.y / 2);
-                silks[i] = Instantiate(silkObject.gameObject, m_transform.position + new Vector3(0, c, a), Quaternion.identity);
+                float spawnZ = Random.Range(-m_transform.localScale.z / 2, m_transform.localScale.z / 2);
+                float spawnY = Random.Range(-m_transform.localScale.y / 2, m_transform.localScale.y / 2);
+                silks[i] = Instantiate(silkObject.gameObject, m_transform.position + new Vector3(0, spawnY, spawnZ), Quaternion.identity);
                 lines[i] = silks[i].GetComponent<LineRenderer>();
             }
             // Start points are drawn again, apart from the spawn spots, so a thread's fixed end
             // need not match its object's position.
             for (int i = 0; i < silkCount; i++)
             {
-                float b = Random.Range(-m_transform.localScale.z / 2, m_transform.localScale.z / 2);
-                float d = Random.Range(-m_transform.localScale.y / 2, m_transform.localScale.y / 2);
-                lines[i].SetPosition(0, m_transform.position + new Vector3(0, d, b));
+                float startZ = Random.Range(-m_transform.localScale.z / 2, m_transform.localScale.z / 2);
+                float startY = Random.Range(-m_transform.localScale.y / 2, m_transform.localScale.y / 2);
+                lines[i].SetPosition(0, m_transform.position + new Vector3(0, startY, startZ));
             }
         }
     }

@@ -8,14 +8,14 @@ public class ToggleState : MonoBehaviour
 {
     GameObject normal;
     Toggle current;
-    Image name;
+    Image talentImage;
     List<Sprite> sprites;
 
     void Start()
     {
         normal = transform.Find("Static_Normal").gameObject;
         current = this.GetComponent<Toggle>();
-        name = transform.Find("ImageTalent").GetComponent<Image>();
+        talentImage = transform.Find("ImageTalent").GetComponent<Image>();
         sprites = transform.Find("ImageTalent").GetComponent<SpriteList>().Sprites;
     }
 
@@ -29,12 +29,12 @@ public class ToggleState : MonoBehaviour
         if (current.isOn)
         {
             normal.SetActive(false);
-            name.sprite = sprites[1];
+            talentImage.sprite = sprites[1];
         }
         else
         {
             normal.SetActive(true);
-            name.sprite = sprites[0];
+            talentImage.sprite = sprites[0];
         }
     }
 }

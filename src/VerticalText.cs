@@ -41,7 +41,6 @@ public class VerticalText : Text
 
         // We don't care if we the font Texture changes while we are doing our Update.
         // The end result of cachedTextGenerator will be valid for this instance.
-        // Otherwise we can get issues like Case 619238.
         m_DisableFontTextureRebuiltCallback = true;
 
         Vector2 extents;
@@ -108,10 +107,10 @@ public class VerticalText : Text
                 _verts.AddRange(_tempVerts);
                 return line;
             }
-            string tempStrstr = tempStr.Substring(0, indexNew);
+            string lineText = tempStr.Substring(0, indexNew);
             tempStr = tempStr.Substring(indexNew + 1);
 
-            if (AlignVertex(tempStrstr, settings, ref _verts, _verts.Count / 4, ref line))
+            if (AlignVertex(lineText, settings, ref _verts, _verts.Count / 4, ref line))
             {
                 _verts.AddRange(_tempVerts);
                 return line;
@@ -131,15 +130,15 @@ public class VerticalText : Text
         settings.resizeTextForBestFit = false;
         //一串字符中换行符（\n)将一串字符分割成几段进行处理
         cachedTextGenerator.Populate(text, settings);
-        IList<UIVertex> tempVerts = cachedTextGenerator.verts;
+        IList<UIVertex> generatedVerts = cachedTextGenerator.verts;
         //换行标记
         bool needLineChange = false;
-        int vertCount = tempVerts.Count - 4;
+        int vertCount = generatedVerts.Count - 4;
         _allWord = new List<Word>();
         for (int i = 0; i < vertCount; ++i)
         {
             int tempVertsIndex = i & 3;
-            _tempVerts[tempVertsIndex] = tempVerts[i];
+            _tempVerts[tempVertsIndex] = generatedVerts[i];
             if (tempVertsIndex == 3)
             {
                 Word word = new Word();
@@ -162,10 +161,7 @@ public class VerticalText : Text
         //如果有字的话就第一个字是y轴上最高点
         if (vertCount > 0)
         {
-            float _allheight = 0;
-            var compare = _allWord[0];
-
-            allHeight = Mathf.Max(_allheight, compare.vertex[0].position.y - trueHegiht * (1 - pivot.y));
+            allHeight = Mathf.Max(0f, _allWord[0].vertex[0].position.y - trueHegiht * (1 - pivot.y));
         }
 
         //全文第一行字初始偏移坐标
@@ -175,7 +171,7 @@ public class VerticalText : Text
         //段落结束索引
         int endIndex = start;
         //文本列宽
-        float textValue = base.fontSize * m_Width;
+        float columnWidth = base.fontSize * m_Width;
         int j;
         for (j = 0; j < _allWord.Count; j++)
         {
@@ -203,7 +199,7 @@ public class VerticalText : Text
                 }
             }
             lastLineStart = word.vertex[3].position.y + (inline - 1) * trueHegiht - vertoffet - allHeight - (1 - pivot.y) * trueHegiht;
-            if ((inline + line) * textValue > rectTransform.rect.width)
+            if ((inline + line) * columnWidth > rectTransform.rect.width)
             {
                 // 当已经写完所有文字之后，进入下一行表示为空行，需要剔除掉
                 inline--;
@@ -213,7 +209,7 @@ public class VerticalText : Text
             for (int k = 0; k < 4; k++)
             {
                 word.vertex[k].position.y += (inline - 1) * trueHegiht - vertoffet - allHeight;
-                word.vertex[k].position.x -= (line + inline - 1) * textValue * settings.scaleFactor;
+                word.vertex[k].position.x -= (line + inline - 1) * columnWidth * settings.scaleFactor;
                 word.vertex[k].position.x += rectTransform.rect.size.x * (textAnchorPivot.x - rectTransform.pivot.x) * settings.scaleFactor;
             }
             vertexs.AddRange(word.vertex);
@@ -234,10 +230,10 @@ public class VerticalText : Text
                 vertexs[k * 4 + o] = tempVert;
             }
         }
-        _tempVerts[0] = tempVerts[tempVerts.Count - 4];
-        _tempVerts[1] = tempVerts[tempVerts.Count - 3];
-        _tempVerts[2] = tempVerts[tempVerts.Count - 2];
-        _tempVerts[3] = tempVerts[tempVerts.Count - 1];
+        _tempVerts[0] = generatedVerts[generatedVerts.Count - 4];
+        _tempVerts[1] = generatedVerts[generatedVerts.Count - 3];
+        _tempVerts[2] = generatedVerts[generatedVerts.Count - 2];
+        _tempVerts[3] = generatedVerts[generatedVerts.Count - 1];
 
         line = line + inline;
         return needLineChange;

@@ -164,8 +164,8 @@ namespace ADebugger
             // Min 0, Max 100 and ChartHeight 40, a value of 25 gives a 10 px bar whose top is 30
             // px below sy. Values outside Min..Max pin to empty or full, and Max must differ from
             // Min.
-            var yRatio = Mathf.Clamp01((float) (value - p.Min) / (p.Max - p.Min)) * p.ChartHeight;
-            return new Rect(sx + p.ChartWidth * i, sy + p.ChartHeight - yRatio, p.ChartWidth, yRatio);
+            var barHeight = Mathf.Clamp01((float) (value - p.Min) / (p.Max - p.Min)) * p.ChartHeight;
+            return new Rect(sx + p.ChartWidth * i, sy + p.ChartHeight - barHeight, p.ChartWidth, barHeight);
         }
 
         private class Prop

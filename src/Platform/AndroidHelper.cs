@@ -266,26 +266,22 @@ namespace Platform
 
         override public string GetPhoneTail()
         {
-            string tail = AndroidHelper.JavaMethodCall("getPhoneTail" , string.Empty);
-            return tail;
+            return AndroidHelper.JavaMethodCall("getPhoneTail" , string.Empty);
         }
 
         override public string GetPhoneBrand()
         {
-            string tail = AndroidHelper.JavaMethodCall("getPhoneBrand" , string.Empty);
-            return tail;
+            return AndroidHelper.JavaMethodCall("getPhoneBrand" , string.Empty);
         }
 
         override public string BindOrChangeBindPhone()
         {
-            string result = AndroidHelper.JavaMethodCall("bindOrChangeBindPhone" , string.Empty);
-            return result;
+            return AndroidHelper.JavaMethodCall("bindOrChangeBindPhone" , string.Empty);
         }
 
         override public string VerifyPhoneState()
         {
-            string result = AndroidHelper.JavaMethodCall("verifyPhoneState" , string.Empty);
-            return result;
+            return AndroidHelper.JavaMethodCall("verifyPhoneState" , string.Empty);
         }
 
         override public void SetAvatarUrl(string avatarType, string avatarAddr)

@@ -43,11 +43,9 @@ namespace Platform
 
         public int SetAppInfo(String openid)
         {
-            int nRet = -1;
             // The app id and key are fixed constants; only openid varies per call. Returns the
             // engine's result code unchanged.
-            nRet = mGcvEngine.SetAppInfo(G_CLOUD_VOICE_APPID, G_CLOUD_VOICE_KEY, openid);            
-            return nRet;
+            return mGcvEngine.SetAppInfo(G_CLOUD_VOICE_APPID, G_CLOUD_VOICE_KEY, openid);
         }
 
         private void CallLua(String func, params object[] args)

@@ -301,7 +301,7 @@ namespace Platform
         {
             Debug.Log("GetRegionID, Taiwan = 1");
             // Base reports region 1, which matches VersionInfoInt.Region.Taiwan.
-            return 1;
+            return (int)VersionInfoInt.Region.Taiwan;
         }
 
         /// <summary>
@@ -457,18 +457,18 @@ namespace Platform
             JsonData jd = JsonMapper.ToObject(jsonstr);
             if (((IDictionary)jd).Contains("OpenUI"))
             {
-                JsonData onindDate = jd["OpenUI"];
-                SpriteOpenUI(onindDate);
+                JsonData actionData = jd["OpenUI"];
+                SpriteOpenUI(actionData);
             }
             else if (((IDictionary)jd).Contains("Pathfinding"))
             {
-                JsonData onindDate = jd["Pathfinding"];
-                SpriteFindPath(onindDate);
+                JsonData actionData = jd["Pathfinding"];
+                SpriteFindPath(actionData);
             }
             else if (((IDictionary)jd).Contains("ShowTips"))
             {
-                JsonData onindDate = jd["ShowTips"];
-                SpriteShowTips(onindDate);
+                JsonData actionData = jd["ShowTips"];
+                SpriteShowTips(actionData);
             }
             
         }
@@ -518,12 +518,12 @@ namespace Platform
                 return;
             }
 
-            int resid = -1;
+            int npcId = -1;
             float X = 0;
             float Z = 0;
             float Height = 0;
             // Parsed values are local only; nothing uses them after this point.
-            Int32.TryParse(jsondata[1]["NPC"].ToString(), out resid);
+            Int32.TryParse(jsondata[1]["NPC"].ToString(), out npcId);
             Single.TryParse(jsondata[2]["X"].ToString(), out X);
             Single.TryParse(jsondata[3]["Z"].ToString(), out Z);
             Single.TryParse(jsondata[4]["Height"].ToString(), out Height);
@@ -535,9 +535,9 @@ namespace Platform
             {
                 return;
             }
-            JsonData Tips = jsondata[0];
+            JsonData firstEntry = jsondata[0];
             // Only the first entry is checked for UIName; further entries are ignored.
-            if (!((IDictionary)Tips).Contains("UIName")) 
+            if (!((IDictionary)firstEntry).Contains("UIName")) 
             {
                 return;
             }

@@ -47,11 +47,11 @@ namespace Platform
             int pushMinute = int.Parse(pushDates[4]);
             int pushSecond = int.Parse(pushDates[5]);
             bool overBeginDate = IsCurDateOverBeginDate(beginDates);
-            bool pushHourBeforeHour = IsPushDayTimeOverBeginDayTime(pushDates, beginDates);
+            bool pushTimeAfterBeginTime = IsPushDayTimeOverBeginDayTime(pushDates, beginDates);
             DateTime newBeginDate = GetNewBeginDateByAddDay(beginDates, 1);
-            int year = overBeginDate ? DateTime.Now.Year : (pushHourBeforeHour ? beginYear : newBeginDate.Year);
-            int month = overBeginDate ? DateTime.Now.Month : (pushHourBeforeHour ? beginMonth : newBeginDate.Month);
-            int day = overBeginDate ? DateTime.Now.Day : (pushHourBeforeHour ? beginDay : newBeginDate.Day);
+            int year = overBeginDate ? DateTime.Now.Year : (pushTimeAfterBeginTime ? beginYear : newBeginDate.Year);
+            int month = overBeginDate ? DateTime.Now.Month : (pushTimeAfterBeginTime ? beginMonth : newBeginDate.Month);
+            int day = overBeginDate ? DateTime.Now.Day : (pushTimeAfterBeginTime ? beginDay : newBeginDate.Day);
             int hour = pushHour;
             int minute = pushMinute;
             int second = pushSecond;
@@ -81,13 +81,13 @@ namespace Platform
             else if (2 == RepeatType)
             {
                 DateTime date = new DateTime(year, month, day, hour, minute, second);
-                int weeledOfWeeded = pushDay;
-                if (weeledOfWeeded == 7)
+                int pushDayOfWeek = pushDay;
+                if (pushDayOfWeek == 7)
                 {
-                    weeledOfWeeded = 0;
+                    pushDayOfWeek = 0;
                 }
                 int week = System.Convert.ToInt16(date.DayOfWeek);
-                int cweek = weeledOfWeeded - week;
+                int cweek = pushDayOfWeek - week;
                 if (0 == cweek)
                 {
                     if (date > DateTime.Now)

@@ -17,7 +17,7 @@ namespace ResUpdater
         private AppResVersion _streamInfo;
         public AppResVersion WholeAppInfo;
 
-        private IEnumerator _persistentWholeAppInfo;
+        private IEnumerator _persistentReadCoroutine;
 
         private Dictionary<string, Md5Size> _downloadList;
 
@@ -75,9 +75,9 @@ namespace ResUpdater
             ClearDictionary();
             _streamInfo = _updater.CheckBundleVersion.GetStreamInfo();
 
-            _persistentWholeAppInfo = ResUtils.ReadBytesCoroutine(false, Res.WHOLE_APP_VERSION,
+            _persistentReadCoroutine = ResUtils.ReadBytesCoroutine(false, Res.WHOLE_APP_VERSION,
                 PersistentReadWholeApp);
-            _updater.StartCoroutine(_persistentWholeAppInfo);
+            _updater.StartCoroutine(_persistentReadCoroutine);
         }
 
         private void PersistentReadWholeApp(bool isError, string err, string fn, byte[] data)
@@ -353,48 +353,42 @@ namespace ResUpdater
             bool isfinish = false;
             if (_sceneDownloadList != null && _sceneDownloadList.Count > 0)
             {
-                bool bRes = LoadResByDictionary(_sceneDownloadList);
-                if (bRes)
+                if (LoadResByDictionary(_sceneDownloadList))
                 {
                     return true;
                 }
             }
             if (_tvDownloadList != null && _tvDownloadList.Count > 0)
             {
-                bool bRes = LoadResByDictionary(_tvDownloadList);
-                if (bRes)
+                if (LoadResByDictionary(_tvDownloadList))
                 {
                     return true;
                 }
             }
             if (_avatarDownloadList != null && _avatarDownloadList.Count > 0)
             {
-                bool bRes = LoadResByDictionary(_avatarDownloadList);
-                if (bRes)
+                if (LoadResByDictionary(_avatarDownloadList))
                 {
                     return true;
                 }
             }
             if (_uiDownloadList != null && _uiDownloadList.Count > 0)
             {
-                bool bRes = LoadResByDictionary(_uiDownloadList);
-                if (bRes)
+                if (LoadResByDictionary(_uiDownloadList))
                 {
                     return true;
                 }
             }
             if (_animDownloadList != null && _animDownloadList.Count > 0)
             {
-                bool bRes = LoadResByDictionary(_animDownloadList);
-                if (bRes)
+                if (LoadResByDictionary(_animDownloadList))
                 {
                     return true;
                 }
             }
             if (_rawDownloadList != null && _rawDownloadList.Count > 0)
             {
-                bool bRes = LoadResByDictionary(_rawDownloadList);
-                if (bRes)
+                if (LoadResByDictionary(_rawDownloadList))
                 {
                     return true;
                 }
@@ -402,24 +396,21 @@ namespace ResUpdater
 
             if (_soundDownloadList != null && _soundDownloadList.Count > 0)
             {
-                bool bRes = LoadResByDictionary(_soundDownloadList);
-                if (bRes)
+                if (LoadResByDictionary(_soundDownloadList))
                 {
                     return true;
                 }
             }
             if (_sfxDownloadList != null && _sfxDownloadList.Count > 0)
             {
-                bool bRes = LoadResByDictionary(_sfxDownloadList);
-                if (bRes)
+                if (LoadResByDictionary(_sfxDownloadList))
                 {
                     return true;
                 }
             }
             if (_shaderDownloadList != null && _shaderDownloadList.Count > 0)
             {
-                bool bRes = LoadResByDictionary(_shaderDownloadList);
-                if (bRes)
+                if (LoadResByDictionary(_shaderDownloadList))
                 {
                     return true;
                 }
@@ -467,8 +458,7 @@ namespace ResUpdater
 			//当前下载文件不超过最大下载个数
             while (iCurLoadingNum <= iMaxLoadingNum)
             {
-                bool bHave = LoadResByCDN();
-                if (false == bHave)
+                if (!LoadResByCDN())
                     break;
 
                 iCurLoadingNum++;

@@ -152,8 +152,7 @@ namespace ResUpdater
 				string err;
 				if (!request.isError && request.responseCode == 200)
 				{
-					var responseRes = new byte[0];
-					responseRes = request.downloadHandler.data;
+					var responseRes = request.downloadHandler.data;
 
 					var bytesMd5 = string.Empty;
 

@@ -41,7 +41,7 @@ namespace ResUpdater
         public static readonly HashSet<string> persistenceResList = new HashSet<string>();
         public static Dictionary<string, Aio.ResInfoData> localNewResInfos = new Dictionary<string, Aio.ResInfoData>();
         public static List<string> streamingAssetsList = new List<string>();
-        private static bool isReader = false;
+        private static bool isResListLoaded = false;
 
         private static int curLevel = 0;
         private static Dictionary<string, Aio.ResInfoData> resInfoList = new Dictionary<string, Aio.ResInfoData>();
@@ -61,8 +61,7 @@ namespace ResUpdater
          public static string GetResPath(bool isStream, string res)
         {
             var basePath = isStream ? Application.streamingAssetsPath : Application.persistentDataPath;
-            var fullpath = isStream ? $"{basePath}/{res}" : $"{"file://"}{basePath}/{res}";
-            return fullpath;
+            return isStream ? $"{basePath}/{res}" : $"{"file://"}{basePath}/{res}";
         }
         public static string GetResPath(string res)
         {
@@ -127,13 +126,13 @@ namespace ResUpdater
         public static bool IsPersistentLocal(string strName)
         {
             string strFilePath = API.PersistentAssetRoot + strName;
-            return File.Exists(API.PersistentAssetRoot + strName);
+            return File.Exists(strFilePath);
         }
 
         public static bool IsStreamingAssetsRoot(string strName)
         {
             string strFilePath = API.StreamingAssetsRoot + strName;
-            return File.Exists(API.StreamingAssetsRoot + strName);
+            return File.Exists(strFilePath);
         }
 
         public static void AddStreamingAssets(string strName)
@@ -162,10 +161,10 @@ namespace ResUpdater
 
         public static void LoadResListInfo()
         {
-            if (isReader)
+            if (isResListLoaded)
                 return;
 
-            isReader = true;
+            isResListLoaded = true;
             StreamReader readStrVer = new StreamReader(GetTasknNotesFilePath());
             string strLine = readStrVer.ReadLine();
             int i = 0;
@@ -175,10 +174,10 @@ namespace ResUpdater
                 if (arrTemp.Length >= 2)
                 {
                     string strTempName = arrTemp[0];
-                    int iTempVer = int.Parse(arrTemp[1]);
+                    int level = int.Parse(arrTemp[1]);
                     if (!resInfoList.ContainsKey(arrTemp[0]))
                     {
-                        Aio.ResInfoData data = new Aio.ResInfoData(strTempName, iTempVer, "0", 0, 0);
+                        Aio.ResInfoData data = new Aio.ResInfoData(strTempName, level, "0", 0, 0);
                         resInfoList.Add(strTempName, data);
                     }
                 }
@@ -346,16 +345,14 @@ namespace ResUpdater
             bool isStream = useStreamVersion || (!persistenceResList.Contains(res));
             if(iTag == RES_STATIC.PERSISTENT_RES) 
                 isStream = false;
-            var fullpath = string.Format("{0}/{1}", (isStream ? Application.streamingAssetsPath : Application.persistentDataPath), res);
-            return fullpath;
+            return string.Format("{0}/{1}", (isStream ? Application.streamingAssetsPath : Application.persistentDataPath), res);
         }
 
         public static string GetAssetBundleLoadResPath(string res)
         {
             
             bool isStream = useStreamVersion || (!persistenceResList.Contains(res));
-            var fullpath = string.Format("{0}/{1}", (isStream ? Application.streamingAssetsPath : Application.persistentDataPath), res);
-            return fullpath;
+            return string.Format("{0}/{1}", (isStream ? Application.streamingAssetsPath : Application.persistentDataPath), res);
         }
 
         public static Object EditorLoadSpriteAtPath(string path)

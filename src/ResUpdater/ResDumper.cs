@@ -203,28 +203,28 @@ public class ResDumper
     {
         // A fresh builder per call keeps each Debug.Log output limited to the current dump.
         builder = new StringBuilder();
-        Dictionary<UnityEngine.Object, int> objs1 = new Dictionary<UnityEngine.Object, int>();
+        Dictionary<UnityEngine.Object, int> sceneObjectCounts = new Dictionary<UnityEngine.Object, int>();
         // Counts objects found by FindObjectsOfType. Each object is one key, so a count above one
         // happens only if the array repeats an object.
         UnityEngine.Object[] objs = GameObject.FindObjectsOfType<UnityEngine.Object>();
         foreach (UnityEngine.Object o in objs)
         {
             int cnt = 0;
-            objs1.TryGetValue(o, out cnt);
-            objs1[o] = cnt + 1;
+            sceneObjectCounts.TryGetValue(o, out cnt);
+            sceneObjectCounts[o] = cnt + 1;
         }
         
-        Dictionary<UnityEngine.Object, int> objs2 = new Dictionary<UnityEngine.Object, int>();
+        Dictionary<UnityEngine.Object, int> resourceOnlyCounts = new Dictionary<UnityEngine.Object, int>();
         objs = Resources.FindObjectsOfTypeAll<UnityEngine.Object>();
         foreach (UnityEngine.Object o in objs)
         {
             // Objects already counted in the first pass are skipped. This makes the resources
             // section hold only objects that the first query did not return.
-            if (!objs1.ContainsKey(o))
+            if (!sceneObjectCounts.ContainsKey(o))
             {
                 int cnt = 0;
-                objs2.TryGetValue(o, out cnt);
-                objs2[o] = cnt + 1;
+                resourceOnlyCounts.TryGetValue(o, out cnt);
+                resourceOnlyCounts[o] = cnt + 1;
             }
         }
         
@@ -233,8 +233,8 @@ public class ResDumper
             curAllSumInfo.monoUsedSize = UnityEngine.Profiling.Profiler.GetMonoUsedSizeLong();
             curAllSumInfo.monoHeapSize = UnityEngine.Profiling.Profiler.GetMonoHeapSizeLong();
             curAllSumInfo.usedHeapSize = UnityEngine.Profiling.Profiler.usedHeapSizeLong;
-            curAllSumInfo.objectsInfo = new AllInfo(objs1);
-            curAllSumInfo.resourcesInfo = new AllInfo(objs2);
+            curAllSumInfo.objectsInfo = new AllInfo(sceneObjectCounts);
+            curAllSumInfo.resourcesInfo = new AllInfo(resourceOnlyCounts);
 
             curAllSumInfo.dump();
             if (oldAllSumInfo != null)

@@ -48,14 +48,14 @@ namespace Utils
 		{
 			Byte[] KeyArray = Encoding.UTF8.GetBytes(key);
 			Byte[] ivArray = String.IsNullOrEmpty(iv) ? KeyArray : Encoding.UTF8.GetBytes(iv);
-			Byte[] toEncryptArray = Convert.FromBase64String(value);
+			Byte[] toDecryptArray = Convert.FromBase64String(value);
 			RijndaelManaged rDel = new RijndaelManaged();
 			rDel.Key = KeyArray;
 			rDel.IV = ivArray;
 			rDel.Mode = CipherMode.CBC;
 			rDel.Padding = PaddingMode.PKCS7;
 			ICryptoTransform cTransform = rDel.CreateDecryptor();
-			Byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+			Byte[] resultArray = cTransform.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
 			return Encoding.UTF8.GetString(resultArray);
 		}
 	}

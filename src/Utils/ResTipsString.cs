@@ -21,20 +21,20 @@ namespace Utils
             {
                 // Each line reads "key,text"; lines whose first field is not an integer are
                 // skipped.
-                TextAsset dataTypeInfo = Resources.Load<TextAsset>("res_tips");
-                string data = dataTypeInfo.text;
+                TextAsset tipsAsset = Resources.Load<TextAsset>("res_tips");
+                string data = tipsAsset.text;
 
                 string[] infos = data.Split(new string[] { "\r\n", "\n" }, System.StringSplitOptions.None);
 
                 foreach (string info in infos)
                 {
-                    string[] typeData = info.Split(',');
+                    string[] fields = info.Split(',');
                     int key;
-                    if (int.TryParse(typeData[0].Trim(), out key))
+                    if (int.TryParse(fields[0].Trim(), out key))
                     {
                         // A duplicate key or a line without a comma throws and stops the load, so
                         // only entries before that point are kept.
-                        tipsDic.Add(key, typeData[1]);
+                        tipsDic.Add(key, fields[1]);
                     }
                 }
             }

@@ -15,10 +15,9 @@ namespace Utils
             bool flag = false;
 
             char cT;
-            string str2 = str;
-            for (int i = 0; i < str2.Length; i++)
+            for (int i = 0; i < str.Length; i++)
             {
-                cT = str2[i];
+                cT = str[i];
                 // A surrogate pair counts as 4, because each half counts 2.
                 if (cT <= 255)
                 {

@@ -533,9 +533,8 @@ namespace Utils{
         public static void GetUIRange(RectTransform rt, Camera uiCamera, out float left,out float right,out float up,out float down)
         {
             Rect rect = rt.rect;
-            RectTransform recttrans = rt;
-            Vector3 p = recttrans.TransformPoint(new Vector3(rect.min.x, rect.min.y, rt.position.z));
-            Vector3 p1 = recttrans.TransformPoint(new Vector3(rect.max.x, rect.max.y, rt.position.z));
+            Vector3 p = rt.TransformPoint(new Vector3(rect.min.x, rect.min.y, rt.position.z));
+            Vector3 p1 = rt.TransformPoint(new Vector3(rect.max.x, rect.max.y, rt.position.z));
             Vector3 bottomLeftPostion = uiCamera.WorldToScreenPoint(p);
             Vector3 topRightPosition = uiCamera.WorldToScreenPoint(p1);
             left = bottomLeftPostion.x;

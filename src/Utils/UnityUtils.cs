@@ -23,15 +23,14 @@ namespace Utils{
         public static AnimatorOverrideController GetAnimatorController(Animator animator)
         {
             if (animator == null) return null;
-            var ao = animator.runtimeAnimatorController as AnimatorOverrideController;
-            return ao;
+            return animator.runtimeAnimatorController as AnimatorOverrideController;
         }
 
         public static void DrawRay(Vector3 target, float time)
         {
             Vector3 pos =   Camera.main.transform.position;
-            Vector3 done = (target - pos) ;
-            Debug.DrawRay(pos, done, Color.magenta, time, false);
+            Vector3 direction = (target - pos) ;
+            Debug.DrawRay(pos, direction, Color.magenta, time, false);
         }
 
         public static void DrawRayAndPlaceCube(Vector3 target, float time)
@@ -138,7 +137,7 @@ namespace Utils{
             return null;
         }
 
-        private static Texture2D texture2D;
+        private static Texture2D savedLightmapColor;
         /// <summary>
         /// Names the pointer event interfaces the object carries, in a fixed order.
         /// </summary>
@@ -166,7 +165,7 @@ namespace Utils{
             LightmapData[] lightmaps = LightmapSettings.lightmaps;
             if (LightmapSettings.lightmaps.Length == 1)
             {
-                texture2D = LightmapSettings.lightmaps[0].lightmapColor;
+                savedLightmapColor = LightmapSettings.lightmaps[0].lightmapColor;
             }
             LightmapSettings.lightmaps = null;
         }
@@ -177,16 +176,16 @@ namespace Utils{
         /// </summary>
         public static void EnableLightmap()
         {
-            if (null == texture2D)
+            if (null == savedLightmapColor)
             {
                 if (LightmapSettings.lightmaps.Length > 0)
-                    texture2D = LightmapSettings.lightmaps[0].lightmapColor;
+                    savedLightmapColor = LightmapSettings.lightmaps[0].lightmapColor;
                 else
                     Debug.LogError("登录场景没有光照贴图");
             }
             LightmapData[] lightmap = new LightmapData[1];
             lightmap[0] = new LightmapData();
-            lightmap[0].lightmapColor = texture2D;
+            lightmap[0].lightmapColor = savedLightmapColor;
             LightmapSettings.lightmaps = lightmap;
         }
     }
