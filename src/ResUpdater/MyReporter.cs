@@ -23,8 +23,7 @@ namespace ResUpdater
 		/// </summary>
 		public static void Error(string err, UnityAction callback)
 		{
-			var loading = GameObject.Find("/CanvasLayers/loading");
-			var panelTransform = loading != null ? loading.transform.Find("PanelError") : null;
+			var panelTransform = FindInLoading("PanelError");
 			var panelError = panelTransform != null ? panelTransform.gameObject : null;
 			if (panelError != null)
 			{
@@ -61,8 +60,7 @@ namespace ResUpdater
 		/// </summary>
 		public static void SetErrorCaptionAndButtonText(string caption, string button)
 		{
-			var loading = GameObject.Find("/CanvasLayers/loading");
-			var textCaption = loading != null ? loading.transform.Find("PanelError/BackImage/TextTitle") : null;
+			var textCaption = FindInLoading("PanelError/BackImage/TextTitle");
 			if (textCaption != null)
 			{
 				var text = textCaption.GetComponent<Text>();
@@ -72,7 +70,7 @@ namespace ResUpdater
 				}
 			}
 
-			var buttonConfirm = loading != null ? loading.transform.Find("PanelError/ButtonYes/textConfirm") : null;
+			var buttonConfirm = FindInLoading("PanelError/ButtonYes/textConfirm");
 			if (buttonConfirm != null)
 			{
 				var text = buttonConfirm.GetComponent<Text>();
@@ -83,6 +81,16 @@ namespace ResUpdater
 			}
 		}
 		
+		/// <summary>
+		/// Finds under the loading canvas by path, also when inactive: the error panel is closed by
+		/// deactivating it, and GameObject.Find finds only active objects.
+		/// </summary>
+		private static Transform FindInLoading(string path)
+		{
+			var loading = GameObject.Find("/CanvasLayers/loading");
+			return loading != null ? loading.transform.Find(path) : null;
+		}
+
 		public static void CloseError()
 		{
 			var panelError = GameObject.Find("/CanvasLayers/loading/PanelError");
