@@ -21,8 +21,8 @@ public class TweenerWrapper
 
     #region DOTweenAnimation
     /// <summary>
-    /// Matches by the string form of each tween's id. Returns null when the animation has no tweens
-    /// or none match, and the first match wins.
+    /// Matches by the string form of each tween's id; tweens without an id are passed over.
+    /// Returns null when the animation has no tweens or none match, and the first match wins.
     /// </summary>
     public static Tween GetTweenerById(DOTweenAnimation animation, string id)
     {
@@ -34,7 +34,7 @@ public class TweenerWrapper
 
         for (int i = 0; i < arr.Count; ++i)
         {
-            if (arr[i].id.ToString() == id)
+            if (arr[i].id != null && arr[i].id.ToString() == id)
             {
                 return arr[i];
             }

@@ -159,6 +159,7 @@ public class TweenTests : IDisposable
     {
         var go = new GameObject("panel");
         var anim = go.AddComponent<DOTweenAnimation>();
+        TweenerWrapper.DOScaleX(go.transform, 3f, 1f);
         Tween first = TweenerWrapper.DOScale(go.transform, Vector3.one * 2, 1f);
         Tween second = TweenerWrapper.DOMove(go.transform, new Vector3(0, 3, 0), 1f);
         first.id = "grow";
