@@ -11,7 +11,7 @@ namespace AStarPathfinding
     {
         public string blockPath;
         public bool displayGridGizmos;
-        public PathfindingSetting Setting;
+        public PathfindingSettingArg Setting;
 
         static PathfindingManager instance;
 
@@ -33,7 +33,7 @@ namespace AStarPathfinding
             }
 
             scene = new QUARANIA.GridScene(staticMap);
-            pathfinding = new Pathfinding(Setting.ToSettingArg(), staticMap.TotalCubeCount);
+            pathfinding = new Pathfinding(Setting, staticMap.TotalCubeCount);
             pathfinding.Initialize(scene);
         }
 
@@ -41,7 +41,7 @@ namespace AStarPathfinding
         {
             // Inspector settings are copied in before every request, so edits apply without a
             // reload. The node pool is not rebuilt.
-            instance.pathfinding.SettingArg = instance.Setting.ToSettingArg();
+            instance.pathfinding.SettingArg = instance.Setting;
             return instance.pathfinding.FindPath(instance.scene, request);
         }
 
